@@ -1,0 +1,201 @@
+namespace DrariZo.Windows.ViewModel.Fakes
+{
+    using System;
+    using System.Diagnostics;
+    using System.Linq.Expressions;
+    using Microsoft.QualityTools.Testing.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
+
+    /// <summary>Stub type of DrariZo.Windows.ViewModel.MainViewModel</summary>
+    [DebuggerNonUserCode]
+    [StubClass(typeof(global::DrariZo.Windows.ViewModel.MainViewModel))]
+    [DebuggerDisplay("Stub of MainViewModel")]
+    public class StubMainViewModel : global::DrariZo.Windows.ViewModel.MainViewModel, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DrariZo.Windows.ViewModel.MainViewModel>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    {
+        /// <summary>Gets or sets the instance observer.</summary>
+        public IStubObserver InstanceObserver
+        {
+            get { return StubObservers.GetValueOrCurrent(___instanceObserver); }
+            set { ___instanceObserver = value; }
+        }
+
+        private StubDelegateMap ___broadcastOf1M0M0Strings;
+
+        private StubDelegateMap ___raisePropertyChangedOf1ExpressionOfFuncOfM0M0M0Booleans;
+
+        private StubDelegateMap ___raisePropertyChangedOf1ExpressionOfFuncOfM0s;
+
+        private StubDelegateMap ___raisePropertyChangedOf1StringM0M0Booleans;
+
+        private StubDelegateMap ___raisePropertyChangingOf1ExpressionOfFuncOfM0s;
+
+        /// <summary>Creates instance of the fake class.</summary>
+        public StubMainViewModel()
+        {
+            this.InitializeStub();
+        }
+
+        private void InitializeStub()
+        {
+        }
+
+        /// <summary>Sets the stub of MainViewModel.Broadcast&lt;T&gt;(T oldValue, T newValue, string propertyName)</summary>
+        public void BroadcastOf1M0M0String<T>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<T, T, string> stub)
+        {
+            ___broadcastOf1M0M0Strings = StubDelegateMap.Concat(___broadcastOf1M0M0Strings, stub);
+        }
+
+        /// <summary>Sets the stub of MainViewModel.RaisePropertyChanged&lt;T&gt;(Expression&lt;Func&lt;T&gt;&gt; propertyExpression)</summary>
+        public void RaisePropertyChangedOf1ExpressionOfFuncOfM0<T>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Expression<Func<T>>> stub)
+        {
+            ___raisePropertyChangedOf1ExpressionOfFuncOfM0s = StubDelegateMap.Concat(___raisePropertyChangedOf1ExpressionOfFuncOfM0s, stub);
+        }
+
+        /// <summary>Sets the stub of MainViewModel.RaisePropertyChanged&lt;T&gt;(Expression&lt;Func&lt;T&gt;&gt; propertyExpression, T oldValue, T newValue, bool broadcast)</summary>
+        public void RaisePropertyChangedOf1ExpressionOfFuncOfM0M0M0Boolean<T>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Expression<Func<T>>, T, T, bool> stub)
+        {
+            ___raisePropertyChangedOf1ExpressionOfFuncOfM0M0M0Booleans = StubDelegateMap.Concat(___raisePropertyChangedOf1ExpressionOfFuncOfM0M0M0Booleans, stub);
+        }
+
+        /// <summary>Sets the stub of MainViewModel.RaisePropertyChanged&lt;T&gt;(string propertyName, T oldValue, T newValue, bool broadcast)</summary>
+        public void RaisePropertyChangedOf1StringM0M0Boolean<T>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, T, T, bool> stub)
+        {
+            ___raisePropertyChangedOf1StringM0M0Booleans = StubDelegateMap.Concat(___raisePropertyChangedOf1StringM0M0Booleans, stub);
+        }
+
+        /// <summary>Sets the stub of MainViewModel.RaisePropertyChanging&lt;T&gt;(Expression&lt;Func&lt;T&gt;&gt; propertyExpression)</summary>
+        public void RaisePropertyChangingOf1ExpressionOfFuncOfM0<T>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Expression<Func<T>>> stub)
+        {
+            ___raisePropertyChangingOf1ExpressionOfFuncOfM0s = StubDelegateMap.Concat(___raisePropertyChangingOf1ExpressionOfFuncOfM0s, stub);
+        }
+
+        /// <summary>Attaches a backing field to the Screen property from the instance behavior.</summary>
+        public void AttachBackingFieldToScreen()
+        {
+            // The behavior is read through IStub so a null instance behavior resolves to the
+            // current default, as in InstanceBehavior.
+            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            MainViewModel.MainNavigation result;
+            // Binding only happens when neither accessor is stubbed, CallBase is off and the
+            // behavior offers a value, so a test's own delegates and real base calls are never
+            // overwritten. Once bound, ScreenGet is no longer null, so later calls skip this block
+            // and the first value is kept.
+            if (ScreenGet == null && ScreenSetMainViewModelMainNavigation == null && !___callBase && stubBehavior.TryGetValue(this, out result))
+            {
+                // Getter and setter share one holder, so a value set through Screen is returned by
+                // the next read, like a real backing field.
+                var holder = new StubValueHolder<MainViewModel.MainNavigation>(result);
+                ScreenGet = holder.GetGetter();
+                ScreenSetMainViewModelMainNavigation = holder.GetSetter();
+            }
+        }
+        /// <summary>Sets the stub of MainViewModel.Init()</summary>
+        public FakesDelegates.Action Init01;
+
+        /// <summary>Sets the stub of MainViewModel.Cleanup()</summary>
+        public FakesDelegates.Action Cleanup01;
+
+        /// <summary>Sets the stub of MainViewModel.get_Screen()</summary>
+        public FakesDelegates.Func<MainViewModel.MainNavigation> ScreenGet;
+
+        /// <summary>Sets the stub of MainViewModel.set_Screen(MainViewModel.MainNavigation value)</summary>
+        public FakesDelegates.Action<MainViewModel.MainNavigation> ScreenSetMainViewModelMainNavigation;
+
+        /// <summary>Sets the stub of MainViewModel.RaisePropertyChanging(string propertyName)</summary>
+        public FakesDelegates.Action<string> RaisePropertyChangingString;
+
+        /// <summary>Sets the stub of MainViewModel.RaisePropertyChanged(string propertyName)</summary>
+        public FakesDelegates.Action<string> RaisePropertyChangedString;
+
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase
+        {
+            // When true, Screen reads and writes reach the real MainViewModel property unless a
+            // Screen delegate is set, and no backing field is attached.
+            get { return ___callBase; }
+            set { ___callBase = value; }
+        }
+
+        private bool ___callBase;
+
+        private IStubBehavior ___instanceBehavior;
+
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public IStubBehavior InstanceBehavior
+        {
+            // Setting null restores the ambient default behavior; the getter never returns the
+            // stored null itself.
+            get { return StubBehaviors.GetValueOrCurrent(___instanceBehavior); }
+            set { ___instanceBehavior = value; }
+        }
+
+        /// <summary>Sets the stub of MainViewModel.Screen</summary>
+        public override MainViewModel.MainNavigation Screen
+        {
+            get
+            {
+                // This runs on every access so a behavior configured after construction still gets
+                // a backing field on the first read.
+                this.AttachBackingFieldToScreen();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<MainViewModel.MainNavigation> observed_value;
+                if (observer != null)
+                {
+                    // The bound delegate is built only for the observer, which records the call
+                    // before any stub, base or behavior result is chosen.
+                    observed_value = (FakesDelegates.Func<MainViewModel.MainNavigation>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<MainViewModel.MainNavigation>), this, typeof(MainViewModel), "Screen", true, typeof(MainViewModel.MainNavigation));
+                    observer.Enter(typeof(MainViewModel), observed_value);
+                }
+                // Order is fixed: an explicit delegate wins over CallBase, and CallBase wins over
+                // the instance behavior.
+                FakesDelegates.Func<MainViewModel.MainNavigation> subject = this.ScreenGet;
+                if (subject != null)
+                {
+                    return subject();
+                }
+                if (this.___callBase)
+                {
+                    return base.Screen;
+                }
+                IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+                // Reached only with no getter delegate and CallBase off; the behavior decides the
+                // result, which may be a default value or an exception.
+                return stubBehavior.Result<StubMainViewModel, MainViewModel.MainNavigation>(this, "get_Screen");
+            }
+            set
+            {
+                // Attaching before the set means that under a value-giving behavior the write goes
+                // into the holder instead of reaching the behavior's VoidResult.
+                this.AttachBackingFieldToScreen();
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<MainViewModel.MainNavigation> observed_value;
+                if (observer != null)
+                {
+                    observed_value = (FakesDelegates.Action<MainViewModel.MainNavigation>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<MainViewModel.MainNavigation>), this, typeof(MainViewModel), "Screen", false, typeof(MainViewModel.MainNavigation));
+                    // The new value is passed to the observer so recorded calls show what was
+                    // assigned.
+                    observer.Enter(typeof(MainViewModel), observed_value, value);
+                }
+                // Returns right after the delegate so neither the base setter nor the behavior
+                // runs as well.
+                FakesDelegates.Action<MainViewModel.MainNavigation> subject = this.ScreenSetMainViewModelMainNavigation;
+                if (subject != null)
+                {
+                    subject(value);
+                    return;
+                }
+                if (this.___callBase)
+                {
+                    base.Screen = value;
+                    return;
+                }
+                IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+                // Reached only with no setter delegate and CallBase off, so the write is left to
+                // the behavior and no value is stored here.
+                stubBehavior.VoidResult<StubMainViewModel>(this, "set_Screen");
+            }
+        }
+
+        private IStubObserver ___instanceObserver;
+    }
+}
