@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace DrariZo.Windows
+{
+    public partial class App : Application
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace DrariZo.Windows.Message
+{
+    public class NavigationMessage
+    {
+        public string Name { get; set; }
+    }
+}

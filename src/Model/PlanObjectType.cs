@@ -1,0 +1,9 @@
+namespace DrariZo.Windows.Model
+{
+    public enum PlanObjectType
+    {
+        Point,
+        Wall,
+        Room
+    }
+}
