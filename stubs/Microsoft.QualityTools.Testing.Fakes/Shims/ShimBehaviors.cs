@@ -1,5 +1,6 @@
 // Stand-in for the Microsoft Fakes runtime (not served), written from the callers in src/**/Fakes.
 using System;
+using Microsoft.QualityTools.Testing.Fakes.Instances;
 
 namespace Microsoft.QualityTools.Testing.Fakes.Shims
 {
@@ -18,10 +19,6 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         public static void AttachToType(Type type, IShimBehavior behavior)
         {
             ShimRuntime.AttachBehavior(type, behavior);
-        }
-
-        private sealed class ShimBehavior : IShimBehavior
-        {
         }
     }
 }
