@@ -95,7 +95,10 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             {
                 var members = name == ".ctor" || name == ".cctor"
                     ? declaring.GetConstructors(flags | BindingFlags.DeclaredOnly)
-                    : declaring.GetMethods(flags | BindingFlags.DeclaredOnly).Where(m => m.GetGenericArguments().Length == typeArguments.Length).Select(m => typeArguments.Length == 0 ? m : m.MakeGenericMethod(typeArguments)).ToArray<MethodBase>();
+                    : declaring.GetMethods(flags | BindingFlags.DeclaredOnly)
+                        .Where(m => m.Name == name && m.GetGenericArguments().Length == typeArguments.Length)
+                        .Select(m => typeArguments.Length == 0 ? m : m.MakeGenericMethod(typeArguments))
+                        .ToArray<MethodBase>();
                 var method = members.FirstOrDefault(m => m.Name == name
                     && ((m as MethodInfo)?.ReturnType ?? typeof(void)) == returnType
                     && m.GetParameters().Select(p => p.ParameterType).SequenceEqual(parameterTypes));
