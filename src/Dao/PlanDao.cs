@@ -1,5 +1,7 @@
+using System;
 using System.IO;
 using System.Runtime.Serialization;
+using System.Xml;
 using DrariZo.Windows.Model;
 
 namespace DrariZo.Windows.Dao
@@ -8,7 +10,7 @@ namespace DrariZo.Windows.Dao
     {
         private static readonly DataContractSerializer Serializer = new DataContractSerializer(typeof(Plan), new DataContractSerializerSettings
         {
-            KnownTypes = new[] { typeof(Point), typeof(Wall), typeof(Room) },
+            DataContractResolver = new PlanObjectResolver(),
             PreserveObjectReferences = true
         });
 
@@ -25,6 +27,22 @@ namespace DrariZo.Windows.Dao
             using (var stream = File.Create(path))
             {
                 Serializer.WriteObject(stream, plan);
+            }
+        }
+
+        private class PlanObjectResolver : DataContractResolver
+        {
+            public override bool TryResolveType(Type type, Type declaredType, DataContractResolver knownTypeResolver, out XmlDictionaryString typeName, out XmlDictionaryString typeNamespace)
+            {
+                var dictionary = new XmlDictionary();
+                typeName = dictionary.Add(type.Name);
+                typeNamespace = dictionary.Add(type.Namespace);
+                return true;
+            }
+
+            public override Type ResolveName(string typeName, string typeNamespace, Type declaredType, DataContractResolver knownTypeResolver)
+            {
+                return typeof(PlanObject).Assembly.GetType(typeNamespace + "." + typeName);
             }
         }
     }

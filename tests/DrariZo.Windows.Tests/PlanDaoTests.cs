@@ -8,7 +8,7 @@ namespace DrariZo.Windows.Tests
 {
     public class PlanDaoTests
     {
-        [Fact(Skip = "Mono: Save of a plan with objects resolves the serializer's known types, loads Room.Color and throws TypeLoadException (PresentationCore missing).")]
+        [Fact]
         public void SaveThenLoadKeepsTheWallsPoints()
         {
             var first = new Point { X = 1, Y = 2 };
