@@ -8,11 +8,6 @@ namespace DrariZo.Windows.ViewModel
 {
     public class MenuViewModel : ViewModelBase
     {
-        public MenuViewModel()
-        {
-            IsFile = true;
-        }
-
         public virtual ICommand FileCommand
         {
             get { return Get<ICommand>(nameof(FileCommand)); }

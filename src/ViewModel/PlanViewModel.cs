@@ -31,11 +31,7 @@ namespace DrariZo.Windows.ViewModel
             Wall
         }
 
-        public ObservableCollection<PlanObjectViewModel> PlanObjects
-        {
-            get { return Get<ObservableCollection<PlanObjectViewModel>>(nameof(PlanObjects)); }
-            set { Set(nameof(PlanObjects), value); }
-        }
+        public ObservableCollection<PlanObjectViewModel> PlanObjects { get; set; }
 
         public PlanObjectViewModel CurrentPlanObject
         {
@@ -176,7 +172,7 @@ namespace DrariZo.Windows.ViewModel
         public void LoadPlanMessage(LoadPlanMessage message)
         {
             plan = message.Plan;
-            PlanObjects = new ObservableCollection<PlanObjectViewModel>();
+            PlanObjects.Clear();
             foreach (var planObject in plan.PlanObjects.OrderBy(o => o.PlanObjectType))
             {
                 PlanObjects.Add(CreateOrGet(planObject));

@@ -13,8 +13,6 @@ namespace DrariZo.Windows.ViewModel.PlanObjects
             : base(plan, model, designer)
         {
             pointChanged = (sender, e) => RefreshGeometry();
-            Set(nameof(Begin), (PointViewModel)plan.CreateOrGet(model.Begin));
-            Set(nameof(End), (PointViewModel)plan.CreateOrGet(model.End));
             WallGeometry = designer.MakePath(new[] { model.Begin, model.End });
             AddAssociation(Begin, End);
             Notify(Begin);
@@ -23,30 +21,30 @@ namespace DrariZo.Windows.ViewModel.PlanObjects
 
         public PointViewModel Begin
         {
-            get { return Get<PointViewModel>(nameof(Begin)); }
+            get { return (PointViewModel)Plan.CreateOrGet(Current.Begin); }
             set
             {
                 UnNotify(Begin);
                 RemoveAssociation(Begin, End);
-                Set(nameof(Begin), value);
                 Current.Begin = value.Current;
                 AddAssociation(Begin, End);
                 Notify(Begin);
+                OnPropertyChanged(nameof(Begin));
                 RefreshGeometry();
             }
         }
 
         public PointViewModel End
         {
-            get { return Get<PointViewModel>(nameof(End)); }
+            get { return (PointViewModel)Plan.CreateOrGet(Current.End); }
             set
             {
                 UnNotify(End);
                 RemoveAssociation(Begin, End);
-                Set(nameof(End), value);
                 Current.End = value.Current;
                 AddAssociation(Begin, End);
                 Notify(End);
+                OnPropertyChanged(nameof(End));
                 RefreshGeometry();
             }
         }

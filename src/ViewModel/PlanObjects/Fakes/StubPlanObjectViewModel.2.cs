@@ -256,5 +256,173 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes
                 return behavior.Result<StubPlanObjectViewModel<T>, PathGeometry>(this, "get_SelectedGeometry");
             }
         }
+
+        /// <summary>Calls the stub of Init()</summary>
+        public override void Init()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action action = this.Init;
+                observer.Enter(typeof(global::DrariZo.Windows.ViewModelBase), action);
+            }
+            FakesDelegates.Action stub = this.Init01;
+            if (stub != null)
+            {
+                stub();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Init();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubPlanObjectViewModel<T>>(this, "Init");
+        }
+
+        /// <summary>Calls the stub of Cleanup()</summary>
+        public override void Cleanup()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action action = this.Cleanup;
+                observer.Enter(typeof(global::GalaSoft.MvvmLight.ViewModelBase), action);
+            }
+            FakesDelegates.Action stub = this.Cleanup01;
+            if (stub != null)
+            {
+                stub();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Cleanup();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubPlanObjectViewModel<T>>(this, "Cleanup");
+        }
+
+        /// <summary>Calls the stub of RaisePropertyChanged(string propertyName)</summary>
+        public override void RaisePropertyChanged(string propertyName)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<string> action = this.RaisePropertyChanged;
+                observer.Enter(typeof(global::GalaSoft.MvvmLight.ObservableObject), action, propertyName);
+            }
+            FakesDelegates.Action<string> stub = this.RaisePropertyChangedString;
+            if (stub != null)
+            {
+                stub(propertyName);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RaisePropertyChanged(propertyName);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubPlanObjectViewModel<T>>(this, "RaisePropertyChanged");
+        }
+
+        /// <summary>Calls the stub of RaisePropertyChanged&lt;TValue&gt;(Expression&lt;Func&lt;TValue&gt;&gt; propertyExpression)</summary>
+        public override void RaisePropertyChanged<TValue>(System.Linq.Expressions.Expression<System.Func<TValue>> propertyExpression)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<TValue>>> action = this.RaisePropertyChanged<TValue>;
+                observer.Enter(typeof(global::GalaSoft.MvvmLight.ObservableObject), action, propertyExpression);
+            }
+            FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<TValue>>> stub;
+            if (StubDelegateMap.TryGetValue<FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<TValue>>>>(this.___raisePropertyChangedOf1ExpressionOfFuncOfM0s, out stub))
+            {
+                stub(propertyExpression);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RaisePropertyChanged<TValue>(propertyExpression);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubPlanObjectViewModel<T>>(this, "RaisePropertyChanged");
+        }
+
+        /// <summary>Calls the stub of RaisePropertyChanged&lt;TValue&gt;(string propertyName, TValue oldValue, TValue newValue, bool broadcast)</summary>
+        public override void RaisePropertyChanged<TValue>(string propertyName, TValue oldValue, TValue newValue, bool broadcast)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<string, TValue, TValue, bool> action = this.RaisePropertyChanged<TValue>;
+                observer.Enter(typeof(global::GalaSoft.MvvmLight.ViewModelBase), action, propertyName, oldValue, newValue, broadcast);
+            }
+            FakesDelegates.Action<string, TValue, TValue, bool> stub;
+            if (StubDelegateMap.TryGetValue<FakesDelegates.Action<string, TValue, TValue, bool>>(this.___raisePropertyChangedOf1StringM0M0Booleans, out stub))
+            {
+                stub(propertyName, oldValue, newValue, broadcast);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RaisePropertyChanged<TValue>(propertyName, oldValue, newValue, broadcast);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubPlanObjectViewModel<T>>(this, "RaisePropertyChanged");
+        }
+
+        /// <summary>Calls the stub of RaisePropertyChanged&lt;TValue&gt;(Expression&lt;Func&lt;TValue&gt;&gt; propertyExpression, TValue oldValue, TValue newValue, bool broadcast)</summary>
+        public override void RaisePropertyChanged<TValue>(System.Linq.Expressions.Expression<System.Func<TValue>> propertyExpression, TValue oldValue, TValue newValue, bool broadcast)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<TValue>>, TValue, TValue, bool> action = this.RaisePropertyChanged<TValue>;
+                observer.Enter(typeof(global::GalaSoft.MvvmLight.ViewModelBase), action, propertyExpression, oldValue, newValue, broadcast);
+            }
+            FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<TValue>>, TValue, TValue, bool> stub;
+            if (StubDelegateMap.TryGetValue<FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<TValue>>, TValue, TValue, bool>>(this.___raisePropertyChangedOf1ExpressionOfFuncOfM0M0M0Booleans, out stub))
+            {
+                stub(propertyExpression, oldValue, newValue, broadcast);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RaisePropertyChanged<TValue>(propertyExpression, oldValue, newValue, broadcast);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubPlanObjectViewModel<T>>(this, "RaisePropertyChanged");
+        }
+
+        /// <summary>Calls the stub of Broadcast&lt;TValue&gt;(TValue oldValue, TValue newValue, string propertyName)</summary>
+        protected override void Broadcast<TValue>(TValue oldValue, TValue newValue, string propertyName)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<TValue, TValue, string> action = this.Broadcast<TValue>;
+                observer.Enter(typeof(global::GalaSoft.MvvmLight.ViewModelBase), action, oldValue, newValue, propertyName);
+            }
+            FakesDelegates.Action<TValue, TValue, string> stub;
+            if (StubDelegateMap.TryGetValue<FakesDelegates.Action<TValue, TValue, string>>(this.___broadcastOf1M0M0Strings, out stub))
+            {
+                stub(oldValue, newValue, propertyName);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Broadcast<TValue>(oldValue, newValue, propertyName);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubPlanObjectViewModel<T>>(this, "Broadcast");
+        }
     }
 }

@@ -186,5 +186,173 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                 }
             }
         }
+
+        /// <summary>Calls the stub of Init()</summary>
+        public override void Init()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action action = this.Init;
+                observer.Enter(typeof(global::DrariZo.Windows.ViewModelBase), action);
+            }
+            FakesDelegates.Action stub = this.Init01;
+            if (stub != null)
+            {
+                stub();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Init();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubWallViewModel>(this, "Init");
+        }
+
+        /// <summary>Calls the stub of Cleanup()</summary>
+        public override void Cleanup()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action action = this.Cleanup;
+                observer.Enter(typeof(global::GalaSoft.MvvmLight.ViewModelBase), action);
+            }
+            FakesDelegates.Action stub = this.Cleanup01;
+            if (stub != null)
+            {
+                stub();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Cleanup();
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubWallViewModel>(this, "Cleanup");
+        }
+
+        /// <summary>Calls the stub of RaisePropertyChanged(string propertyName)</summary>
+        public override void RaisePropertyChanged(string propertyName)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<string> action = this.RaisePropertyChanged;
+                observer.Enter(typeof(global::GalaSoft.MvvmLight.ObservableObject), action, propertyName);
+            }
+            FakesDelegates.Action<string> stub = this.RaisePropertyChangedString;
+            if (stub != null)
+            {
+                stub(propertyName);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RaisePropertyChanged(propertyName);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubWallViewModel>(this, "RaisePropertyChanged");
+        }
+
+        /// <summary>Calls the stub of RaisePropertyChanged&lt;T&gt;(Expression&lt;Func&lt;T&gt;&gt; propertyExpression)</summary>
+        public override void RaisePropertyChanged<T>(System.Linq.Expressions.Expression<System.Func<T>> propertyExpression)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<T>>> action = this.RaisePropertyChanged<T>;
+                observer.Enter(typeof(global::GalaSoft.MvvmLight.ObservableObject), action, propertyExpression);
+            }
+            FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<T>>> stub;
+            if (StubDelegateMap.TryGetValue<FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<T>>>>(this.___raisePropertyChangedOf1ExpressionOfFuncOfM0s, out stub))
+            {
+                stub(propertyExpression);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RaisePropertyChanged<T>(propertyExpression);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubWallViewModel>(this, "RaisePropertyChanged");
+        }
+
+        /// <summary>Calls the stub of RaisePropertyChanged&lt;T&gt;(string propertyName, T oldValue, T newValue, bool broadcast)</summary>
+        public override void RaisePropertyChanged<T>(string propertyName, T oldValue, T newValue, bool broadcast)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<string, T, T, bool> action = this.RaisePropertyChanged<T>;
+                observer.Enter(typeof(global::GalaSoft.MvvmLight.ViewModelBase), action, propertyName, oldValue, newValue, broadcast);
+            }
+            FakesDelegates.Action<string, T, T, bool> stub;
+            if (StubDelegateMap.TryGetValue<FakesDelegates.Action<string, T, T, bool>>(this.___raisePropertyChangedOf1StringM0M0Booleans, out stub))
+            {
+                stub(propertyName, oldValue, newValue, broadcast);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RaisePropertyChanged<T>(propertyName, oldValue, newValue, broadcast);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubWallViewModel>(this, "RaisePropertyChanged");
+        }
+
+        /// <summary>Calls the stub of RaisePropertyChanged&lt;T&gt;(Expression&lt;Func&lt;T&gt;&gt; propertyExpression, T oldValue, T newValue, bool broadcast)</summary>
+        public override void RaisePropertyChanged<T>(System.Linq.Expressions.Expression<System.Func<T>> propertyExpression, T oldValue, T newValue, bool broadcast)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<T>>, T, T, bool> action = this.RaisePropertyChanged<T>;
+                observer.Enter(typeof(global::GalaSoft.MvvmLight.ViewModelBase), action, propertyExpression, oldValue, newValue, broadcast);
+            }
+            FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<T>>, T, T, bool> stub;
+            if (StubDelegateMap.TryGetValue<FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<T>>, T, T, bool>>(this.___raisePropertyChangedOf1ExpressionOfFuncOfM0M0M0Booleans, out stub))
+            {
+                stub(propertyExpression, oldValue, newValue, broadcast);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RaisePropertyChanged<T>(propertyExpression, oldValue, newValue, broadcast);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubWallViewModel>(this, "RaisePropertyChanged");
+        }
+
+        /// <summary>Calls the stub of Broadcast&lt;T&gt;(T oldValue, T newValue, string propertyName)</summary>
+        protected override void Broadcast<T>(T oldValue, T newValue, string propertyName)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<T, T, string> action = this.Broadcast<T>;
+                observer.Enter(typeof(global::GalaSoft.MvvmLight.ViewModelBase), action, oldValue, newValue, propertyName);
+            }
+            FakesDelegates.Action<T, T, string> stub;
+            if (StubDelegateMap.TryGetValue<FakesDelegates.Action<T, T, string>>(this.___broadcastOf1M0M0Strings, out stub))
+            {
+                stub(oldValue, newValue, propertyName);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Broadcast<T>(oldValue, newValue, propertyName);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubWallViewModel>(this, "Broadcast");
+        }
     }
 }
