@@ -70,8 +70,11 @@ namespace DrariZo.Windows.ViewModel
                 var x = value.X;
                 var y = value.Y;
                 SnapValue(ref x, ref y);
-                MouseX = x;
-                MouseY = y;
+                var mouse = new System.Windows.Point(x, y);
+                var point = PlanObjects.OfType<PointViewModel>().FirstOrDefault(p => (wall == null || p != wall.End) && (new System.Windows.Point(p.X, p.Y) - mouse).Length <= SnapDistance);
+                IsSnap = point != null;
+                MouseX = IsSnap ? point.X : x;
+                MouseY = IsSnap ? point.Y : y;
             }
         }
 
@@ -89,7 +92,15 @@ namespace DrariZo.Windows.ViewModel
 
         public PathGeometry WallGeometry
         {
-            get { return new PathGeometry(PlanObjects.OfType<WallViewModel>().Select(w => w.WallGeometry)); }
+            get
+            {
+                var geometry = new PathGeometry();
+                foreach (var wallViewModel in PlanObjects.OfType<WallViewModel>())
+                {
+                    geometry.Figures.Add(wallViewModel.WallGeometry);
+                }
+                return geometry;
+            }
         }
 
         public virtual ICommand AddWallCommand
@@ -198,14 +209,6 @@ namespace DrariZo.Windows.ViewModel
             {
                 x = Math.Round(x / GridSize) * GridSize;
                 y = Math.Round(y / GridSize) * GridSize;
-            }
-            var mouse = new System.Windows.Point(x, y);
-            var point = PlanObjects.OfType<PointViewModel>().FirstOrDefault(p => (wall == null || p != wall.End) && (new System.Windows.Point(p.X, p.Y) - mouse).Length <= SnapDistance);
-            IsSnap = point != null;
-            if (IsSnap)
-            {
-                x = point.X;
-                y = point.Y;
             }
         }
 
