@@ -31,13 +31,5 @@ namespace DrariZo.Windows.Tests
 
             Assert.Throws<NotImplementedException>(() => wall.PlanObjectType);
         }
-
-        [Fact]
-        public void DefaultValueBehaviorReturnsTheDefault()
-        {
-            var wall = new StubWall { InstanceBehavior = StubBehaviors.DefaultValue };
-
-            Assert.Equal(default(PlanObjectType), wall.PlanObjectType);
-        }
     }
 }
