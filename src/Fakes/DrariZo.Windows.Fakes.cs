@@ -6,6 +6,27 @@ namespace DrariZo.Windows.Fakes
     /// <summary>Isolation stub type for <see cref="T:DrariZo.Windows.PlanObjectPanel" />.</summary>
     public partial class StubPlanObjectPanel : global::DrariZo.Windows.PlanObjectPanel, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DrariZo.Windows.PlanObjectPanel>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
+        /// <summary>Sets the stub of OnVisualParentChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyObject> OnVisualParentChangedDependencyObject;
+
+        /// <summary>Sets the stub of ParentLayoutInvalidated</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.UIElement> ParentLayoutInvalidatedUIElement;
+
+        /// <summary>Sets the stub of ShouldSerializeProperty</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.DependencyProperty, bool> ShouldSerializePropertyDependencyProperty;
+
+        /// <summary>Sets the stub of VisualChildrenCount</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> VisualChildrenCountGet;
+
+        /// <summary>Sets the stub of OnTouchMove</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> OnTouchMoveTouchEventArgs;
+
+        /// <summary>Sets the stub of OnTouchUp</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> OnTouchUpTouchEventArgs;
+
+        /// <summary>Sets the stub of OnVisualChildrenChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyObject, System.Windows.DependencyObject> OnVisualChildrenChangedDependencyObjectDependencyObject;
+
         #region Methods
         /// <summary>Sets the stub of UIElement.OnTouchMove(TouchEventArgs e)</summary>
         protected override void OnTouchMove(global::System.Windows.Input.TouchEventArgs e)
@@ -375,7 +396,7 @@ namespace DrariZo.Windows.Fakes
             // The observer is notified with the source freezable before cloning is dispatched.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
-                observer.Enter(typeof (global::System.Windows.Freezable), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Freezable>)((global::System.Windows.Freezable)this).CloneCore, sourceFreezable);
+                observer.Enter(typeof (global::System.Windows.Freezable), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Freezable>)this.CloneCore, sourceFreezable);
             // Replacing CloneCore means the base copy of property values from the source does not
             // happen unless the replacement does it.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Freezable> cloneCoreFreezable = CloneCoreFreezable;
@@ -401,7 +422,7 @@ namespace DrariZo.Windows.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
-                observer.Enter(typeof (global::System.Windows.Freezable), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Freezable>)((global::System.Windows.Freezable)this).CloneCurrentValueCore, sourceFreezable);
+                observer.Enter(typeof (global::System.Windows.Freezable), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Freezable>)this.CloneCurrentValueCore, sourceFreezable);
             // Same dispatch order as CloneCore: observer first, then replacement, then CallBase,
             // then the fallback behavior.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Freezable> cloneCurrentValueCoreFreezable = CloneCurrentValueCoreFreezable;
@@ -430,7 +451,7 @@ namespace DrariZo.Windows.Fakes
             // taken through the Freezable cast.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
-                observer.Enter(typeof (global::System.Windows.Interactivity.Behavior), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Freezable>)((global::System.Windows.Freezable)this).CreateInstanceCore);
+                observer.Enter(typeof (global::System.Windows.Interactivity.Behavior), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Freezable>)this.CreateInstanceCore);
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Freezable> createInstanceCore01 = CreateInstanceCore01;
             // Freezable cloning asks for a new instance through this method. A replacement
             // controls which object the clone starts from.
@@ -451,7 +472,7 @@ namespace DrariZo.Windows.Fakes
             // The observer is given Animatable as the declaring type for FreezeCore.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
-                observer.Enter(typeof (global::System.Windows.Media.Animation.Animatable), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool>)((global::System.Windows.Freezable)this).FreezeCore, isChecking);
+                observer.Enter(typeof (global::System.Windows.Media.Animation.Animatable), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool>)this.FreezeCore, isChecking);
             // The isChecking argument is passed through unchanged, so a replacement can answer the
             // check-only query and the actual freeze differently.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool> freezeCoreBoolean = FreezeCoreBoolean;
@@ -471,7 +492,7 @@ namespace DrariZo.Windows.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
-                observer.Enter(typeof (global::System.Windows.Freezable), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Freezable>)((global::System.Windows.Freezable)this).GetAsFrozenCore, sourceFreezable);
+                observer.Enter(typeof (global::System.Windows.Freezable), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Freezable>)this.GetAsFrozenCore, sourceFreezable);
             // A replacement runs instead of the base frozen-copy logic.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Freezable> getAsFrozenCoreFreezable = GetAsFrozenCoreFreezable;
             if (getAsFrozenCoreFreezable != null)
@@ -494,7 +515,7 @@ namespace DrariZo.Windows.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
-                observer.Enter(typeof (global::System.Windows.Freezable), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Freezable>)((global::System.Windows.Freezable)this).GetCurrentValueAsFrozenCore, sourceFreezable);
+                observer.Enter(typeof (global::System.Windows.Freezable), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Freezable>)this.GetCurrentValueAsFrozenCore, sourceFreezable);
             // Dispatch follows the same order as GetAsFrozenCore: observer first, then
             // replacement, CallBase, and finally the fallback behavior.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Freezable> getCurrentValueAsFrozenCoreFreezable = GetCurrentValueAsFrozenCoreFreezable;
@@ -556,7 +577,7 @@ namespace DrariZo.Windows.Fakes
             // recorded even when a replacement is set.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
-                observer.Enter(typeof (global::System.Windows.Freezable), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)((global::System.Windows.Freezable)this).OnChanged);
+                observer.Enter(typeof (global::System.Windows.Freezable), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)this.OnChanged);
             // Setting OnChanged01 replaces the real change notification, so code relying on the
             // base reaction is skipped.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action onChanged01 = OnChanged01;
@@ -582,7 +603,7 @@ namespace DrariZo.Windows.Fakes
             // binds the delegate to this override.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
-                observer.Enter(typeof (global::System.Windows.Freezable), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>)((global::System.Windows.DependencyObject)this).OnPropertyChanged, e);
+                observer.Enter(typeof (global::System.Windows.Freezable), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>)this.OnPropertyChanged, e);
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> onPropertyChangedDependencyPropertyChangedEventArgs = OnPropertyChangedDependencyPropertyChangedEventArgs;
             // A replacement skips the base reaction to the property change entirely.
             if (onPropertyChangedDependencyPropertyChangedEventArgs != null)
@@ -606,7 +627,7 @@ namespace DrariZo.Windows.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
-                observer.Enter(typeof (global::System.Windows.DependencyObject), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyProperty, bool>)((global::System.Windows.DependencyObject)this).ShouldSerializeProperty, dp);
+                observer.Enter(typeof (global::System.Windows.DependencyObject), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyProperty, bool>)this.ShouldSerializeProperty, dp);
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyProperty, bool> shouldSerializePropertyDependencyProperty = ShouldSerializePropertyDependencyProperty;
             // A replacement's bool is returned as the serialization decision.
             if (shouldSerializePropertyDependencyProperty != null)

@@ -11,6 +11,75 @@ namespace DrariZo.Windows.Fakes {
     ///Stub type of DrariZo.Windows.MainWindow 
     ///</summary>
     public partial class StubMainWindow : MainWindow, IStub<MainWindow>, IStubObservable, IPartialStub, IStub {
+        /// <summary>Sets the stub of OnDragLeave</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DragEventArgs> OnDragLeaveDragEventArgs;
+
+        /// <summary>Sets the stub of OnDragOver</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DragEventArgs> OnDragOverDragEventArgs;
+
+        /// <summary>Sets the stub of OnDrop</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DragEventArgs> OnDropDragEventArgs;
+
+        /// <summary>Sets the stub of OnGiveFeedback</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GiveFeedbackEventArgs> OnGiveFeedbackGiveFeedbackEventArgs;
+
+        /// <summary>Sets the stub of OnGotFocus</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<RoutedEventArgs> OnGotFocusRoutedEventArgs;
+
+        /// <summary>Sets the stub of OnGotKeyboardFocus</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<KeyboardFocusChangedEventArgs> OnGotKeyboardFocusKeyboardFocusChangedEventArgs;
+
+        /// <summary>Sets the stub of OnGotMouseCapture</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MouseEventArgs> OnGotMouseCaptureMouseEventArgs;
+
+        /// <summary>Sets the stub of OnGotStylusCapture</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<StylusEventArgs> OnGotStylusCaptureStylusEventArgs;
+
+        /// <summary>Sets the stub of OnGotTouchCapture</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TouchEventArgs> OnGotTouchCaptureTouchEventArgs;
+
+        /// <summary>Sets the stub of OnInitialized</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnInitializedEventArgs;
+
+        /// <summary>Sets the stub of OnIsKeyboardFocusWithinChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs> OnIsKeyboardFocusWithinChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnCreateAutomationPeer</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<AutomationPeer> OnCreateAutomationPeer01;
+
+        /// <summary>Sets the stub of OnIsKeyboardFocusedChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs> OnIsKeyboardFocusedChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsMouseCaptureWithinChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs> OnIsMouseCaptureWithinChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsMouseCapturedChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs> OnIsMouseCapturedChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsMouseDirectlyOverChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs> OnIsMouseDirectlyOverChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsStylusCaptureWithinChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs> OnIsStylusCaptureWithinChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsStylusCapturedChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs> OnIsStylusCapturedChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsStylusDirectlyOverChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs> OnIsStylusDirectlyOverChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnKeyDown</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<KeyEventArgs> OnKeyDownKeyEventArgs;
+
+        /// <summary>Sets the stub of OnKeyUp</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<KeyEventArgs> OnKeyUpKeyEventArgs;
+
+        /// <summary>Sets the stub of OnDeactivated</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnDeactivatedEventArgs;
+
+        /// <summary>Sets the stub of OnDragEnter</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DragEventArgs> OnDragEnterDragEventArgs;
+
         
         /// <summary>
         /// Every override in this stub follows the same fixed order: report the call to the

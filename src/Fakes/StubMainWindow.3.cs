@@ -9,6 +9,72 @@ namespace DrariZo.Windows.Fakes
 
 
     public partial class StubMainWindow : global::DrariZo.Windows.MainWindow, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DrariZo.Windows.MainWindow>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub {
+        /// <summary>Sets the stub of OnPreviewDragOver</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> OnPreviewDragOverDragEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewDrop</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> OnPreviewDropDragEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewGiveFeedback</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs> OnPreviewGiveFeedbackGiveFeedbackEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewGotKeyboardFocus</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> OnPreviewGotKeyboardFocusKeyboardFocusChangedEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewKeyDown</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> OnPreviewKeyDownKeyEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewKeyUp</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> OnPreviewKeyUpKeyEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewLostKeyboardFocus</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> OnPreviewLostKeyboardFocusKeyboardFocusChangedEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewMouseDoubleClick</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> OnPreviewMouseDoubleClickMouseButtonEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewMouseDown</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> OnPreviewMouseDownMouseButtonEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewMouseLeftButtonDown</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> OnPreviewMouseLeftButtonDownMouseButtonEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewDragEnter</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> OnPreviewDragEnterDragEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewMouseLeftButtonUp</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> OnPreviewMouseLeftButtonUpMouseButtonEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewMouseMove</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> OnPreviewMouseMoveMouseEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewMouseRightButtonDown</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> OnPreviewMouseRightButtonDownMouseButtonEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewMouseRightButtonUp</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> OnPreviewMouseRightButtonUpMouseButtonEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewMouseUp</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseButtonEventArgs> OnPreviewMouseUpMouseButtonEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewMouseWheel</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseWheelEventArgs> OnPreviewMouseWheelMouseWheelEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewQueryContinueDrag</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs> OnPreviewQueryContinueDragQueryContinueDragEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewStylusButtonDown</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> OnPreviewStylusButtonDownStylusButtonEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewStylusButtonUp</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> OnPreviewStylusButtonUpStylusButtonEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewStylusDown</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusDownEventArgs> OnPreviewStylusDownStylusDownEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewDragLeave</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> OnPreviewDragLeaveDragEventArgs;
+
         
         /// <summary>
         /// Each override below follows one fixed order: report to the observer, then run the test's

@@ -4,6 +4,75 @@ namespace DrariZo.Windows.Fakes
 
     public partial class StubMainWindow : DrariZo.Windows.MainWindow, IStub<DrariZo.Windows.MainWindow>, IStubObservable, IPartialStub, IStub
     {
+        /// <summary>Sets the stub of OnPreviewStylusOutOfRange</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> OnPreviewStylusOutOfRangeStylusEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewStylusSystemGesture</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusSystemGestureEventArgs> OnPreviewStylusSystemGestureStylusSystemGestureEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewStylusUp</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> OnPreviewStylusUpStylusEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewTextInput</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TextCompositionEventArgs> OnPreviewTextInputTextCompositionEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewTouchDown</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> OnPreviewTouchDownTouchEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewTouchMove</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> OnPreviewTouchMoveTouchEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewTouchUp</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> OnPreviewTouchUpTouchEventArgs;
+
+        /// <summary>Sets the stub of OnPropertyChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> OnPropertyChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnQueryContinueDrag</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs> OnQueryContinueDragQueryContinueDragEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewStylusInAirMove</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> OnPreviewStylusInAirMoveStylusEventArgs;
+
+        /// <summary>Sets the stub of OnQueryCursor</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.QueryCursorEventArgs> OnQueryCursorQueryCursorEventArgs;
+
+        /// <summary>Sets the stub of OnRender</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Media.DrawingContext> OnRenderDrawingContext;
+
+        /// <summary>Sets the stub of OnRenderSizeChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.SizeChangedInfo> OnRenderSizeChangedSizeChangedInfo;
+
+        /// <summary>Sets the stub of OnSourceInitialized</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> OnSourceInitializedEventArgs;
+
+        /// <summary>Sets the stub of OnStateChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> OnStateChangedEventArgs;
+
+        /// <summary>Sets the stub of OnStyleChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Style, System.Windows.Style> OnStyleChangedStyleStyle;
+
+        /// <summary>Sets the stub of OnStylusButtonDown</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> OnStylusButtonDownStylusButtonEventArgs;
+
+        /// <summary>Sets the stub of OnStylusButtonUp</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> OnStylusButtonUpStylusButtonEventArgs;
+
+        /// <summary>Sets the stub of OnStylusDown</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusDownEventArgs> OnStylusDownStylusDownEventArgs;
+
+        /// <summary>Sets the stub of OnStylusEnter</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> OnStylusEnterStylusEventArgs;
+
+        /// <summary>Sets the stub of OnStylusInAirMove</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> OnStylusInAirMoveStylusEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewStylusInRange</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> OnPreviewStylusInRangeStylusEventArgs;
+
+        /// <summary>Sets the stub of OnPreviewStylusMove</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> OnPreviewStylusMoveStylusEventArgs;
+
         /// <summary>
         /// Every override here follows one order: notify the observer, then run the test's
         /// replacement delegate, then the base method if ___callBase is set, else the instance

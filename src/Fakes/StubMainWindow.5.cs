@@ -12,6 +12,69 @@ namespace DrariZo.Windows.Fakes
     /// </summary>
     public partial class StubMainWindow : MainWindow, IStub<MainWindow>, IStubObservable, IPartialStub
     {
+        /// <summary>Sets the stub of OnStylusOutOfRange</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<StylusEventArgs> OnStylusOutOfRangeStylusEventArgs;
+
+        /// <summary>Sets the stub of OnStylusSystemGesture</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<StylusSystemGestureEventArgs> OnStylusSystemGestureStylusSystemGestureEventArgs;
+
+        /// <summary>Sets the stub of OnStylusUp</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<StylusEventArgs> OnStylusUpStylusEventArgs;
+
+        /// <summary>Sets the stub of OnTemplateChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlTemplate, ControlTemplate> OnTemplateChangedControlTemplateControlTemplate;
+
+        /// <summary>Sets the stub of OnTextInput</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TextCompositionEventArgs> OnTextInputTextCompositionEventArgs;
+
+        /// <summary>Sets the stub of OnToolTipClosing</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ToolTipEventArgs> OnToolTipClosingToolTipEventArgs;
+
+        /// <summary>Sets the stub of OnToolTipOpening</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ToolTipEventArgs> OnToolTipOpeningToolTipEventArgs;
+
+        /// <summary>Sets the stub of OnTouchDown</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TouchEventArgs> OnTouchDownTouchEventArgs;
+
+        /// <summary>Sets the stub of OnStylusInRange</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<StylusEventArgs> OnStylusInRangeStylusEventArgs;
+
+        /// <summary>Sets the stub of OnTouchEnter</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TouchEventArgs> OnTouchEnterTouchEventArgs;
+
+        /// <summary>Sets the stub of OnTouchLeave</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TouchEventArgs> OnTouchLeaveTouchEventArgs;
+
+        /// <summary>Sets the stub of OnTouchMove</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TouchEventArgs> OnTouchMoveTouchEventArgs;
+
+        /// <summary>Sets the stub of OnTouchUp</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TouchEventArgs> OnTouchUpTouchEventArgs;
+
+        /// <summary>Sets the stub of OnVisualChildrenChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyObject, DependencyObject> OnVisualChildrenChangedDependencyObjectDependencyObject;
+
+        /// <summary>Sets the stub of ParentLayoutInvalidated</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<UIElement> ParentLayoutInvalidatedUIElement;
+
+        /// <summary>Sets the stub of ShouldSerializeContent</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShouldSerializeContent01;
+
+        /// <summary>Sets the stub of ShouldSerializeProperty</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DependencyProperty, bool> ShouldSerializePropertyDependencyProperty;
+
+        /// <summary>Sets the stub of ToString</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01;
+
+        /// <summary>Sets the stub of VisualChildrenCount</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> VisualChildrenCountGet;
+
+        /// <summary>Sets the stub of OnStylusLeave</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<StylusEventArgs> OnStylusLeaveStylusEventArgs;
+
+        /// <summary>Sets the stub of OnStylusMove</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<StylusEventArgs> OnStylusMoveStylusEventArgs;
+
         /// <summary>
         /// Invoked when the stylus has moved inside the range over this element, as determined by the range calculation algorithm of the hit test.
         /// </summary>

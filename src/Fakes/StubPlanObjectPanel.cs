@@ -15,6 +15,99 @@ namespace DrariZo.Windows.Fakes
 	/// <summary>Stub type of <see cref="T:DrariZo.Windows.PlanObjectPanel" /></summary>
 	public partial class StubPlanObjectPanel : PlanObjectPanel, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<PlanObjectPanel>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
 	{
+        /// <summary>Sets the stub of OnInitialized</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> OnInitializedEventArgs;
+
+        /// <summary>Sets the stub of OnIsItemsHostChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool, bool> OnIsItemsHostChangedBooleanBoolean;
+
+        /// <summary>Sets the stub of OnIsKeyboardFocusWithinChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> OnIsKeyboardFocusWithinChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsKeyboardFocusedChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> OnIsKeyboardFocusedChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsMouseCaptureWithinChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> OnIsMouseCaptureWithinChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsMouseCapturedChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> OnIsMouseCapturedChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsMouseDirectlyOverChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> OnIsMouseDirectlyOverChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsStylusCaptureWithinChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> OnIsStylusCaptureWithinChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsStylusCapturedChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> OnIsStylusCapturedChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsStylusDirectlyOverChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> OnIsStylusDirectlyOverChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnKeyDown</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> OnKeyDownKeyEventArgs;
+
+        /// <summary>Sets the stub of OnKeyUp</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> OnKeyUpKeyEventArgs;
+
+        /// <summary>Sets the stub of OnLostFocus</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.RoutedEventArgs> OnLostFocusRoutedEventArgs;
+
+        /// <summary>Sets the stub of OnLostKeyboardFocus</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> OnLostKeyboardFocusKeyboardFocusChangedEventArgs;
+
+        /// <summary>Sets the stub of OnLostMouseCapture</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> OnLostMouseCaptureMouseEventArgs;
+
+        /// <summary>Sets the stub of OnLostStylusCapture</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> OnLostStylusCaptureStylusEventArgs;
+
+        /// <summary>Sets the stub of OnLostTouchCapture</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> OnLostTouchCaptureTouchEventArgs;
+
+        /// <summary>Sets the stub of OnManipulationBoundaryFeedback</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.ManipulationBoundaryFeedbackEventArgs> OnManipulationBoundaryFeedbackManipulationBoundaryFeedbackEventArgs;
+
+        /// <summary>Sets the stub of OnManipulationCompleted</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.ManipulationCompletedEventArgs> OnManipulationCompletedManipulationCompletedEventArgs;
+
+        /// <summary>Sets the stub of OnManipulationDelta</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.ManipulationDeltaEventArgs> OnManipulationDeltaManipulationDeltaEventArgs;
+
+        /// <summary>Sets the stub of OnGotStylusCapture</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> OnGotStylusCaptureStylusEventArgs;
+
+        /// <summary>Sets the stub of OnGotTouchCapture</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> OnGotTouchCaptureTouchEventArgs;
+
+        private bool ___callBase;
+
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase
+        {
+            get { return ___callBase; }
+            set { ___callBase = value; }
+        }
+
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get { return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(___instanceBehavior); }
+            set { ___instanceBehavior = value; }
+        }
+
+        /// <summary>Gets or sets the instance observer.</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get { return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(___instanceObserver); }
+            set { ___instanceObserver = value; }
+        }
+
 		/// <summary>
 		/// Each hook runs the same order: report to the observer, then the test's delegate, then
 		/// the real base hook if call-through is on, then the configured behaviour. The first of

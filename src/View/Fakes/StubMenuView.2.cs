@@ -7,6 +7,72 @@ namespace DrariZo.Windows.View.Fakes
 {
     public partial class StubMenuView : MenuView, IStub<MenuView>, IStubObservable, IPartialStub
     {
+        /// <summary>Sets the stub of OnGotKeyboardFocus</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<KeyboardFocusChangedEventArgs> OnGotKeyboardFocusKeyboardFocusChangedEventArgs;
+
+        /// <summary>Sets the stub of OnGotMouseCapture</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MouseEventArgs> OnGotMouseCaptureMouseEventArgs;
+
+        /// <summary>Sets the stub of OnGotStylusCapture</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<StylusEventArgs> OnGotStylusCaptureStylusEventArgs;
+
+        /// <summary>Sets the stub of OnGotTouchCapture</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TouchEventArgs> OnGotTouchCaptureTouchEventArgs;
+
+        /// <summary>Sets the stub of OnInitialized</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> OnInitializedEventArgs;
+
+        /// <summary>Sets the stub of OnIsKeyboardFocusWithinChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs> OnIsKeyboardFocusWithinChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsKeyboardFocusedChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs> OnIsKeyboardFocusedChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsMouseCaptureWithinChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs> OnIsMouseCaptureWithinChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsMouseCapturedChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs> OnIsMouseCapturedChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnGiveFeedback</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GiveFeedbackEventArgs> OnGiveFeedbackGiveFeedbackEventArgs;
+
+        /// <summary>Sets the stub of OnIsMouseDirectlyOverChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs> OnIsMouseDirectlyOverChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsStylusCaptureWithinChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs> OnIsStylusCaptureWithinChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsStylusCapturedChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs> OnIsStylusCapturedChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsStylusDirectlyOverChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs> OnIsStylusDirectlyOverChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnKeyDown</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<KeyEventArgs> OnKeyDownKeyEventArgs;
+
+        /// <summary>Sets the stub of OnKeyUp</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<KeyEventArgs> OnKeyUpKeyEventArgs;
+
+        /// <summary>Sets the stub of OnLostFocus</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<RoutedEventArgs> OnLostFocusRoutedEventArgs;
+
+        /// <summary>Sets the stub of OnLostKeyboardFocus</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<KeyboardFocusChangedEventArgs> OnLostKeyboardFocusKeyboardFocusChangedEventArgs;
+
+        /// <summary>Sets the stub of OnLostMouseCapture</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MouseEventArgs> OnLostMouseCaptureMouseEventArgs;
+
+        /// <summary>Sets the stub of OnLostStylusCapture</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<StylusEventArgs> OnLostStylusCaptureStylusEventArgs;
+
+        /// <summary>Sets the stub of OnLostTouchCapture</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TouchEventArgs> OnLostTouchCaptureTouchEventArgs;
+
+        /// <summary>Sets the stub of OnGotFocus</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<RoutedEventArgs> OnGotFocusRoutedEventArgs;
+
         /// <summary>
         /// Runs during drag and drop on this element. The precedence is the same in every override
         /// here: the observer sees the call first, then a hook replaces the notification outright,

@@ -12,7 +12,86 @@ namespace DrariZo.Windows.View.Fakes
 
     /// <summary>Stub type of DrariZo.Windows.View.MenuView</summary>
     public partial class StubMenuView : global::DrariZo.Windows.View.MenuView, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DrariZo.Windows.View.MenuView>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub {
+        /// <summary>Sets the stub of GetVisualChild</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, System.Windows.Media.Visual> GetVisualChildInt32;
+
+        /// <summary>Sets the stub of HandlesScrolling</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> HandlesScrollingGet;
+
+        /// <summary>Sets the stub of HitTestCore</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Media.GeometryHitTestParameters, System.Windows.Media.GeometryHitTestResult> HitTestCoreGeometryHitTestParameters;
+
+        /// <summary>Sets the stub of HitTestCore</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Media.PointHitTestParameters, System.Windows.Media.HitTestResult> HitTestCorePointHitTestParameters;
+
+        /// <summary>Sets the stub of IsEnabledCore</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> IsEnabledCoreGet;
+
+        /// <summary>Sets the stub of LogicalChildren</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator> LogicalChildrenGet;
+
+        /// <summary>Sets the stub of MeasureOverride</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Size, System.Windows.Size> MeasureOverrideSize;
+
+        /// <summary>Sets the stub of OnAccessKey</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.AccessKeyEventArgs> OnAccessKeyAccessKeyEventArgs;
+
+        /// <summary>Sets the stub of OnApplyTemplate</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action OnApplyTemplate01;
+
+        /// <summary>Sets the stub of OnChildDesiredSizeChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.UIElement> OnChildDesiredSizeChangedUIElement;
+
+        /// <summary>Sets the stub of OnContentChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Object> OnContentChangedObjectObject;
+
+        /// <summary>Sets the stub of OnContentStringFormatChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String, System.String> OnContentStringFormatChangedStringString;
+
+        /// <summary>Sets the stub of OnContentTemplateChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DataTemplate, System.Windows.DataTemplate> OnContentTemplateChangedDataTemplateDataTemplate;
+
+        /// <summary>Sets the stub of OnContentTemplateSelectorChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Controls.DataTemplateSelector, System.Windows.Controls.DataTemplateSelector> OnContentTemplateSelectorChangedDataTemplateSelectorDataTemplateSelector;
+
+        /// <summary>Sets the stub of OnContextMenuClosing</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Controls.ContextMenuEventArgs> OnContextMenuClosingContextMenuEventArgs;
+
+        /// <summary>Sets the stub of OnContextMenuOpening</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Controls.ContextMenuEventArgs> OnContextMenuOpeningContextMenuEventArgs;
+
+        /// <summary>Sets the stub of OnCreateAutomationPeer</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Automation.Peers.AutomationPeer> OnCreateAutomationPeer01;
+
+        /// <summary>Sets the stub of OnDragEnter</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> OnDragEnterDragEventArgs;
+
+        /// <summary>Sets the stub of OnDragLeave</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> OnDragLeaveDragEventArgs;
+
+        /// <summary>Sets the stub of OnDragOver</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> OnDragOverDragEventArgs;
+
+        /// <summary>Sets the stub of OnDrop</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DragEventArgs> OnDropDragEventArgs;
+
+        /// <summary>Sets the stub of GetUIParentCore</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.DependencyObject> GetUIParentCore01;
+
         private void InitializeStub() {
+        }
+
+        private bool ___callBase;
+
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase
+        {
+            get { return ___callBase; }
+            set { ___callBase = value; }
         }
 
         #region Stub class implementation detail

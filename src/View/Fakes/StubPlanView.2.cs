@@ -16,6 +16,72 @@ namespace DrariZo.Windows.View.Fakes
     /// </summary>
     public partial class StubPlanView : PlanView, IStub<global::DrariZo.Windows.View.PlanView>, IStubObservable, IPartialStub, IStub
     {
+        /// <summary>Sets the stub of OnGotMouseCapture</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> OnGotMouseCaptureMouseEventArgs;
+
+        /// <summary>Sets the stub of OnGotStylusCapture</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> OnGotStylusCaptureStylusEventArgs;
+
+        /// <summary>Sets the stub of OnGotTouchCapture</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> OnGotTouchCaptureTouchEventArgs;
+
+        /// <summary>Sets the stub of OnInitialized</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> OnInitializedEventArgs;
+
+        /// <summary>Sets the stub of OnIsKeyboardFocusWithinChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> OnIsKeyboardFocusWithinChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsKeyboardFocusedChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> OnIsKeyboardFocusedChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsMouseCaptureWithinChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> OnIsMouseCaptureWithinChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsMouseCapturedChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> OnIsMouseCapturedChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsMouseDirectlyOverChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> OnIsMouseDirectlyOverChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsStylusCaptureWithinChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> OnIsStylusCaptureWithinChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsStylusCapturedChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> OnIsStylusCapturedChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnIsStylusDirectlyOverChanged</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> OnIsStylusDirectlyOverChangedDependencyPropertyChangedEventArgs;
+
+        /// <summary>Sets the stub of OnGiveFeedback</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs> OnGiveFeedbackGiveFeedbackEventArgs;
+
+        /// <summary>Sets the stub of OnKeyDown</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> OnKeyDownKeyEventArgs;
+
+        /// <summary>Sets the stub of OnKeyUp</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> OnKeyUpKeyEventArgs;
+
+        /// <summary>Sets the stub of OnLostFocus</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.RoutedEventArgs> OnLostFocusRoutedEventArgs;
+
+        /// <summary>Sets the stub of OnLostKeyboardFocus</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> OnLostKeyboardFocusKeyboardFocusChangedEventArgs;
+
+        /// <summary>Sets the stub of OnLostMouseCapture</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> OnLostMouseCaptureMouseEventArgs;
+
+        /// <summary>Sets the stub of OnLostStylusCapture</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> OnLostStylusCaptureStylusEventArgs;
+
+        /// <summary>Sets the stub of OnLostTouchCapture</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> OnLostTouchCaptureTouchEventArgs;
+
+        /// <summary>Sets the stub of OnGotFocus</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.RoutedEventArgs> OnGotFocusRoutedEventArgs;
+
+        /// <summary>Sets the stub of OnGotKeyboardFocus</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> OnGotKeyboardFocusKeyboardFocusChangedEventArgs;
+
         protected override void OnGiveFeedback ( global::System.Windows.GiveFeedbackEventArgs  e )
         {
             // The observer is told about the call before any dispatch happens, so it records the

@@ -12,7 +12,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
     {
         private readonly Dictionary<Type, Delegate> delegates = new Dictionary<Type, Delegate>();
 
-        public static StubDelegateMap Concat(StubDelegateMap map, Delegate value)
+        public static StubDelegateMap Concat<TDelegate>(StubDelegateMap map, TDelegate value) where TDelegate : Delegate
         {
             map = map ?? new StubDelegateMap();
             map.delegates[value.GetType()] = value;

@@ -28,8 +28,8 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
         public static class AllInstances {
             
             /// <summary>
-            ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.AddAssociation(DrariZo.Windows.ViewModel.PointViewModel,
-            ///             DrariZo.Windows.ViewModel.PointViewModel)</summary>
+            ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.AddAssociation(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel,
+            ///             DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)</summary>
             public static FakesDelegates.Action<WallViewModel, PointViewModel, PointViewModel> AddAssociationPointViewModelPointViewModel {
                 // Replacing the method for every WallViewModel means the delegate takes the
                 // receiving wall as its first argument, so one delegate can tell instances apart.
@@ -39,26 +39,26 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                     // type array must match its real signature exactly, or the runtime cannot find
                     // the method to detour.
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), null, "AddAssociation", typeof(void), new System.Type[] {
-                                typeof(DrariZo.Windows.ViewModel.PointViewModel),
-                                typeof(DrariZo.Windows.ViewModel.PointViewModel)});
+                                typeof(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel),
+                                typeof(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)});
                 }
             }
             
             /// <summary>
             ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.get_Begin()</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<WallViewModel, DrariZo.Windows.ViewModel.PointViewModel> BeginGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<WallViewModel, DrariZo.Windows.ViewModel.PlanObjects.PointViewModel> BeginGet {
                 // Property accessors are shimmed by their accessor names (get_Begin, set_Begin and
                 // so on), not by the property name.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Begin", 20)]
                 set {
                     // Passing null as the instance makes this detour apply to all WallViewModel
                     // objects. An empty type array selects the parameterless getter.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), null, "get_Begin", typeof(DrariZo.Windows.ViewModel.PointViewModel), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), null, "get_Begin", typeof(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel), new System.Type[0]);
                 }
             }
             
             /// <summary>
-            ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.set_Begin(DrariZo.Windows.ViewModel.PointViewModel)</summary>
+            ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.set_Begin(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)</summary>
             public static FakesDelegates.Action<WallViewModel, PointViewModel> BeginSetPointViewModel {
                 // The setter delegate gets the wall and the value assigned. Once set, the real
                 // setter body does not run for any instance.
@@ -67,32 +67,32 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                     // set_Begin is a public instance method returning void with one PointViewModel
                     // parameter, and that is the signature looked up here.
                     ShimRuntime.SetShimPublicInstance(value, typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), null, "set_Begin", typeof(void), new System.Type[] {
-                                typeof(DrariZo.Windows.ViewModel.PointViewModel)});
+                                typeof(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)});
                 }
             }
             
             /// <summary>
             ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.get_End()</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<WallViewModel, DrariZo.Windows.ViewModel.PointViewModel> EndGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<WallViewModel, DrariZo.Windows.ViewModel.PlanObjects.PointViewModel> EndGet {
                 // get_End is shimmed separately from get_Begin, so a test can replace one end of
                 // the wall and leave the other real.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_End", 20)]
                 set {
                     // The null instance makes this apply to every WallViewModel, as with the other
                     // AllInstances entries.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), null, "get_End", typeof(DrariZo.Windows.ViewModel.PointViewModel), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), null, "get_End", typeof(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel), new System.Type[0]);
                 }
             }
             
             /// <summary>
-            ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.set_End(DrariZo.Windows.ViewModel.PointViewModel)</summary>
+            ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.set_End(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)</summary>
             public static FakesDelegates.Action<WallViewModel, PointViewModel> EndSetPointViewModel {
                 // Like set_Begin, this replaces the End setter for all instances. The delegate
                 // receives the wall and the new point.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_End", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), null, "set_End", typeof(void), new System.Type[] {
-                                typeof(DrariZo.Windows.ViewModel.PointViewModel)});
+                                typeof(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)});
                 }
             }
             
@@ -121,7 +121,7 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
             }
             
             /// <summary>
-            ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.Notify(DrariZo.Windows.ViewModel.PointViewModel)</summary>
+            ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.Notify(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)</summary>
             public static FakesDelegates.Action<WallViewModel, PointViewModel> NotifyPointViewModel {
                 // Notify is non-public, so it is registered through the non-public variant. Using
                 // the public one would not match the method.
@@ -130,7 +130,7 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                     // The single PointViewModel parameter identifies which Notify overload is
                     // detoured.
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), null, "Notify", typeof(void), new System.Type[] {
-                                typeof(DrariZo.Windows.ViewModel.PointViewModel)});
+                                typeof(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)});
                 }
             }
             
@@ -148,28 +148,28 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
             }
             
             /// <summary>
-            ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.RemoveAssociation(DrariZo.Windows.ViewModel.PointViewModel,
-            ///             DrariZo.Windows.ViewModel.PointViewModel)</summary>
+            ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.RemoveAssociation(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel,
+            ///             DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)</summary>
             public static FakesDelegates.Action<WallViewModel, PointViewModel, PointViewModel> RemoveAssociationPointViewModelPointViewModel {
                 // RemoveAssociation has the same two-point signature as AddAssociation. Shimming
                 // one does not affect the other.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAssociation", 36)]
                 set {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), null, "RemoveAssociation", typeof(void), new System.Type[] {
-                                typeof(DrariZo.Windows.ViewModel.PointViewModel),
-                                typeof(DrariZo.Windows.ViewModel.PointViewModel)});
+                                typeof(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel),
+                                typeof(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)});
                 }
             }
             
             /// <summary>
-            ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.UnNotify(DrariZo.Windows.ViewModel.PointViewModel)</summary>
+            ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.UnNotify(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)</summary>
             public static FakesDelegates.Action<WallViewModel, PointViewModel> UnNotifyPointViewModel {
                 // UnNotify is shimmed independently of Notify, so a test may stub one side of the
                 // pairing and keep the other.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UnNotify", 36)]
                 set {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), null, "UnNotify", typeof(void), new System.Type[] {
-                                typeof(DrariZo.Windows.ViewModel.PointViewModel)});
+                                typeof(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)});
                 }
             }
         }
@@ -197,8 +197,8 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
 
         #region Methods
         /// <summary>
-        ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.AddAssociation(DrariZo.Windows.ViewModel.PointViewModel,
-        ///             DrariZo.Windows.ViewModel.PointViewModel)</summary>
+        ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.AddAssociation(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel,
+        ///             DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)</summary>
         public FakesDelegates.Action<PointViewModel, PointViewModel> AddAssociationPointViewModelPointViewModel {
             // The per-instance delegate omits the receiver. Uncurrify adapts it to the
             // receiver-first form the runtime expects.
@@ -207,13 +207,13 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                 // Passing Instance limits the detour to the bound wall. Other WallViewModel
                 // objects keep their real AddAssociation.
                 ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<WallViewModel, PointViewModel, PointViewModel>(value), typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), Instance, "AddAssociation", typeof(void), new System.Type[] {
-                            typeof(DrariZo.Windows.ViewModel.PointViewModel),
-                            typeof(DrariZo.Windows.ViewModel.PointViewModel)});
+                            typeof(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel),
+                            typeof(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)});
             }
         }
 
         /// <summary>
-        ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.Notify(DrariZo.Windows.ViewModel.PointViewModel)</summary>
+        ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.Notify(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)</summary>
         public FakesDelegates.Action<PointViewModel> NotifyPointViewModel {
             // This replaces Notify on this shim's instance only.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Notify", 36)]
@@ -221,7 +221,7 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                 // Uncurrify discards the receiver argument before calling the test's one-parameter
                 // delegate.
                 ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<WallViewModel, PointViewModel>(value), typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), Instance, "Notify", typeof(void), new System.Type[] {
-                            typeof(DrariZo.Windows.ViewModel.PointViewModel)});
+                            typeof(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)});
             }
         }
 
@@ -236,27 +236,27 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
         }
 
         /// <summary>
-        ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.RemoveAssociation(DrariZo.Windows.ViewModel.PointViewModel,
-        ///             DrariZo.Windows.ViewModel.PointViewModel)</summary>
+        ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.RemoveAssociation(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel,
+        ///             DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)</summary>
         public FakesDelegates.Action<PointViewModel, PointViewModel> RemoveAssociationPointViewModelPointViewModel {
             // Per-instance RemoveAssociation. Two PointViewModel parameters are needed to match
             // the method.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAssociation", 36)]
             set {
                 ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<WallViewModel, PointViewModel, PointViewModel>(value), typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), Instance, "RemoveAssociation", typeof(void), new System.Type[] {
-                            typeof(DrariZo.Windows.ViewModel.PointViewModel),
-                            typeof(DrariZo.Windows.ViewModel.PointViewModel)});
+                            typeof(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel),
+                            typeof(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)});
             }
         }
 
         /// <summary>
-        ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.UnNotify(DrariZo.Windows.ViewModel.PointViewModel)</summary>
+        ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.UnNotify(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)</summary>
         public FakesDelegates.Action<PointViewModel> UnNotifyPointViewModel {
             // Per-instance UnNotify, scoped to Instance like the other members in this region.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UnNotify", 36)]
             set {
                 ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<WallViewModel, PointViewModel>(value), typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), Instance, "UnNotify", typeof(void), new System.Type[] {
-                            typeof(DrariZo.Windows.ViewModel.PointViewModel)});
+                            typeof(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)});
             }
         }
         #endregion
@@ -264,47 +264,47 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
         #region Properties
         /// <summary>
         ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.get_Begin()</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DrariZo.Windows.ViewModel.PointViewModel> BeginGet {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DrariZo.Windows.ViewModel.PlanObjects.PointViewModel> BeginGet {
             // The getter delegate takes no arguments. Uncurrify's second type argument is the
             // return type, not a parameter.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Begin", 20)]
             set {
                 // Scoped to Instance, so only the bound wall reports the substituted Begin.
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<WallViewModel, PointViewModel>(value), typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), Instance, "get_Begin", typeof(DrariZo.Windows.ViewModel.PointViewModel), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<WallViewModel, PointViewModel>(value), typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), Instance, "get_Begin", typeof(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel), new System.Type[0]);
             }
         }
 
         /// <summary>
-        ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.set_Begin(DrariZo.Windows.ViewModel.PointViewModel)</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DrariZo.Windows.ViewModel.PointViewModel> BeginSetPointViewModel {
+        ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.set_Begin(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DrariZo.Windows.ViewModel.PlanObjects.PointViewModel> BeginSetPointViewModel {
             // This replaces only the bound wall's Begin setter. Assignments on other walls run
             // normally.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Begin", 20)]
             set {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<WallViewModel, PointViewModel>(value), typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), Instance, "set_Begin", typeof(void), new System.Type[] {
-                            typeof(DrariZo.Windows.ViewModel.PointViewModel)});
+                            typeof(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)});
             }
         }
 
         /// <summary>
         ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.get_End()</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DrariZo.Windows.ViewModel.PointViewModel> EndGet {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DrariZo.Windows.ViewModel.PlanObjects.PointViewModel> EndGet {
             // Per-instance End getter. It mirrors BeginGet but detours get_End.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_End", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<WallViewModel, PointViewModel>(value), typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), Instance, "get_End", typeof(DrariZo.Windows.ViewModel.PointViewModel), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<WallViewModel, PointViewModel>(value), typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), Instance, "get_End", typeof(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel), new System.Type[0]);
             }
         }
 
         /// <summary>
-        ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.set_End(DrariZo.Windows.ViewModel.PointViewModel)</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DrariZo.Windows.ViewModel.PointViewModel> EndSetPointViewModel {
+        ///             Sets an isntance behavior for DrariZo.Windows.ViewModel.PlanObjects.WallViewModel.set_End(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DrariZo.Windows.ViewModel.PlanObjects.PointViewModel> EndSetPointViewModel {
             // Per-instance End setter. The real setter body is skipped for this instance once this
             // is set.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_End", 20)]
             set {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<WallViewModel, PointViewModel>(value), typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), Instance, "set_End", typeof(void), new System.Type[] {
-                            typeof(DrariZo.Windows.ViewModel.PointViewModel)});
+                            typeof(DrariZo.Windows.ViewModel.PlanObjects.PointViewModel)});
             }
         }
 
