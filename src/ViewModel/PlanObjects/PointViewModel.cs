@@ -39,7 +39,7 @@ namespace DrariZo.Windows.ViewModel.PlanObjects
 
         public override PathGeometry SelectedGeometry
         {
-            get { return PathGeometry.CreateFromGeometry(new EllipseGeometry(Current.ToWindowsPoint(), 6, 6)); }
+            get { return PathGeometry.CreateFromGeometry(new EllipseGeometry(new System.Windows.Point(), 6, 6)); }
         }
     }
 }
