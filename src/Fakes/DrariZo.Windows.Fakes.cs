@@ -447,8 +447,8 @@ namespace DrariZo.Windows.Fakes
         /// <summary>Sets the stub of Freezable.CreateInstanceCore()</summary>
         protected override global::System.Windows.Freezable CreateInstanceCore()
         {
-            // The observer is given Behavior as the declaring type, while the method group is
-            // taken through the Freezable cast.
+            // The observer is given Behavior as the declaring type; the method group is this
+            // override.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof (global::System.Windows.Interactivity.Behavior), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Freezable>)this.CreateInstanceCore);
@@ -599,8 +599,7 @@ namespace DrariZo.Windows.Fakes
         /// <summary>Sets the stub of Freezable.OnPropertyChanged(DependencyPropertyChangedEventArgs e)</summary>
         protected override void OnPropertyChanged(global::System.Windows.DependencyPropertyChangedEventArgs e)
         {
-            // The method group is taken through a DependencyObject cast. Virtual dispatch still
-            // binds the delegate to this override.
+            // The method group is this override.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof (global::System.Windows.Freezable), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>)this.OnPropertyChanged, e);
