@@ -20,7 +20,6 @@ namespace DrariZo.Windows.ViewModel.PlanObjects
             {
                 Current.X = value;
                 OnPropertyChanged(nameof(X));
-                OnPropertyChanged(nameof(SelectedGeometry));
             }
         }
 
@@ -31,7 +30,6 @@ namespace DrariZo.Windows.ViewModel.PlanObjects
             {
                 Current.Y = value;
                 OnPropertyChanged(nameof(Y));
-                OnPropertyChanged(nameof(SelectedGeometry));
             }
         }
 
