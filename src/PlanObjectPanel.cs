@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using DrariZo.Windows.ViewModel.PlanObjects;
@@ -6,11 +7,18 @@ namespace DrariZo.Windows
 {
     public class PlanObjectPanel : Panel
     {
+        private readonly HashSet<PlanObjectViewModel> placed = new HashSet<PlanObjectViewModel>();
+
         protected override Size ArrangeOverride(Size finalSize)
         {
             foreach (FrameworkElement child in InternalChildren)
             {
-                var planObject = ((PlanObjectViewModel)child.DataContext).PlanObject;
+                var viewModel = (PlanObjectViewModel)child.DataContext;
+                if (placed.Add(viewModel))
+                {
+                    viewModel.PropertyChanged += (sender, e) => InvalidateArrange();
+                }
+                var planObject = viewModel.PlanObject;
                 child.Arrange(new Rect(new System.Windows.Point(planObject.X, planObject.Y), finalSize));
             }
             return finalSize;
