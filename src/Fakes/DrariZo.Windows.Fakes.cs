@@ -570,6 +570,28 @@ namespace DrariZo.Windows.Fakes
             }
         }
 
+        /// <summary>Sets the stub of Behavior.OnAttached()</summary>
+        protected override void OnAttached()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof (global::DrariZo.Windows.PositionBehavior), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)this.OnAttached);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action onAttached01 = OnAttached01;
+            if (onAttached01 != null)
+            {
+                onAttached01();
+                return;
+            }
+            if (___callBase)
+            {
+                base.OnAttached();
+                return;
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            instanceBehavior.VoidResult<global::DrariZo.Windows.Fakes.StubPositionBehavior>(
+                this, "OnAttached");
+        }
+        
         /// <summary>Sets the stub of Freezable.OnChanged()</summary>
         protected override void OnChanged()
         {
@@ -594,6 +616,28 @@ namespace DrariZo.Windows.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             instanceBehavior.VoidResult<global::DrariZo.Windows.Fakes.StubPositionBehavior>(
                 this, "OnChanged");
+        }
+        
+        /// <summary>Sets the stub of Behavior.OnDetaching()</summary>
+        protected override void OnDetaching()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof (global::System.Windows.Interactivity.Behavior), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)this.OnDetaching);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action onDetaching01 = OnDetaching01;
+            if (onDetaching01 != null)
+            {
+                onDetaching01();
+                return;
+            }
+            if (___callBase)
+            {
+                base.OnDetaching();
+                return;
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            instanceBehavior.VoidResult<global::DrariZo.Windows.Fakes.StubPositionBehavior>(
+                this, "OnDetaching");
         }
         
         /// <summary>Sets the stub of Freezable.OnPropertyChanged(DependencyPropertyChangedEventArgs e)</summary>

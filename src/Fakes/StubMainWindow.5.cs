@@ -496,7 +496,7 @@ namespace DrariZo.Windows.Fakes
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
-                observer.Enter(typeof(System.Windows.Media.Visual), (FakesDelegates.Action<DependencyObject, DependencyObject>)this.OnVisualChildrenChanged, visualAdded, visualRemoved);
+                observer.Enter(typeof(System.Windows.Window), (FakesDelegates.Action<DependencyObject, DependencyObject>)this.OnVisualChildrenChanged, visualAdded, visualRemoved);
 
             var handler = this.OnVisualChildrenChangedDependencyObjectDependencyObject;
             if (handler != null)

@@ -40,12 +40,13 @@ namespace DrariZo.Windows.ViewModel
             base.Init();
             NewCommand = new RelayCommand(() => Load(new Plan()));
             OpenCommand = new RelayCommand(() => Load(dao.Load(FilePath)));
-            SaveCommand = new RelayCommand(() => dao.Save(FilePath, plan));
+            SaveCommand = new RelayCommand(() => dao.Save(FilePath, plan), () => plan != null);
         }
 
         private void Load(Plan loaded)
         {
             plan = loaded;
+            ((RelayCommand)SaveCommand).RaiseCanExecuteChanged();
             Send(new LoadPlanMessage { Plan = plan });
             NavigateTo(nameof(MainViewModel.MainNavigation.Plan));
         }

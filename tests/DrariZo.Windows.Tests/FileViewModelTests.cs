@@ -26,6 +26,7 @@ namespace DrariZo.Windows.Tests
             file.Init();
             try
             {
+                file.SaveCommand.Execute(null);
                 file.OpenCommand.Execute(null);
                 file.FilePath = copy;
                 file.SaveCommand.Execute(null);

@@ -5,6 +5,9 @@ using DrariZo.Windows.Dao;
 using DrariZo.Windows.Dao.Fakes;
 using DrariZo.Windows.Model;
 using DrariZo.Windows.Model.Fakes;
+using DrariZo.Windows.ViewModel;
+using DrariZo.Windows.ViewModel.Fakes;
+using GalaSoft.MvvmLight;
 using Microsoft.QualityTools.Testing.Fakes;
 using Xunit;
 
@@ -23,10 +26,16 @@ namespace DrariZo.Windows.Tests
                 var other = new Plan();
                 var objects = new List<PlanObject>();
 
+                var unbound = new ShimPlan { PlanObjectsGet = () => objects };
                 new ShimPlan(shimmed).PlanObjectsGet = () => objects;
 
+                Assert.Same(objects, unbound.Instance.PlanObjects);
                 Assert.Same(objects, shimmed.PlanObjects);
                 Assert.NotSame(objects, other.PlanObjects);
+
+                new ShimPlan(shimmed).PlanObjectsGet = null;
+
+                Assert.NotSame(objects, shimmed.PlanObjects);
             }
         }
 
@@ -87,10 +96,27 @@ namespace DrariZo.Windows.Tests
         {
             using (ShimsContext.Create())
             {
+                ShimPlanObject.AllInstances.XGet = planObject => 1;
                 ShimPoint.AllInstances.XGet = point => 42;
 
                 Assert.Equal(42, new Point().X);
-                Assert.Equal(0, new Wall().X);
+                Assert.Equal(1, new Wall().X);
+            }
+        }
+
+        [Fact]
+        public void BindRoutesTheInterfaceOfTheShimmedInstanceOnly()
+        {
+            using (ShimsContext.Create())
+            {
+                var menu = new MenuViewModel();
+                var cleaned = 0;
+
+                new ShimMenuViewModel(menu).Bind((ICleanup)new StubMainViewModel { Cleanup01 = () => cleaned++ });
+                menu.Cleanup();
+                new MenuViewModel().Cleanup();
+
+                Assert.Equal(1, cleaned);
             }
         }
 

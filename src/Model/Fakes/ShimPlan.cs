@@ -13,7 +13,7 @@ namespace DrariZo.Windows.Model.Fakes {
     [DebuggerNonUserCode]
     public class ShimPlan : ShimBase<Plan> {
         /// <summary>
-        /// Creates a shim not tied to any one Plan; instance setters on it pass a null target.
+        /// Creates a shim of a new, uninitialized Plan; instance setters on it affect only that object.
         /// </summary>
         public ShimPlan() {
         }

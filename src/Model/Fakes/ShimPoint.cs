@@ -12,7 +12,7 @@ namespace DrariZo.Windows.Model.Fakes {
     [DebuggerNonUserCode]
     public class ShimPoint : ShimBase<Point> {
         /// <summary>
-        /// Shim without a bound Point; instance setters on it pass a null target.
+        /// Shim of a new, uninitialized Point; instance setters on it affect only that object.
         /// </summary>
         public ShimPoint() {
         }

@@ -58,7 +58,8 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             for (var i = 0; i < map.InterfaceMethods.Length; i++)
             {
                 var interfaceMethod = map.InterfaceMethods[i];
-                Register(map.TargetMethods[i], typeof(TInstance), shim.Instance, (receiver, arguments) => Invoke(() => interfaceMethod.Invoke(target, arguments)));
+                var targetMethod = MethodBase.GetMethodFromHandle(map.TargetMethods[i].MethodHandle, map.TargetMethods[i].DeclaringType.TypeHandle);
+                Register(targetMethod, typeof(TInstance), shim.Instance, (receiver, arguments) => Invoke(() => interfaceMethod.Invoke(target, arguments)));
             }
         }
 
@@ -167,7 +168,8 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
                 return true;
             }
             var shim = shims.FirstOrDefault(s => s.Instance != null && s.Instance == instance)
-                ?? shims.FirstOrDefault(s => s.Instance == null && (instance == null || s.Type.IsInstanceOfType(instance)));
+                ?? shims.Where(s => s.Instance == null && (instance == null || s.Type.IsInstanceOfType(instance)))
+                    .Aggregate((Shim)null, (found, s) => found == null || s.Type.IsSubclassOf(found.Type) ? s : found);
             if (shim != null)
             {
                 result = shim.Call(instance, arguments);

@@ -10,8 +10,8 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes
     public class ShimPointViewModel : ShimBase<global::DrariZo.Windows.ViewModel.PlanObjects.PointViewModel>
     {
         /// <summary>
-        /// The parameterless constructor creates a shim with no bound instance, so its
-        /// instance-level setters have no object to apply to until one is provided.
+        /// The parameterless constructor binds the shim to a new, uninitialized PointViewModel,
+        /// so its instance-level setters apply to that object only.
         /// </summary>
         public ShimPointViewModel() { }
 
