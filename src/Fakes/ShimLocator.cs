@@ -76,11 +76,11 @@ namespace DrariZo.Windows.Fakes {
         public static void LocateOf1Object<T>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, T> shim) {
             // One shim is registered per closed type argument; shimming Locate for one type does
             // not cover calls made with another.
-            System.Type[] GenericArguments = new System.Type[] {
+            System.Type[] typeArguments = new System.Type[] {
                     typeof(T)};
             // The return type is typeof(T), so the delegate result is handed back to the caller
             // unchanged.
-            ShimRuntime.SetGenericShimPublicStatic(shim, typeof(DrariZo.Windows.Locator), "Locate", GenericArguments, typeof(T), new System.Type[] {
+            ShimRuntime.SetGenericShimPublicStatic(shim, typeof(DrariZo.Windows.Locator), "Locate", typeArguments, typeof(T), new System.Type[] {
                         typeof(object)});
         }
         /// <summary>

@@ -49,11 +49,11 @@ namespace DrariZo.Windows.Fakes {
         public static void ToObservableOf1IEnumerableOfM0<T>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IEnumerable<T>, System.Collections.ObjectModel.ObservableCollection<T>> shim) {
             // A separate shim is needed for each element type T, because each closed generic
             // method is detoured on its own.
-            System.Type[] GenericArguments = new System.Type[] {
+            System.Type[] typeArguments = new System.Type[] {
                     typeof(T)};
             // The parameter type is IEnumerable of the same T, so a shim for int does not
             // intercept calls made with a string sequence.
-            ShimRuntime.SetGenericShimPublicStatic(shim, typeof(DrariZo.Windows.MethodExtentions), "ToObservable", GenericArguments, typeof(System.Collections.ObjectModel.ObservableCollection<T>), new System.Type[] {
+            ShimRuntime.SetGenericShimPublicStatic(shim, typeof(DrariZo.Windows.MethodExtentions), "ToObservable", typeArguments, typeof(System.Collections.ObjectModel.ObservableCollection<T>), new System.Type[] {
                         typeof(System.Collections.Generic.IEnumerable<T>)});
         }
     }

@@ -76,19 +76,15 @@ namespace DrariZo.Windows.Fakes
                 // Uncurrify adds the selector as the first argument, which is the shape the
                 // runtime expects for an instance method. The instance is fixed by the next lines,
                 // not by this delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DrariZo.Windows.PlanObjectDataTemplateSelector, global::System.Object, global::System.Windows.DependencyObject, global::System.Windows.DataTemplate> b = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DrariZo.Windows.PlanObjectDataTemplateSelector, global::System.Object, global::System.Windows.DependencyObject, global::System.Windows.DataTemplate>(value);
-                global::System.Type c = typeof(global::DrariZo.Windows.PlanObjectDataTemplateSelector);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DrariZo.Windows.PlanObjectDataTemplateSelector, global::System.Object, global::System.Windows.DependencyObject, global::System.Windows.DataTemplate> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DrariZo.Windows.PlanObjectDataTemplateSelector, global::System.Object, global::System.Windows.DependencyObject, global::System.Windows.DataTemplate>(value);
                 // Passing the wrapped instance keeps the replacement to this one object.
                 // AllInstances passes null instead.
-                global::DrariZo.Windows.PlanObjectDataTemplateSelector d = base.Instance;
-                string e = "SelectTemplate";
-                global::System.Type f = typeof(global::System.Windows.DataTemplate);
                 // The parameter types must match the real SelectTemplate(object, DependencyObject)
                 // exactly and in order, or the method lookup finds nothing to replace.
-                global::System.Type[] a = new Type[2];
-                a[0] = typeof(global::System.Object);
-                a[1] = typeof(global::System.Windows.DependencyObject);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                global::System.Type[] parameterTypes = new Type[2];
+                parameterTypes[0] = typeof(global::System.Object);
+                parameterTypes[1] = typeof(global::System.Windows.DependencyObject);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::DrariZo.Windows.PlanObjectDataTemplateSelector), base.Instance, "SelectTemplate", typeof(global::System.Windows.DataTemplate), parameterTypes);
             }
         }
         
@@ -104,16 +100,12 @@ namespace DrariZo.Windows.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DrariZo.Windows.PlanObjectDataTemplateSelector, object, global::System.Windows.DependencyObject, global::System.Windows.DataTemplate> SelectTemplateObjectDependencyObject {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SelectTemplate", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DrariZo.Windows.PlanObjectDataTemplateSelector, global::System.Object, global::System.Windows.DependencyObject, global::System.Windows.DataTemplate> b = value;
-                    global::System.Type c = typeof(global::DrariZo.Windows.PlanObjectDataTemplateSelector);
-                    string d = "SelectTemplate";
-                    global::System.Type e = typeof(global::System.Windows.DataTemplate);
-                    global::System.Type[] a = new Type[2];
-                    a[0] = typeof(global::System.Object);
-                    a[1] = typeof(global::System.Windows.DependencyObject);
+                    global::System.Type[] parameterTypes = new Type[2];
+                    parameterTypes[0] = typeof(global::System.Object);
+                    parameterTypes[1] = typeof(global::System.Windows.DependencyObject);
                     // The null instance is what widens the replacement to all instances of the
                     // type.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DrariZo.Windows.PlanObjectDataTemplateSelector), null, "SelectTemplate", typeof(global::System.Windows.DataTemplate), parameterTypes);
                 }
             }
         }

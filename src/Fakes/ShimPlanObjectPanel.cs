@@ -45,16 +45,12 @@ namespace DrariZo.Windows.Fakes
             set {
                 // Adds the panel as the first argument so the delegate fits an instance method.
                 // The test's delegate only sees the final size.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DrariZo.Windows.PlanObjectPanel, global::System.Windows.Size, global::System.Windows.Size> b = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DrariZo.Windows.PlanObjectPanel, global::System.Windows.Size, global::System.Windows.Size>(value);
-                global::System.Type c = typeof(global::DrariZo.Windows.PlanObjectPanel);
-                global::DrariZo.Windows.PlanObjectPanel d = base.Instance;
-                string e = "ArrangeOverride";
-                global::System.Type f = typeof(global::System.Windows.Size);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DrariZo.Windows.PlanObjectPanel, global::System.Windows.Size, global::System.Windows.Size> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DrariZo.Windows.PlanObjectPanel, global::System.Windows.Size, global::System.Windows.Size>(value);
                 // One Size parameter and a Size return, matching ArrangeOverride(Size). A
                 // different type list would not match the real method.
-                global::System.Type[] a = new Type[1];
-                a[0] = typeof(global::System.Windows.Size);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, a);
+                global::System.Type[] parameterTypes = new Type[1];
+                parameterTypes[0] = typeof(global::System.Windows.Size);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::DrariZo.Windows.PlanObjectPanel), base.Instance, "ArrangeOverride", typeof(global::System.Windows.Size), parameterTypes);
             }
         }
         
@@ -174,15 +170,11 @@ namespace DrariZo.Windows.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DrariZo.Windows.PlanObjectPanel, global::System.Windows.Size, global::System.Windows.Size> ArrangeOverrideSize {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ArrangeOverride", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DrariZo.Windows.PlanObjectPanel, global::System.Windows.Size, global::System.Windows.Size> b = value;
-                    global::System.Type c = typeof(global::DrariZo.Windows.PlanObjectPanel);
-                    string d = "ArrangeOverride";
-                    global::System.Type e = typeof(global::System.Windows.Size);
-                    global::System.Type[] a = new Type[1];
-                    a[0] = typeof(global::System.Windows.Size);
+                    global::System.Type[] parameterTypes = new Type[1];
+                    parameterTypes[0] = typeof(global::System.Windows.Size);
                     // A null instance means all panels, and the non-public setter is needed
                     // because ArrangeOverride is protected.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(b, c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DrariZo.Windows.PlanObjectPanel), null, "ArrangeOverride", typeof(global::System.Windows.Size), parameterTypes);
                 }
             }
         }

@@ -73,17 +73,13 @@ namespace DrariZo.Windows.Fakes
             set {
                 // Adds the selector as the leading argument so the delegate fits an instance
                 // method. The target instance is supplied separately.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DrariZo.Windows.PlanObjectStyleSelector, global::System.Object, global::System.Windows.DependencyObject, global::System.Windows.Style> b = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DrariZo.Windows.PlanObjectStyleSelector, global::System.Object, global::System.Windows.DependencyObject, global::System.Windows.Style>(value);
-                global::System.Type c = typeof(global::DrariZo.Windows.PlanObjectStyleSelector);
-                global::DrariZo.Windows.PlanObjectStyleSelector d = base.Instance;
-                string e = "SelectStyle";
-                global::System.Type f = typeof(global::System.Windows.Style);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DrariZo.Windows.PlanObjectStyleSelector, global::System.Object, global::System.Windows.DependencyObject, global::System.Windows.Style> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DrariZo.Windows.PlanObjectStyleSelector, global::System.Object, global::System.Windows.DependencyObject, global::System.Windows.Style>(value);
                 // The parameter types must be object then DependencyObject, matching SelectStyle
                 // exactly, for the lookup to succeed.
-                global::System.Type[] a = new Type[2];
-                a[0] = typeof(global::System.Object);
-                a[1] = typeof(global::System.Windows.DependencyObject);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                global::System.Type[] parameterTypes = new Type[2];
+                parameterTypes[0] = typeof(global::System.Object);
+                parameterTypes[1] = typeof(global::System.Windows.DependencyObject);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::DrariZo.Windows.PlanObjectStyleSelector), base.Instance, "SelectStyle", typeof(global::System.Windows.Style), parameterTypes);
             }
         }
         
@@ -99,15 +95,11 @@ namespace DrariZo.Windows.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DrariZo.Windows.PlanObjectStyleSelector, object, global::System.Windows.DependencyObject, global::System.Windows.Style> SelectStyleObjectDependencyObject {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SelectStyle", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DrariZo.Windows.PlanObjectStyleSelector, global::System.Object, global::System.Windows.DependencyObject, global::System.Windows.Style> b = value;
-                    global::System.Type c = typeof(global::DrariZo.Windows.PlanObjectStyleSelector);
-                    string d = "SelectStyle";
-                    global::System.Type e = typeof(global::System.Windows.Style);
-                    global::System.Type[] a = new Type[2];
-                    a[0] = typeof(global::System.Object);
-                    a[1] = typeof(global::System.Windows.DependencyObject);
+                    global::System.Type[] parameterTypes = new Type[2];
+                    parameterTypes[0] = typeof(global::System.Object);
+                    parameterTypes[1] = typeof(global::System.Windows.DependencyObject);
                     // The null instance widens the replacement to every instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DrariZo.Windows.PlanObjectStyleSelector), null, "SelectStyle", typeof(global::System.Windows.Style), parameterTypes);
                 }
             }
         }

@@ -115,16 +115,12 @@ namespace DrariZo.Windows.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Point> MousePointSetPoint {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MousePoint", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DrariZo.Windows.PositionBehavior, global::System.Windows.Point> b = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DrariZo.Windows.PositionBehavior, global::System.Windows.Point>(value);
-                global::System.Type c = typeof(global::DrariZo.Windows.PositionBehavior);
-                global::DrariZo.Windows.PositionBehavior d = base.Instance;
-                string e = "set_MousePoint";
-                global::System.Type f = typeof(void);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DrariZo.Windows.PositionBehavior, global::System.Windows.Point> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DrariZo.Windows.PositionBehavior, global::System.Windows.Point>(value);
                 // One Point parameter, matching the setter's signature. A different list would not
                 // locate the accessor.
-                global::System.Type[] a = new Type[1];
-                a[0] = typeof(global::System.Windows.Point);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                global::System.Type[] parameterTypes = new Type[1];
+                parameterTypes[0] = typeof(global::System.Windows.Point);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::DrariZo.Windows.PositionBehavior), base.Instance, "set_MousePoint", typeof(void), parameterTypes);
             }
         }
         
@@ -159,17 +155,13 @@ namespace DrariZo.Windows.Fakes
             set {
                 // Adds the behavior as the first argument, so the delegate has the shape
                 // (behavior, sender, args).
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DrariZo.Windows.PositionBehavior, object, global::System.Windows.Input.MouseEventArgs> b = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DrariZo.Windows.PositionBehavior, object, global::System.Windows.Input.MouseEventArgs>(value);
-                global::System.Type c = typeof(global::DrariZo.Windows.PositionBehavior);
-                global::DrariZo.Windows.PositionBehavior d = base.Instance;
-                string e = "<OnAttached>b__0";
-                global::System.Type f = typeof(void);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DrariZo.Windows.PositionBehavior, object, global::System.Windows.Input.MouseEventArgs> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DrariZo.Windows.PositionBehavior, object, global::System.Windows.Input.MouseEventArgs>(value);
                 // The parameter types must be object then MouseEventArgs, in that order, to match
                 // the target method.
-                global::System.Type[] a = new Type[2];
-                a[0] = typeof(global::System.Object);
-                a[1] = typeof(global::System.Windows.Input.MouseEventArgs);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, a);
+                global::System.Type[] parameterTypes = new Type[2];
+                parameterTypes[0] = typeof(global::System.Object);
+                parameterTypes[1] = typeof(global::System.Windows.Input.MouseEventArgs);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::DrariZo.Windows.PositionBehavior), base.Instance, "<OnAttached>b__0", typeof(void), parameterTypes);
             }
         }
         
@@ -196,15 +188,11 @@ namespace DrariZo.Windows.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DrariZo.Windows.PositionBehavior, global::System.Windows.Point> MousePointSetPoint {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MousePoint", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DrariZo.Windows.PositionBehavior, global::System.Windows.Point> b = value;
-                    global::System.Type c = typeof(global::DrariZo.Windows.PositionBehavior);
-                    string d = "set_MousePoint";
-                    global::System.Type e = typeof(void);
-                    global::System.Type[] a = new Type[1];
-                    a[0] = typeof(global::System.Windows.Point);
+                    global::System.Type[] parameterTypes = new Type[1];
+                    parameterTypes[0] = typeof(global::System.Windows.Point);
                     // A null instance applies it to all instances. The setter returns void, hence
                     // typeof(void) as the return type.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DrariZo.Windows.PositionBehavior), null, "set_MousePoint", typeof(void), parameterTypes);
                 }
             }
             
@@ -226,16 +214,12 @@ namespace DrariZo.Windows.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DrariZo.Windows.PositionBehavior, object, global::System.Windows.Input.MouseEventArgs> _OnAttachedb__0ObjectMouseEventArgs {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<OnAttached>b__0", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DrariZo.Windows.PositionBehavior, global::System.Object, global::System.Windows.Input.MouseEventArgs> b = value;
-                    global::System.Type c = typeof(global::DrariZo.Windows.PositionBehavior);
-                    string d = "<OnAttached>b__0";
-                    global::System.Type e = typeof(void);
-                    global::System.Type[] a = new Type[2];
-                    a[0] = typeof(global::System.Object);
-                    a[1] = typeof(global::System.Windows.Input.MouseEventArgs);
+                    global::System.Type[] parameterTypes = new Type[2];
+                    parameterTypes[0] = typeof(global::System.Object);
+                    parameterTypes[1] = typeof(global::System.Windows.Input.MouseEventArgs);
                     // The null instance together with the non-public setter applies this private
                     // method's replacement to all instances.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(b, c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DrariZo.Windows.PositionBehavior), null, "<OnAttached>b__0", typeof(void), parameterTypes);
                 }
             }
         }
