@@ -34,7 +34,7 @@ namespace DrariZo.Windows.Fakes
             // The observer is told about every call before any other step, so a test that watches
             // calls records this one even when a replacement delegate or the base method ends up
             // handling it.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof (global::System.Windows.UIElement), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>)this.OnTouchMove, e);
             // The delegate field is copied into a local before the null check, so a test that
@@ -58,7 +58,7 @@ namespace DrariZo.Windows.Fakes
             // This is the fallback when neither a replacement nor CallBase applies. The behavior
             // decides what an unconfigured call does, and the member name passed with it
             // identifies which member was hit.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
             instanceBehavior.VoidResult<global::DrariZo.Windows.Fakes.StubPlanObjectPanel>(
                 this, "OnTouchMove");
         }
@@ -68,7 +68,7 @@ namespace DrariZo.Windows.Fakes
         {
             // The observer is notified first, as in OnTouchMove, so recorded calls include ones
             // later handled by a replacement or by the base method.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof (global::System.Windows.UIElement), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>)this.OnTouchUp, e);
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs> onTouchUpTouchEventArgs = OnTouchUpTouchEventArgs;
@@ -84,7 +84,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnTouchUp(e);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
             instanceBehavior.VoidResult<global::DrariZo.Windows.Fakes.StubPlanObjectPanel>(
                 this, "OnTouchUp");
         }
@@ -94,7 +94,7 @@ namespace DrariZo.Windows.Fakes
         {
             // Both arguments reach the observer unchanged. On a given call either one may be null,
             // depending on whether a child was added or removed.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof (global::System.Windows.Controls.Panel), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject, global::System.Windows.DependencyObject>)this.OnVisualChildrenChanged, visualAdded, visualRemoved);
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject, global::System.Windows.DependencyObject> onVisualChildrenChangedDependencyObjectDependencyObject = OnVisualChildrenChangedDependencyObjectDependencyObject;
@@ -112,7 +112,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnVisualChildrenChanged(visualAdded, visualRemoved);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
             instanceBehavior.VoidResult<global::DrariZo.Windows.Fakes.StubPlanObjectPanel>(
                 this, "OnVisualChildrenChanged");
         }
@@ -122,7 +122,7 @@ namespace DrariZo.Windows.Fakes
         {
             // The observer records the previous parent, which can be null the first time the panel
             // is attached.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof (global::System.Windows.FrameworkElement), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject>)this.OnVisualParentChanged, oldParent);
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyObject> onVisualParentChangedDependencyObject = OnVisualParentChangedDependencyObject;
@@ -138,7 +138,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnVisualParentChanged(oldParent);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
             instanceBehavior.VoidResult<global::DrariZo.Windows.Fakes.StubPlanObjectPanel>(
                 this, "OnVisualParentChanged");
         }
@@ -148,7 +148,7 @@ namespace DrariZo.Windows.Fakes
         {
             // The observer is notified before dispatch, so layout invalidations are still recorded
             // when a test swaps in its own handler.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof (global::System.Windows.FrameworkElement), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement>)this.ParentLayoutInvalidated, child);
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement> parentLayoutInvalidatedUIElement = ParentLayoutInvalidatedUIElement;
@@ -164,7 +164,7 @@ namespace DrariZo.Windows.Fakes
                 base.ParentLayoutInvalidated(child);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
             instanceBehavior.VoidResult<global::DrariZo.Windows.Fakes.StubPlanObjectPanel>(
                 this, "ParentLayoutInvalidated");
         }
@@ -174,7 +174,7 @@ namespace DrariZo.Windows.Fakes
         {
             // ShouldSerializeProperty returns a value, so each branch below returns directly
             // instead of using the void early-return shape.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof (global::System.Windows.DependencyObject), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyProperty, bool>)this.ShouldSerializeProperty, dp);
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyProperty, bool> shouldSerializePropertyDependencyProperty = ShouldSerializePropertyDependencyProperty;
@@ -186,7 +186,7 @@ namespace DrariZo.Windows.Fakes
                 return base.ShouldSerializeProperty(dp);
             // Result asks the behavior for a bool answer. What it returns for an unconfigured call
             // depends on which behavior is current.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
             return instanceBehavior.Result<global::DrariZo.Windows.Fakes.StubPlanObjectPanel, bool>(
                 this, "ShouldSerializeProperty");
         }
@@ -200,7 +200,7 @@ namespace DrariZo.Windows.Fakes
             {
                 // This is a property getter, so the observer receives a delegate bound to the
                 // getter by name rather than a method group.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof (global::System.Windows.Controls.Panel), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof (global::System.Windows.Controls.Panel), "VisualChildrenCount", true, typeof (int)));
                 // A replacement getter lets a test report any child count without adding real
@@ -211,7 +211,7 @@ namespace DrariZo.Windows.Fakes
                 // The base count reflects the panel's actual visual children.
                 if (___callBase)
                     return base.VisualChildrenCount;
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
                 return instanceBehavior.Result<global::DrariZo.Windows.Fakes.StubPlanObjectPanel, int>(
                     this, "get_VisualChildrenCount");
             }
@@ -309,7 +309,7 @@ namespace DrariZo.Windows.Fakes
         {
             // The method group is taken through a StyleSelector cast. Virtual dispatch still binds
             // the delegate to this override, so the observer receives this stub's SelectStyle.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof (global::DrariZo.Windows.PlanObjectStyleSelector), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Windows.DependencyObject, global::System.Windows.Style>)((global::System.Windows.Controls.StyleSelector)this).SelectStyle, item, container);
             // The local copy keeps the null check and the invocation consistent even if the field
@@ -324,7 +324,7 @@ namespace DrariZo.Windows.Fakes
             if (___callBase)
                 return base.SelectStyle(item, container);
             // The behavior supplies the Style result for an unconfigured call.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
             return instanceBehavior.Result<global::DrariZo.Windows.Fakes.StubPlanObjectStyleSelector, global::System.Windows.Style>(
                 this, "SelectStyle");
         }
@@ -394,7 +394,7 @@ namespace DrariZo.Windows.Fakes
         protected override void CloneCore(global::System.Windows.Freezable sourceFreezable)
         {
             // The observer is notified with the source freezable before cloning is dispatched.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof (global::System.Windows.Freezable), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Freezable>)this.CloneCore, sourceFreezable);
             // Replacing CloneCore means the base copy of property values from the source does not
@@ -412,7 +412,7 @@ namespace DrariZo.Windows.Fakes
                 base.CloneCore(sourceFreezable);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
             instanceBehavior.VoidResult<global::DrariZo.Windows.Fakes.StubPositionBehavior>(
                 this, "CloneCore");
         }
@@ -420,7 +420,7 @@ namespace DrariZo.Windows.Fakes
         /// <summary>Sets the stub of Freezable.CloneCurrentValueCore(Freezable sourceFreezable)</summary>
         protected override void CloneCurrentValueCore(global::System.Windows.Freezable sourceFreezable)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof (global::System.Windows.Freezable), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Freezable>)this.CloneCurrentValueCore, sourceFreezable);
             // Same dispatch order as CloneCore: observer first, then replacement, then CallBase,
@@ -436,7 +436,7 @@ namespace DrariZo.Windows.Fakes
                 base.CloneCurrentValueCore(sourceFreezable);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
             instanceBehavior.VoidResult<global::DrariZo.Windows.Fakes.StubPositionBehavior>(
                 this, "CloneCurrentValueCore");
         }
@@ -449,7 +449,7 @@ namespace DrariZo.Windows.Fakes
         {
             // The observer is given Behavior as the declaring type; the method group is this
             // override.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof (global::System.Windows.Interactivity.Behavior), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Freezable>)this.CreateInstanceCore);
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Freezable> createInstanceCore01 = CreateInstanceCore01;
@@ -461,7 +461,7 @@ namespace DrariZo.Windows.Fakes
                 return base.CreateInstanceCore();
             // With no replacement and CallBase off, the instance behavior supplies the new
             // Freezable.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
             return instanceBehavior.Result<global::DrariZo.Windows.Fakes.StubPositionBehavior, global::System.Windows.Freezable>(
                 this, "CreateInstanceCore");
         }
@@ -470,7 +470,7 @@ namespace DrariZo.Windows.Fakes
         protected override bool FreezeCore(bool isChecking)
         {
             // The observer is given Animatable as the declaring type for FreezeCore.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof (global::System.Windows.Media.Animation.Animatable), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool>)this.FreezeCore, isChecking);
             // The isChecking argument is passed through unchanged, so a replacement can answer the
@@ -482,7 +482,7 @@ namespace DrariZo.Windows.Fakes
             // freezes it.
             if (___callBase)
                 return base.FreezeCore(isChecking);
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
             return instanceBehavior.Result<global::DrariZo.Windows.Fakes.StubPositionBehavior, bool>(
                 this, "FreezeCore");
         }
@@ -490,7 +490,7 @@ namespace DrariZo.Windows.Fakes
         /// <summary>Sets the stub of Freezable.GetAsFrozenCore(Freezable sourceFreezable)</summary>
         protected override void GetAsFrozenCore(global::System.Windows.Freezable sourceFreezable)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof (global::System.Windows.Freezable), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Freezable>)this.GetAsFrozenCore, sourceFreezable);
             // A replacement runs instead of the base frozen-copy logic.
@@ -505,7 +505,7 @@ namespace DrariZo.Windows.Fakes
                 base.GetAsFrozenCore(sourceFreezable);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
             instanceBehavior.VoidResult<global::DrariZo.Windows.Fakes.StubPositionBehavior>(
                 this, "GetAsFrozenCore");
         }
@@ -513,7 +513,7 @@ namespace DrariZo.Windows.Fakes
         /// <summary>Sets the stub of Freezable.GetCurrentValueAsFrozenCore(Freezable sourceFreezable)</summary>
         protected override void GetCurrentValueAsFrozenCore(global::System.Windows.Freezable sourceFreezable)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof (global::System.Windows.Freezable), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Freezable>)this.GetCurrentValueAsFrozenCore, sourceFreezable);
             // Dispatch follows the same order as GetAsFrozenCore: observer first, then
@@ -529,7 +529,7 @@ namespace DrariZo.Windows.Fakes
                 base.GetCurrentValueAsFrozenCore(sourceFreezable);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
             instanceBehavior.VoidResult<global::DrariZo.Windows.Fakes.StubPositionBehavior>(
                 this, "GetCurrentValueAsFrozenCore");
         }
@@ -573,7 +573,7 @@ namespace DrariZo.Windows.Fakes
         /// <summary>Sets the stub of Behavior.OnAttached()</summary>
         protected override void OnAttached()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof (global::DrariZo.Windows.PositionBehavior), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)this.OnAttached);
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action onAttached01 = OnAttached01;
@@ -587,7 +587,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnAttached();
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
             instanceBehavior.VoidResult<global::DrariZo.Windows.Fakes.StubPositionBehavior>(
                 this, "OnAttached");
         }
@@ -597,7 +597,7 @@ namespace DrariZo.Windows.Fakes
         {
             // The observer receives OnChanged before any handler runs, so change notifications are
             // recorded even when a replacement is set.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof (global::System.Windows.Freezable), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)this.OnChanged);
             // Setting OnChanged01 replaces the real change notification, so code relying on the
@@ -613,7 +613,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnChanged();
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
             instanceBehavior.VoidResult<global::DrariZo.Windows.Fakes.StubPositionBehavior>(
                 this, "OnChanged");
         }
@@ -621,7 +621,7 @@ namespace DrariZo.Windows.Fakes
         /// <summary>Sets the stub of Behavior.OnDetaching()</summary>
         protected override void OnDetaching()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof (global::System.Windows.Interactivity.Behavior), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)this.OnDetaching);
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action onDetaching01 = OnDetaching01;
@@ -635,7 +635,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnDetaching();
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
             instanceBehavior.VoidResult<global::DrariZo.Windows.Fakes.StubPositionBehavior>(
                 this, "OnDetaching");
         }
@@ -644,7 +644,7 @@ namespace DrariZo.Windows.Fakes
         protected override void OnPropertyChanged(global::System.Windows.DependencyPropertyChangedEventArgs e)
         {
             // The method group is this override.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof (global::System.Windows.Freezable), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>)this.OnPropertyChanged, e);
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs> onPropertyChangedDependencyPropertyChangedEventArgs = OnPropertyChangedDependencyPropertyChangedEventArgs;
@@ -660,7 +660,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPropertyChanged(e);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
             instanceBehavior.VoidResult<global::DrariZo.Windows.Fakes.StubPositionBehavior>(
                 this, "OnPropertyChanged");
         }
@@ -668,7 +668,7 @@ namespace DrariZo.Windows.Fakes
         /// <summary>Sets the stub of DependencyObject.ShouldSerializeProperty(DependencyProperty dp)</summary>
         protected override bool ShouldSerializeProperty(global::System.Windows.DependencyProperty dp)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof (global::System.Windows.DependencyObject), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyProperty, bool>)this.ShouldSerializeProperty, dp);
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyProperty, bool> shouldSerializePropertyDependencyProperty = ShouldSerializePropertyDependencyProperty;
@@ -679,7 +679,7 @@ namespace DrariZo.Windows.Fakes
                 return base.ShouldSerializeProperty(dp);
             // With no replacement and CallBase off, the instance behavior decides the returned
             // bool.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
             return instanceBehavior.Result<global::DrariZo.Windows.Fakes.StubPositionBehavior, bool>(
                 this, "ShouldSerializeProperty");
         }

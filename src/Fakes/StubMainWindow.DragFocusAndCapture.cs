@@ -89,16 +89,16 @@ namespace DrariZo.Windows.Fakes {
         /// stub or base logic completed.
         /// </summary>
         protected override AutomationPeer OnCreateAutomationPeer() {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
                 // The method group is captured as a delegate so the observer receives the identity
                 // of the called member together with its arguments; this method has no arguments,
                 // so only the delegate is passed.
-                FakesDelegates.Func<AutomationPeer> h = this.OnCreateAutomationPeer;
+                FakesDelegates.Func<AutomationPeer> self = this.OnCreateAutomationPeer;
                 // The type passed here is the class that declares the overridden member,
                 // System.Windows.Window for this one, not StubMainWindow, so observers that filter
                 // by declaring type must use the WPF base type.
-                observer.Enter(typeof(System.Windows.Window), h);
+                observer.Enter(typeof(System.Windows.Window), self);
             }
             // The delegate field is read into a local once, so a test that clears the field on
             // another thread between the check and the call cannot cause a null invocation here.
@@ -113,7 +113,7 @@ namespace DrariZo.Windows.Fakes {
             if (this.___callBase) {
                 return base.OnCreateAutomationPeer();
             }
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             // The behavior decides what a non-stubbed call returns; the method name string must
             // match the overridden member so behaviors that key on the name can find it.
             return behavior.Result<StubMainWindow, System.Windows.Automation.Peers.AutomationPeer>(this, "OnCreateAutomationPeer");
@@ -124,10 +124,10 @@ namespace DrariZo.Windows.Fakes {
         /// told the member belongs to Window.
         /// </summary>
         protected override void OnDeactivated(EventArgs e) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<EventArgs> h = this.OnDeactivated;
-                observer.Enter(typeof(System.Windows.Window), h, e);
+                FakesDelegates.Action<EventArgs> self = this.OnDeactivated;
+                observer.Enter(typeof(System.Windows.Window), self, e);
             }
             FakesDelegates.Action<EventArgs> stub = this.OnDeactivatedEventArgs;
             if ((stub != null)) {
@@ -142,7 +142,7 @@ namespace DrariZo.Windows.Fakes {
                 // base logic.
                 return;
             }
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             // Void members use VoidResult, which can still act, for example by throwing, even
             // though nothing is returned.
             behavior.VoidResult<StubMainWindow>(this, "OnDeactivated");
@@ -153,10 +153,10 @@ namespace DrariZo.Windows.Fakes {
         /// them rather than Window.
         /// </summary>
         protected override void OnDragEnter(DragEventArgs e) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Windows.DragEventArgs> h = this.OnDragEnter;
-                observer.Enter(typeof(System.Windows.UIElement), h, e);
+                FakesDelegates.Action<System.Windows.DragEventArgs> self = this.OnDragEnter;
+                observer.Enter(typeof(System.Windows.UIElement), self, e);
             }
             FakesDelegates.Action<System.Windows.DragEventArgs> stub = this.OnDragEnterDragEventArgs;
             if ((stub != null)) {
@@ -167,7 +167,7 @@ namespace DrariZo.Windows.Fakes {
                 base.OnDragEnter(e);
                 return;
             }
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnDragEnter");
         }
         
@@ -176,10 +176,10 @@ namespace DrariZo.Windows.Fakes {
         /// had a chance to mark the event handled.
         /// </summary>
         protected override void OnDragLeave(DragEventArgs e) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Windows.DragEventArgs> h = this.OnDragLeave;
-                observer.Enter(typeof(System.Windows.UIElement), h, e);
+                FakesDelegates.Action<System.Windows.DragEventArgs> self = this.OnDragLeave;
+                observer.Enter(typeof(System.Windows.UIElement), self, e);
             }
             FakesDelegates.Action<System.Windows.DragEventArgs> stub = this.OnDragLeaveDragEventArgs;
             if ((stub != null)) {
@@ -190,7 +190,7 @@ namespace DrariZo.Windows.Fakes {
                 base.OnDragLeave(e);
                 return;
             }
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnDragLeave");
         }
         
@@ -199,10 +199,10 @@ namespace DrariZo.Windows.Fakes {
         /// each call.
         /// </summary>
         protected override void OnDragOver(DragEventArgs e) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Windows.DragEventArgs> h = this.OnDragOver;
-                observer.Enter(typeof(System.Windows.UIElement), h, e);
+                FakesDelegates.Action<System.Windows.DragEventArgs> self = this.OnDragOver;
+                observer.Enter(typeof(System.Windows.UIElement), self, e);
             }
             FakesDelegates.Action<System.Windows.DragEventArgs> stub = this.OnDragOverDragEventArgs;
             if ((stub != null)) {
@@ -213,7 +213,7 @@ namespace DrariZo.Windows.Fakes {
                 base.OnDragOver(e);
                 return;
             }
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnDragOver");
         }
         
@@ -222,10 +222,10 @@ namespace DrariZo.Windows.Fakes {
         /// called unless the delegate calls it itself.
         /// </summary>
         protected override void OnDrop(DragEventArgs e) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Windows.DragEventArgs> h = this.OnDrop;
-                observer.Enter(typeof(System.Windows.UIElement), h, e);
+                FakesDelegates.Action<System.Windows.DragEventArgs> self = this.OnDrop;
+                observer.Enter(typeof(System.Windows.UIElement), self, e);
             }
             FakesDelegates.Action<System.Windows.DragEventArgs> stub = this.OnDropDragEventArgs;
             if ((stub != null)) {
@@ -236,7 +236,7 @@ namespace DrariZo.Windows.Fakes {
                 base.OnDrop(e);
                 return;
             }
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnDrop");
         }
         
@@ -244,10 +244,10 @@ namespace DrariZo.Windows.Fakes {
         /// Feedback during a drag is observed under UIElement, just like the other drag callbacks.
         /// </summary>
         protected override void OnGiveFeedback(GiveFeedbackEventArgs e) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs> h = this.OnGiveFeedback;
-                observer.Enter(typeof(System.Windows.UIElement), h, e);
+                FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs> self = this.OnGiveFeedback;
+                observer.Enter(typeof(System.Windows.UIElement), self, e);
             }
             FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs> stub = this.OnGiveFeedbackGiveFeedbackEventArgs;
             if ((stub != null)) {
@@ -258,7 +258,7 @@ namespace DrariZo.Windows.Fakes {
                 base.OnGiveFeedback(e);
                 return;
             }
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnGiveFeedback");
         }
         
@@ -267,10 +267,10 @@ namespace DrariZo.Windows.Fakes {
         /// of UIElement.
         /// </summary>
         protected override void OnGotFocus(RoutedEventArgs e) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Windows.RoutedEventArgs> h = this.OnGotFocus;
-                observer.Enter(typeof(System.Windows.FrameworkElement), h, e);
+                FakesDelegates.Action<System.Windows.RoutedEventArgs> self = this.OnGotFocus;
+                observer.Enter(typeof(System.Windows.FrameworkElement), self, e);
             }
             FakesDelegates.Action<System.Windows.RoutedEventArgs> stub = this.OnGotFocusRoutedEventArgs;
             if ((stub != null)) {
@@ -281,7 +281,7 @@ namespace DrariZo.Windows.Fakes {
                 base.OnGotFocus(e);
                 return;
             }
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnGotFocus");
         }
         
@@ -290,10 +290,10 @@ namespace DrariZo.Windows.Fakes {
         /// delegate field, so a test has to stub both to intercept both.
         /// </summary>
         protected override void OnGotKeyboardFocus(KeyboardFocusChangedEventArgs e) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> h = this.OnGotKeyboardFocus;
-                observer.Enter(typeof(System.Windows.UIElement), h, e);
+                FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> self = this.OnGotKeyboardFocus;
+                observer.Enter(typeof(System.Windows.UIElement), self, e);
             }
             FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> stub = this.OnGotKeyboardFocusKeyboardFocusChangedEventArgs;
             if ((stub != null)) {
@@ -304,7 +304,7 @@ namespace DrariZo.Windows.Fakes {
                 base.OnGotKeyboardFocus(e);
                 return;
             }
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnGotKeyboardFocus");
         }
         
@@ -313,10 +313,10 @@ namespace DrariZo.Windows.Fakes {
         /// stubbing one of them leaves the others on base or default behavior.
         /// </summary>
         protected override void OnGotMouseCapture(MouseEventArgs e) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Windows.Input.MouseEventArgs> h = this.OnGotMouseCapture;
-                observer.Enter(typeof(System.Windows.UIElement), h, e);
+                FakesDelegates.Action<System.Windows.Input.MouseEventArgs> self = this.OnGotMouseCapture;
+                observer.Enter(typeof(System.Windows.UIElement), self, e);
             }
             FakesDelegates.Action<System.Windows.Input.MouseEventArgs> stub = this.OnGotMouseCaptureMouseEventArgs;
             if ((stub != null)) {
@@ -327,7 +327,7 @@ namespace DrariZo.Windows.Fakes {
                 base.OnGotMouseCapture(e);
                 return;
             }
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnGotMouseCapture");
         }
 
@@ -335,10 +335,10 @@ namespace DrariZo.Windows.Fakes {
         /// Observed under UIElement, with the same precedence of delegate over ___callBase.
         /// </summary>
         protected override void OnGotStylusCapture(StylusEventArgs e) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Windows.Input.StylusEventArgs> h = this.OnGotStylusCapture;
-                observer.Enter(typeof(System.Windows.UIElement), h, e);
+                FakesDelegates.Action<System.Windows.Input.StylusEventArgs> self = this.OnGotStylusCapture;
+                observer.Enter(typeof(System.Windows.UIElement), self, e);
             }
             FakesDelegates.Action<System.Windows.Input.StylusEventArgs> stub = this.OnGotStylusCaptureStylusEventArgs;
             if ((stub != null)) {
@@ -349,7 +349,7 @@ namespace DrariZo.Windows.Fakes {
                 base.OnGotStylusCapture(e);
                 return;
             }
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnGotStylusCapture");
         }
         
@@ -358,10 +358,10 @@ namespace DrariZo.Windows.Fakes {
         /// unchanged.
         /// </summary>
         protected override void OnGotTouchCapture(TouchEventArgs e) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Windows.Input.TouchEventArgs> h = this.OnGotTouchCapture;
-                observer.Enter(typeof(System.Windows.UIElement), h, e);
+                FakesDelegates.Action<System.Windows.Input.TouchEventArgs> self = this.OnGotTouchCapture;
+                observer.Enter(typeof(System.Windows.UIElement), self, e);
             }
             FakesDelegates.Action<System.Windows.Input.TouchEventArgs> stub = this.OnGotTouchCaptureTouchEventArgs;
             if ((stub != null)) {
@@ -372,7 +372,7 @@ namespace DrariZo.Windows.Fakes {
                 base.OnGotTouchCapture(e);
                 return;
             }
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnGotTouchCapture");
         }
         
@@ -382,10 +382,10 @@ namespace DrariZo.Windows.Fakes {
         /// the default behavior does.
         /// </summary>
         protected override void OnInitialized(EventArgs e) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<EventArgs> h = this.OnInitialized;
-                observer.Enter(typeof(System.Windows.FrameworkElement), h, e);
+                FakesDelegates.Action<EventArgs> self = this.OnInitialized;
+                observer.Enter(typeof(System.Windows.FrameworkElement), self, e);
             }
             FakesDelegates.Action<EventArgs> stub = this.OnInitializedEventArgs;
             if ((stub != null)) {
@@ -398,7 +398,7 @@ namespace DrariZo.Windows.Fakes {
                 base.OnInitialized(e);
                 return;
             }
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnInitialized");
         }
         
@@ -407,10 +407,10 @@ namespace DrariZo.Windows.Fakes {
         /// the observer receives a boxed copy of it.
         /// </summary>
         protected override void OnIsKeyboardFocusWithinChanged(DependencyPropertyChangedEventArgs e) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> h = this.OnIsKeyboardFocusWithinChanged;
-                observer.Enter(typeof(System.Windows.UIElement), h, e);
+                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> self = this.OnIsKeyboardFocusWithinChanged;
+                observer.Enter(typeof(System.Windows.UIElement), self, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> stub = this.OnIsKeyboardFocusWithinChangedDependencyPropertyChangedEventArgs;
             if ((stub != null)) {
@@ -421,7 +421,7 @@ namespace DrariZo.Windows.Fakes {
                 base.OnIsKeyboardFocusWithinChanged(e);
                 return;
             }
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnIsKeyboardFocusWithinChanged");
         }
         
@@ -430,10 +430,10 @@ namespace DrariZo.Windows.Fakes {
         /// each callback must be stubbed separately.
         /// </summary>
         protected override void OnIsKeyboardFocusedChanged(DependencyPropertyChangedEventArgs e) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> h = this.OnIsKeyboardFocusedChanged;
-                observer.Enter(typeof(System.Windows.UIElement), h, e);
+                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> self = this.OnIsKeyboardFocusedChanged;
+                observer.Enter(typeof(System.Windows.UIElement), self, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> stub = this.OnIsKeyboardFocusedChangedDependencyPropertyChangedEventArgs;
             if ((stub != null)) {
@@ -444,7 +444,7 @@ namespace DrariZo.Windows.Fakes {
                 base.OnIsKeyboardFocusedChanged(e);
                 return;
             }
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnIsKeyboardFocusedChanged");
         }
         
@@ -453,10 +453,10 @@ namespace DrariZo.Windows.Fakes {
         /// fields.
         /// </summary>
         protected override void OnIsMouseCaptureWithinChanged(DependencyPropertyChangedEventArgs e) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> h = this.OnIsMouseCaptureWithinChanged;
-                observer.Enter(typeof(System.Windows.UIElement), h, e);
+                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> self = this.OnIsMouseCaptureWithinChanged;
+                observer.Enter(typeof(System.Windows.UIElement), self, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> stub = this.OnIsMouseCaptureWithinChangedDependencyPropertyChangedEventArgs;
             if ((stub != null)) {
@@ -467,7 +467,7 @@ namespace DrariZo.Windows.Fakes {
                 base.OnIsMouseCaptureWithinChanged(e);
                 return;
             }
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnIsMouseCaptureWithinChanged");
         }
         
@@ -475,10 +475,10 @@ namespace DrariZo.Windows.Fakes {
         /// Observed under UIElement, in the same order as the other property-changed callbacks.
         /// </summary>
         protected override void OnIsMouseCapturedChanged(DependencyPropertyChangedEventArgs e) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> h = this.OnIsMouseCapturedChanged;
-                observer.Enter(typeof(System.Windows.UIElement), h, e);
+                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> self = this.OnIsMouseCapturedChanged;
+                observer.Enter(typeof(System.Windows.UIElement), self, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> stub = this.OnIsMouseCapturedChangedDependencyPropertyChangedEventArgs;
             if ((stub != null)) {
@@ -489,7 +489,7 @@ namespace DrariZo.Windows.Fakes {
                 base.OnIsMouseCapturedChanged(e);
                 return;
             }
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnIsMouseCapturedChanged");
         }
         
@@ -497,10 +497,10 @@ namespace DrariZo.Windows.Fakes {
         /// Directly-over changes are forwarded to the observer before any handling takes place.
         /// </summary>
         protected override void OnIsMouseDirectlyOverChanged(DependencyPropertyChangedEventArgs e) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> h = this.OnIsMouseDirectlyOverChanged;
-                observer.Enter(typeof(System.Windows.UIElement), h, e);
+                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> self = this.OnIsMouseDirectlyOverChanged;
+                observer.Enter(typeof(System.Windows.UIElement), self, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> stub = this.OnIsMouseDirectlyOverChangedDependencyPropertyChangedEventArgs;
             if ((stub != null)) {
@@ -511,7 +511,7 @@ namespace DrariZo.Windows.Fakes {
                 base.OnIsMouseDirectlyOverChanged(e);
                 return;
             }
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnIsMouseDirectlyOverChanged");
         }
         
@@ -519,10 +519,10 @@ namespace DrariZo.Windows.Fakes {
         /// Stylus capture-within follows the same delegate, base, behavior precedence.
         /// </summary>
         protected override void OnIsStylusCaptureWithinChanged(DependencyPropertyChangedEventArgs e) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> h = this.OnIsStylusCaptureWithinChanged;
-                observer.Enter(typeof(System.Windows.UIElement), h, e);
+                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> self = this.OnIsStylusCaptureWithinChanged;
+                observer.Enter(typeof(System.Windows.UIElement), self, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> stub = this.OnIsStylusCaptureWithinChangedDependencyPropertyChangedEventArgs;
             if ((stub != null)) {
@@ -533,7 +533,7 @@ namespace DrariZo.Windows.Fakes {
                 base.OnIsStylusCaptureWithinChanged(e);
                 return;
             }
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnIsStylusCaptureWithinChanged");
         }
         
@@ -541,10 +541,10 @@ namespace DrariZo.Windows.Fakes {
         /// Same pattern as OnIsMouseCapturedChanged, applied to stylus capture.
         /// </summary>
         protected override void OnIsStylusCapturedChanged(DependencyPropertyChangedEventArgs e) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> h = this.OnIsStylusCapturedChanged;
-                observer.Enter(typeof(System.Windows.UIElement), h, e);
+                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> self = this.OnIsStylusCapturedChanged;
+                observer.Enter(typeof(System.Windows.UIElement), self, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> stub = this.OnIsStylusCapturedChangedDependencyPropertyChangedEventArgs;
             if ((stub != null)) {
@@ -555,7 +555,7 @@ namespace DrariZo.Windows.Fakes {
                 base.OnIsStylusCapturedChanged(e);
                 return;
             }
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnIsStylusCapturedChanged");
         }
         
@@ -564,10 +564,10 @@ namespace DrariZo.Windows.Fakes {
         /// name.
         /// </summary>
         protected override void OnIsStylusDirectlyOverChanged(DependencyPropertyChangedEventArgs e) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> h = this.OnIsStylusDirectlyOverChanged;
-                observer.Enter(typeof(System.Windows.UIElement), h, e);
+                FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> self = this.OnIsStylusDirectlyOverChanged;
+                observer.Enter(typeof(System.Windows.UIElement), self, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> stub = this.OnIsStylusDirectlyOverChangedDependencyPropertyChangedEventArgs;
             if ((stub != null)) {
@@ -578,7 +578,7 @@ namespace DrariZo.Windows.Fakes {
                 base.OnIsStylusDirectlyOverChanged(e);
                 return;
             }
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnIsStylusDirectlyOverChanged");
         }
         
@@ -588,10 +588,10 @@ namespace DrariZo.Windows.Fakes {
         /// setting ___callBase and leaving the delegate null.
         /// </summary>
         protected override void OnKeyDown(KeyEventArgs e) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Windows.Input.KeyEventArgs> h = this.OnKeyDown;
-                observer.Enter(typeof(System.Windows.UIElement), h, e);
+                FakesDelegates.Action<System.Windows.Input.KeyEventArgs> self = this.OnKeyDown;
+                observer.Enter(typeof(System.Windows.UIElement), self, e);
             }
             FakesDelegates.Action<System.Windows.Input.KeyEventArgs> stub = this.OnKeyDownKeyEventArgs;
             if ((stub != null)) {
@@ -602,7 +602,7 @@ namespace DrariZo.Windows.Fakes {
                 base.OnKeyDown(e);
                 return;
             }
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnKeyDown");
         }
         
@@ -611,10 +611,10 @@ namespace DrariZo.Windows.Fakes {
         /// runs the other through base or the default behavior.
         /// </summary>
         protected override void OnKeyUp(KeyEventArgs e) {
-            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Action<System.Windows.Input.KeyEventArgs> h = this.OnKeyUp;
-                observer.Enter(typeof(System.Windows.UIElement), h, e);
+                FakesDelegates.Action<System.Windows.Input.KeyEventArgs> self = this.OnKeyUp;
+                observer.Enter(typeof(System.Windows.UIElement), self, e);
             }
             FakesDelegates.Action<System.Windows.Input.KeyEventArgs> stub = this.OnKeyUpKeyEventArgs;
             if ((stub != null)) {
@@ -625,7 +625,7 @@ namespace DrariZo.Windows.Fakes {
                 base.OnKeyUp(e);
                 return;
             }
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnKeyUp");
         }
     }

@@ -86,7 +86,7 @@ namespace DrariZo.Windows.Fakes
         {
             // Read the observer once per call. A test that attaches or detaches an observer
             // part-way through still gets a consistent answer for this one call.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             // Declared outside the branch but assigned only inside it, so it is meaningful only
             // while an observer is attached.
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> callBack;
@@ -120,7 +120,7 @@ namespace DrariZo.Windows.Fakes
             else {
                 // The behavior is read only when it is actually needed, so a test that sets a
                 // handler never touches InstanceBehavior.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The string must match the overridden method's name exactly. Behaviors that look
                 // calls up by name would miss this one after a rename that leaves the literal
                 // unchanged.
@@ -134,7 +134,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPreviewDragLeave(global::System.Windows.DragEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> callBack;
             if ((observer != null)) {
                 callBack = this.OnPreviewDragLeave;
@@ -151,7 +151,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewDragLeave(e);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The name literal must stay in step with the method name.
                 behavior.VoidResult<StubMainWindow>(this, "OnPreviewDragLeave");
             }
@@ -163,7 +163,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPreviewDragOver(global::System.Windows.DragEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> callBack;
             if ((observer != null)) {
                 callBack = this.OnPreviewDragOver;
@@ -180,7 +180,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewDragOver(e);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The name literal must stay in step with the method name.
                 behavior.VoidResult<StubMainWindow>(this, "OnPreviewDragOver");
             }
@@ -192,7 +192,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPreviewDrop(global::System.Windows.DragEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> callBack;
             if ((observer != null)) {
                 callBack = this.OnPreviewDrop;
@@ -208,7 +208,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewDrop(e);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The name literal must stay in step with the method name.
                 behavior.VoidResult<StubMainWindow>(this, "OnPreviewDrop");
             }
@@ -220,7 +220,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPreviewGiveFeedback(global::System.Windows.GiveFeedbackEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.GiveFeedbackEventArgs> callBack;
             if ((observer != null)) {
                 callBack = this.OnPreviewGiveFeedback;
@@ -236,7 +236,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewGiveFeedback(e);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The name literal must stay in step with the method name.
                 behavior.VoidResult<StubMainWindow>(this, "OnPreviewGiveFeedback");
             }
@@ -248,7 +248,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPreviewGotKeyboardFocus(global::System.Windows.Input.KeyboardFocusChangedEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> callBack;
             if ((observer != null)) {
                 callBack = this.OnPreviewGotKeyboardFocus;
@@ -264,7 +264,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewGotKeyboardFocus(e);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The name literal must stay in step with the method name.
                 behavior.VoidResult<StubMainWindow>(this, "OnPreviewGotKeyboardFocus");
             }
@@ -276,7 +276,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPreviewKeyDown(global::System.Windows.Input.KeyEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> callBack;
             if ((observer != null)) {
                 callBack = this.OnPreviewKeyDown;
@@ -293,7 +293,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewKeyDown(e);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The name literal must stay in step with the method name.
                 behavior.VoidResult<StubMainWindow>(this, "OnPreviewKeyDown");
             }
@@ -304,7 +304,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPreviewKeyUp(global::System.Windows.Input.KeyEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs> callBack;
             if ((observer != null)) {
                 callBack = this.OnPreviewKeyUp;
@@ -320,7 +320,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewKeyUp(e);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The name literal must stay in step with the method name.
                 behavior.VoidResult<StubMainWindow>(this, "OnPreviewKeyUp");
             }
@@ -331,7 +331,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPreviewLostKeyboardFocus(global::System.Windows.Input.KeyboardFocusChangedEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs> callBack;
             if ((observer != null)) {
                 callBack = this.OnPreviewLostKeyboardFocus;
@@ -347,7 +347,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewLostKeyboardFocus(e);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The name literal must stay in step with the method name.
                 behavior.VoidResult<StubMainWindow>(this, "OnPreviewLostKeyboardFocus");
             }
@@ -358,7 +358,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPreviewMouseDoubleClick(global::System.Windows.Input.MouseButtonEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> callBack;
             if ((observer != null)) {
                 callBack = this.OnPreviewMouseDoubleClick;
@@ -376,7 +376,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewMouseDoubleClick(e);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The name literal must stay in step with the method name.
                 behavior.VoidResult<StubMainWindow>(this, "OnPreviewMouseDoubleClick");
             }
@@ -388,7 +388,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPreviewMouseDown(global::System.Windows.Input.MouseButtonEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> callBack;
             if ((observer != null)) {
                 callBack = this.OnPreviewMouseDown;
@@ -404,7 +404,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewMouseDown(e);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The name literal must stay in step with the method name.
                 behavior.VoidResult<StubMainWindow>(this, "OnPreviewMouseDown");
             }
@@ -415,7 +415,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPreviewMouseLeftButtonDown(global::System.Windows.Input.MouseButtonEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> callBack;
             if ((observer != null)) {
                 callBack = this.OnPreviewMouseLeftButtonDown;
@@ -431,7 +431,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewMouseLeftButtonDown(e);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The name literal must stay in step with the method name.
                 behavior.VoidResult<StubMainWindow>(this, "OnPreviewMouseLeftButtonDown");
             }
@@ -442,7 +442,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPreviewMouseLeftButtonUp(global::System.Windows.Input.MouseButtonEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> callBack;
             if ((observer != null)) {
                 callBack = this.OnPreviewMouseLeftButtonUp;
@@ -458,7 +458,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewMouseLeftButtonUp(e);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The name literal must stay in step with the method name.
                 behavior.VoidResult<StubMainWindow>(this, "OnPreviewMouseLeftButtonUp");
             }
@@ -470,7 +470,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPreviewMouseMove(global::System.Windows.Input.MouseEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs> callBack;
             if ((observer != null)) {
                 callBack = this.OnPreviewMouseMove;
@@ -486,7 +486,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewMouseMove(e);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The name literal must stay in step with the method name.
                 behavior.VoidResult<StubMainWindow>(this, "OnPreviewMouseMove");
             }
@@ -497,7 +497,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPreviewMouseRightButtonDown(global::System.Windows.Input.MouseButtonEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> callBack;
             if ((observer != null)) {
                 callBack = this.OnPreviewMouseRightButtonDown;
@@ -513,7 +513,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewMouseRightButtonDown(e);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The name literal must stay in step with the method name.
                 behavior.VoidResult<StubMainWindow>(this, "OnPreviewMouseRightButtonDown");
             }
@@ -524,7 +524,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPreviewMouseRightButtonUp(global::System.Windows.Input.MouseButtonEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> callBack;
             if ((observer != null)) {
                 callBack = this.OnPreviewMouseRightButtonUp;
@@ -540,7 +540,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewMouseRightButtonUp(e);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The name literal must stay in step with the method name.
                 behavior.VoidResult<StubMainWindow>(this, "OnPreviewMouseRightButtonUp");
             }
@@ -551,7 +551,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPreviewMouseUp(global::System.Windows.Input.MouseButtonEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseButtonEventArgs> callBack;
             if ((observer != null)) {
                 callBack = this.OnPreviewMouseUp;
@@ -567,7 +567,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewMouseUp(e);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The name literal must stay in step with the method name.
                 behavior.VoidResult<StubMainWindow>(this, "OnPreviewMouseUp");
             }
@@ -579,7 +579,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPreviewMouseWheel(global::System.Windows.Input.MouseWheelEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseWheelEventArgs> callBack;
             if ((observer != null)) {
                 callBack = this.OnPreviewMouseWheel;
@@ -595,7 +595,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewMouseWheel(e);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The name literal must stay in step with the method name.
                 behavior.VoidResult<StubMainWindow>(this, "OnPreviewMouseWheel");
             }
@@ -606,7 +606,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPreviewQueryContinueDrag(global::System.Windows.QueryContinueDragEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.QueryContinueDragEventArgs> callBack;
             if ((observer != null)) {
                 callBack = this.OnPreviewQueryContinueDrag;
@@ -622,7 +622,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewQueryContinueDrag(e);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The name literal must stay in step with the method name.
                 behavior.VoidResult<StubMainWindow>(this, "OnPreviewQueryContinueDrag");
             }
@@ -633,7 +633,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPreviewStylusButtonDown(global::System.Windows.Input.StylusButtonEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs> callBack;
             if ((observer != null)) {
                 callBack = this.OnPreviewStylusButtonDown;
@@ -649,7 +649,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewStylusButtonDown(e);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The name literal must stay in step with the method name.
                 behavior.VoidResult<StubMainWindow>(this, "OnPreviewStylusButtonDown");
             }
@@ -660,7 +660,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPreviewStylusButtonUp(global::System.Windows.Input.StylusButtonEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusButtonEventArgs> callBack;
             if ((observer != null)) {
                 callBack = this.OnPreviewStylusButtonUp;
@@ -676,7 +676,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewStylusButtonUp(e);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The name literal must stay in step with the method name.
                 behavior.VoidResult<StubMainWindow>(this, "OnPreviewStylusButtonUp");
             }
@@ -687,7 +687,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPreviewStylusDown(global::System.Windows.Input.StylusDownEventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusDownEventArgs> callBack;
             if ((observer != null)) {
                 callBack = this.OnPreviewStylusDown;
@@ -703,7 +703,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewStylusDown(e);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The name literal must stay in step with the method name.
                 behavior.VoidResult<StubMainWindow>(this, "OnPreviewStylusDown");
             }

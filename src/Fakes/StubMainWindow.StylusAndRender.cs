@@ -83,7 +83,7 @@ namespace DrariZo.Windows.Fakes
         {
             // The observer is read once into a local, so a single call sees one observer even if
             // another is assigned while it runs.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 // The observer receives a delegate to this same override, not to the base method,
@@ -114,7 +114,7 @@ namespace DrariZo.Windows.Fakes
             // When no delegate is set and ___callBase is off, what happens is left to the
             // configured behavior, which can do nothing or throw, depending on how the test set it
             // up.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             // The method name is passed as a plain string, so it must match the override name
             // exactly, or the behavior will report the wrong member.
             behavior.VoidResult<StubMainWindow>(this, "OnPreviewStylusInAirMove");
@@ -122,7 +122,7 @@ namespace DrariZo.Windows.Fakes
         
         protected override void OnPreviewStylusInRange(System.Windows.Input.StylusEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> invokeHandler = this.OnPreviewStylusInRange;
@@ -138,13 +138,13 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewStylusInRange(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnPreviewStylusInRange");
         }
         
         protected override void OnPreviewStylusMove(System.Windows.Input.StylusEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> invokeHandler = this.OnPreviewStylusMove;
@@ -160,13 +160,13 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewStylusMove(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnPreviewStylusMove");
         }
         
         protected override void OnPreviewStylusOutOfRange(System.Windows.Input.StylusEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> invokeHandler = this.OnPreviewStylusOutOfRange;
@@ -182,13 +182,13 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewStylusOutOfRange(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnPreviewStylusOutOfRange");
         }
         
         protected override void OnPreviewStylusSystemGesture(System.Windows.Input.StylusSystemGestureEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusSystemGestureEventArgs> invokeHandler = this.OnPreviewStylusSystemGesture;
@@ -204,13 +204,13 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewStylusSystemGesture(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnPreviewStylusSystemGesture");
         }
         
         protected override void OnPreviewStylusUp(System.Windows.Input.StylusEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> invokeHandler = this.OnPreviewStylusUp;
@@ -226,7 +226,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewStylusUp(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnPreviewStylusUp");
         }
         
@@ -236,7 +236,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPreviewTextInput(System.Windows.Input.TextCompositionEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TextCompositionEventArgs> invokeHandler = this.OnPreviewTextInput;
@@ -252,7 +252,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewTextInput(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnPreviewTextInput");
         }
         
@@ -262,7 +262,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPreviewTouchDown(System.Windows.Input.TouchEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> invokeHandler = this.OnPreviewTouchDown;
@@ -278,13 +278,13 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewTouchDown(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnPreviewTouchDown");
         }
         
         protected override void OnPreviewTouchMove(System.Windows.Input.TouchEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> invokeHandler = this.OnPreviewTouchMove;
@@ -300,13 +300,13 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewTouchMove(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnPreviewTouchMove");
         }
         
         protected override void OnPreviewTouchUp(System.Windows.Input.TouchEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> invokeHandler = this.OnPreviewTouchUp;
@@ -322,7 +322,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPreviewTouchUp(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnPreviewTouchUp");
         }
         
@@ -333,7 +333,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnPropertyChanged(System.Windows.DependencyPropertyChangedEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> invokeHandler = this.OnPropertyChanged;
@@ -349,7 +349,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnPropertyChanged(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnPropertyChanged");
         }
         
@@ -359,7 +359,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnQueryContinueDrag(System.Windows.QueryContinueDragEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.QueryContinueDragEventArgs> invokeHandler = this.OnQueryContinueDrag;
@@ -375,7 +375,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnQueryContinueDrag(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnQueryContinueDrag");
         }
         
@@ -385,7 +385,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnQueryCursor(System.Windows.Input.QueryCursorEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.QueryCursorEventArgs> invokeHandler = this.OnQueryCursor;
@@ -401,7 +401,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnQueryCursor(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnQueryCursor");
         }
         
@@ -411,7 +411,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnRender(System.Windows.Media.DrawingContext drawingContext)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Media.DrawingContext> invokeHandler = this.OnRender;
@@ -427,7 +427,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnRender(drawingContext);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnRender");
         }
         
@@ -437,7 +437,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnRenderSizeChanged(System.Windows.SizeChangedInfo sizeInfo)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.SizeChangedInfo> invokeHandler = this.OnRenderSizeChanged;
@@ -453,7 +453,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnRenderSizeChanged(sizeInfo);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnRenderSizeChanged");
         }
         
@@ -463,7 +463,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnSourceInitialized(System.EventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> invokeHandler = this.OnSourceInitialized;
@@ -481,7 +481,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnSourceInitialized(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnSourceInitialized");
         }
         
@@ -491,7 +491,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnStateChanged(System.EventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> invokeHandler = this.OnStateChanged;
@@ -507,7 +507,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnStateChanged(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnStateChanged");
         }
         
@@ -517,7 +517,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnStyleChanged(System.Windows.Style oldStyle, System.Windows.Style newStyle)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Style, System.Windows.Style> invokeHandler = this.OnStyleChanged;
@@ -535,7 +535,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnStyleChanged(oldStyle, newStyle);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnStyleChanged");
         }
         
@@ -545,7 +545,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnStylusButtonDown(System.Windows.Input.StylusButtonEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> invokeHandler = this.OnStylusButtonDown;
@@ -561,13 +561,13 @@ namespace DrariZo.Windows.Fakes
                 base.OnStylusButtonDown(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnStylusButtonDown");
         }
         
         protected override void OnStylusButtonUp(System.Windows.Input.StylusButtonEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusButtonEventArgs> invokeHandler = this.OnStylusButtonUp;
@@ -583,7 +583,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnStylusButtonUp(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnStylusButtonUp");
         }
         
@@ -593,7 +593,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnStylusDown(System.Windows.Input.StylusDownEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusDownEventArgs> invokeHandler = this.OnStylusDown;
@@ -609,13 +609,13 @@ namespace DrariZo.Windows.Fakes
                 base.OnStylusDown(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnStylusDown");
         }
         
         protected override void OnStylusEnter(System.Windows.Input.StylusEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> invokeHandler = this.OnStylusEnter;
@@ -631,7 +631,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnStylusEnter(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnStylusEnter");
         }
         
@@ -641,7 +641,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override void OnStylusInAirMove(System.Windows.Input.StylusEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> invokeHandler = this.OnStylusInAirMove;
@@ -657,7 +657,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnStylusInAirMove(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnStylusInAirMove");
         }
     }

@@ -85,7 +85,7 @@ namespace DrariZo.Windows.Fakes
             // first, so a call is recorded even when a handler or the base window then handles it.
             // Next comes the test's handler, then the real window when call-base is on, and last
             // the configured instance behavior. Exactly one of the last three runs on each call.
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             // The cast to object makes this a plain reference comparison, so no == operator
             // defined on the observer type can change the null test.
             if ((object)observer != null)
@@ -109,7 +109,7 @@ namespace DrariZo.Windows.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 // The behavior receives the method name as a string, so renaming the override
                 // without changing this literal would make the behavior see a different member.
                 behavior.VoidResult<StubMainWindow>(this, "OnStylusInRange");
@@ -122,7 +122,7 @@ namespace DrariZo.Windows.Fakes
         /// <param name="e">An object that contains the event data.</param>
         protected override void OnStylusLeave(StylusEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if ((object)observer != null)
                 observer.Enter(typeof(UIElement), (FakesDelegates.Action<StylusEventArgs>)this.OnStylusLeave, e);
 
@@ -137,7 +137,7 @@ namespace DrariZo.Windows.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainWindow>(this, "OnStylusLeave");
             }
         }
@@ -148,7 +148,7 @@ namespace DrariZo.Windows.Fakes
         /// <param name="e">An object that contains the event data.</param>
         protected override void OnStylusMove(StylusEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if ((object)observer != null)
                 observer.Enter(typeof(UIElement), (FakesDelegates.Action<StylusEventArgs>)this.OnStylusMove, e);
 
@@ -163,7 +163,7 @@ namespace DrariZo.Windows.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainWindow>(this, "OnStylusMove");
             }
         }
@@ -174,7 +174,7 @@ namespace DrariZo.Windows.Fakes
         /// <param name="e">An object that contains the event data.</param>
         protected override void OnStylusOutOfRange(StylusEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if ((object)observer != null)
                 observer.Enter(typeof(UIElement), (FakesDelegates.Action<StylusEventArgs>)this.OnStylusOutOfRange, e);
 
@@ -189,7 +189,7 @@ namespace DrariZo.Windows.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainWindow>(this, "OnStylusOutOfRange");
             }
         }
@@ -200,7 +200,7 @@ namespace DrariZo.Windows.Fakes
         /// <param name="e">An object that contains the event data.</param>
         protected override void OnStylusSystemGesture(StylusSystemGestureEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if ((object)observer != null)
                 observer.Enter(typeof(UIElement), (FakesDelegates.Action<StylusSystemGestureEventArgs>)this.OnStylusSystemGesture, e);
 
@@ -215,7 +215,7 @@ namespace DrariZo.Windows.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainWindow>(this, "OnStylusSystemGesture");
             }
         }
@@ -226,7 +226,7 @@ namespace DrariZo.Windows.Fakes
         /// <param name="e">An object that contains the event data.</param>
         protected override void OnStylusUp(StylusEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if ((object)observer != null)
                 observer.Enter(typeof(UIElement), (FakesDelegates.Action<StylusEventArgs>)this.OnStylusUp, e);
 
@@ -241,7 +241,7 @@ namespace DrariZo.Windows.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainWindow>(this, "OnStylusUp");
             }
         }
@@ -253,7 +253,7 @@ namespace DrariZo.Windows.Fakes
         /// <param name="newTemplate">The new template.</param>
         protected override void OnTemplateChanged(ControlTemplate oldTemplate, ControlTemplate newTemplate)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if ((object)observer != null)
                 observer.Enter(typeof(Control), (FakesDelegates.Action<ControlTemplate, ControlTemplate>)this.OnTemplateChanged, oldTemplate, newTemplate);
 
@@ -269,7 +269,7 @@ namespace DrariZo.Windows.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainWindow>(this, "OnTemplateChanged");
             }
         }
@@ -280,7 +280,7 @@ namespace DrariZo.Windows.Fakes
         /// <param name="e">The event data.</param>
         protected override void OnTextInput(TextCompositionEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if ((object)observer != null)
                 observer.Enter(typeof(UIElement), (FakesDelegates.Action<TextCompositionEventArgs>)this.OnTextInput, e);
 
@@ -295,7 +295,7 @@ namespace DrariZo.Windows.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainWindow>(this, "OnTextInput");
             }
         }
@@ -306,7 +306,7 @@ namespace DrariZo.Windows.Fakes
         /// <param name="e">The event data.</param>
         protected override void OnToolTipClosing(ToolTipEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             // The tooltip hooks are declared on FrameworkElement, and the observer type follows
             // that.
             if ((object)observer != null)
@@ -326,7 +326,7 @@ namespace DrariZo.Windows.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainWindow>(this, "OnToolTipClosing");
             }
         }
@@ -337,7 +337,7 @@ namespace DrariZo.Windows.Fakes
         /// <param name="e">Event data for the event.</param>
         protected override void OnToolTipOpening(ToolTipEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if ((object)observer != null)
                 observer.Enter(typeof(FrameworkElement), (FakesDelegates.Action<ToolTipEventArgs>)this.OnToolTipOpening, e);
 
@@ -352,7 +352,7 @@ namespace DrariZo.Windows.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainWindow>(this, "OnToolTipOpening");
             }
         }
@@ -363,7 +363,7 @@ namespace DrariZo.Windows.Fakes
         /// <param name="e">The event data.</param>
         protected override void OnTouchDown(TouchEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if ((object)observer != null)
                 observer.Enter(typeof(UIElement), (FakesDelegates.Action<TouchEventArgs>)this.OnTouchDown, e);
 
@@ -378,7 +378,7 @@ namespace DrariZo.Windows.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainWindow>(this, "OnTouchDown");
             }
         }
@@ -389,7 +389,7 @@ namespace DrariZo.Windows.Fakes
         /// <param name="e">The event data.</param>
         protected override void OnTouchEnter(TouchEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if ((object)observer != null)
                 observer.Enter(typeof(UIElement), (FakesDelegates.Action<TouchEventArgs>)this.OnTouchEnter, e);
 
@@ -404,7 +404,7 @@ namespace DrariZo.Windows.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainWindow>(this, "OnTouchEnter");
             }
         }
@@ -415,7 +415,7 @@ namespace DrariZo.Windows.Fakes
         /// <param name="e">The event data.</param>
         protected override void OnTouchLeave(TouchEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if ((object)observer != null)
                 observer.Enter(typeof(UIElement), (FakesDelegates.Action<TouchEventArgs>)this.OnTouchLeave, e);
 
@@ -430,7 +430,7 @@ namespace DrariZo.Windows.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainWindow>(this, "OnTouchLeave");
             }
         }
@@ -441,7 +441,7 @@ namespace DrariZo.Windows.Fakes
         /// <param name="e">The event data.</param>
         protected override void OnTouchMove(TouchEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if ((object)observer != null)
                 observer.Enter(typeof(UIElement), (FakesDelegates.Action<TouchEventArgs>)this.OnTouchMove, e);
 
@@ -456,7 +456,7 @@ namespace DrariZo.Windows.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainWindow>(this, "OnTouchMove");
             }
         }
@@ -467,7 +467,7 @@ namespace DrariZo.Windows.Fakes
         /// <param name="e">The event data.</param>
         protected override void OnTouchUp(TouchEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if ((object)observer != null)
                 observer.Enter(typeof(UIElement), (FakesDelegates.Action<TouchEventArgs>)this.OnTouchUp, e);
 
@@ -482,7 +482,7 @@ namespace DrariZo.Windows.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainWindow>(this, "OnTouchUp");
             }
         }
@@ -494,7 +494,7 @@ namespace DrariZo.Windows.Fakes
         /// <param name="visualRemoved">The <see cref="T:System.Windows.DependencyObject"/> that was removed from the collection.</param>
         protected override void OnVisualChildrenChanged(DependencyObject visualAdded, DependencyObject visualRemoved)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if ((object)observer != null)
                 observer.Enter(typeof(System.Windows.Window), (FakesDelegates.Action<DependencyObject, DependencyObject>)this.OnVisualChildrenChanged, visualAdded, visualRemoved);
 
@@ -511,7 +511,7 @@ namespace DrariZo.Windows.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainWindow>(this, "OnVisualChildrenChanged");
             }
         }
@@ -522,7 +522,7 @@ namespace DrariZo.Windows.Fakes
         /// <param name="child">The <see cref="T:System.Windows.UIElement"/> indicating which element has its layout invalidated.</param>
         protected override void ParentLayoutInvalidated(UIElement child)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             // ParentLayoutInvalidated is declared on FrameworkElement. The child passed in is the
             // element whose layout was invalidated, and it is handed on unchanged.
             if ((object)observer != null)
@@ -539,7 +539,7 @@ namespace DrariZo.Windows.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainWindow>(this, "ParentLayoutInvalidated");
             }
         }
@@ -552,7 +552,7 @@ namespace DrariZo.Windows.Fakes
         /// </returns>
         public override bool ShouldSerializeContent()
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if ((object)observer != null)
                 observer.Enter(typeof(ContentControl), (FakesDelegates.Func<bool>)this.ShouldSerializeContent);
 
@@ -569,7 +569,7 @@ namespace DrariZo.Windows.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 return behavior.Result<StubMainWindow, bool>(this, "ShouldSerializeContent");
             }
         }
@@ -583,7 +583,7 @@ namespace DrariZo.Windows.Fakes
         /// </returns>
         protected override bool ShouldSerializeProperty(DependencyProperty dp)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if ((object)observer != null)
                 observer.Enter(typeof(DependencyObject), (FakesDelegates.Func<DependencyProperty, bool>)this.ShouldSerializeProperty, dp);
 
@@ -598,7 +598,7 @@ namespace DrariZo.Windows.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 // Only the method name goes to the behavior, not dp. A behavior therefore answers
                 // the same way for every property.
                 return behavior.Result<StubMainWindow, bool>(this, "ShouldSerializeProperty");
@@ -613,7 +613,7 @@ namespace DrariZo.Windows.Fakes
         /// </returns>
         public override string ToString()
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if ((object)observer != null)
                 observer.Enter(typeof(Control), (FakesDelegates.Func<string>)this.ToString);
 
@@ -629,7 +629,7 @@ namespace DrariZo.Windows.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 return behavior.Result<StubMainWindow, string>(this, "ToString");
             }
         }
@@ -645,7 +645,7 @@ namespace DrariZo.Windows.Fakes
         {
             get
             {
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 // BindProperty is given FrameworkElement as the declaring type and Int32 as the
                 // property type, so the observer records the same member that the base getter
                 // overrides.
@@ -663,7 +663,7 @@ namespace DrariZo.Windows.Fakes
                 }
                 else
                 {
-                    var behavior = ((IStub)this).InstanceBehavior;
+                    var behavior = this.InstanceBehavior;
                     // The behavior is keyed by the accessor name "get_VisualChildrenCount", not by
                     // the property name, because that is the member name the getter compiles to.
                     return behavior.Result<StubMainWindow, Int32>(this, "get_VisualChildrenCount");

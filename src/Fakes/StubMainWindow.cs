@@ -98,7 +98,7 @@ namespace DrariZo.Windows.Fakes
         /// </summary>
         protected override System.Windows.Media.Geometry GetLayoutClip(System.Windows.Size layoutSlotSize)
         {
-            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 // This delegate is bound to the virtual method on this instance. An observer that
@@ -123,7 +123,7 @@ namespace DrariZo.Windows.Fakes
             {
                 return base.GetLayoutClip(layoutSlotSize);
             }
-            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             // The name passed here is how the behavior identifies the member it is asked to
             // produce a value for.
             return behavior.Result<StubMainWindow, System.Windows.Media.Geometry>(this, "GetLayoutClip");
@@ -131,7 +131,7 @@ namespace DrariZo.Windows.Fakes
 
         protected override System.Windows.DependencyObject GetUIParentCore()
         {
-            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 var self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.DependencyObject>(this.GetUIParentCore);
@@ -146,13 +146,13 @@ namespace DrariZo.Windows.Fakes
             {
                 return base.GetUIParentCore();
             }
-            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             return behavior.Result<StubMainWindow, System.Windows.DependencyObject>(this, "GetUIParentCore");
         }
 
         protected override System.Windows.Media.Visual GetVisualChild(int index)
         {
-            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 var self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, System.Windows.Media.Visual>(this.GetVisualChild);
@@ -167,7 +167,7 @@ namespace DrariZo.Windows.Fakes
             {
                 return base.GetVisualChild(index);
             }
-            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             return behavior.Result<StubMainWindow, System.Windows.Media.Visual>(this, "GetVisualChild");
         }
 
@@ -175,7 +175,7 @@ namespace DrariZo.Windows.Fakes
         {
             get
             {
-                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     // A property getter cannot be turned into a delegate with method-group syntax,
@@ -192,7 +192,7 @@ namespace DrariZo.Windows.Fakes
                 {
                     return base.HandlesScrolling;
                 }
-                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 // Getters report the accessor's CLR name with the get_ prefix, so a behavior sees
                 // "get_HandlesScrolling" rather than the bare property name.
                 return behavior.Result<StubMainWindow, bool>(this, "get_HandlesScrolling");
@@ -201,7 +201,7 @@ namespace DrariZo.Windows.Fakes
 
         protected override System.Windows.Media.GeometryHitTestResult HitTestCore(System.Windows.Media.GeometryHitTestParameters hitTestParameters)
         {
-            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 var self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Media.GeometryHitTestParameters, System.Windows.Media.GeometryHitTestResult>(this.HitTestCore);
@@ -218,7 +218,7 @@ namespace DrariZo.Windows.Fakes
             {
                 return base.HitTestCore(hitTestParameters);
             }
-            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             // Both HitTestCore overloads pass the same name, so the behavior cannot tell them
             // apart by name alone.
             return behavior.Result<StubMainWindow, System.Windows.Media.GeometryHitTestResult>(this, "HitTestCore");
@@ -226,7 +226,7 @@ namespace DrariZo.Windows.Fakes
 
         protected override System.Windows.Media.HitTestResult HitTestCore(System.Windows.Media.PointHitTestParameters hitTestParameters)
         {
-            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 var self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Media.PointHitTestParameters, System.Windows.Media.HitTestResult>(this.HitTestCore);
@@ -242,7 +242,7 @@ namespace DrariZo.Windows.Fakes
             {
                 return base.HitTestCore(hitTestParameters);
             }
-            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             return behavior.Result<StubMainWindow, System.Windows.Media.HitTestResult>(this, "HitTestCore");
         }
 
@@ -299,7 +299,7 @@ namespace DrariZo.Windows.Fakes
         {
             get
             {
-                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     var self = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(System.Windows.UIElement), "IsEnabledCore", true, typeof(bool));
@@ -316,7 +316,7 @@ namespace DrariZo.Windows.Fakes
                 {
                     return base.IsEnabledCore;
                 }
-                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 return behavior.Result<StubMainWindow, bool>(this, "get_IsEnabledCore");
             }
         }
@@ -325,7 +325,7 @@ namespace DrariZo.Windows.Fakes
         {
             get
             {
-                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     var self = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator>), this, typeof(System.Windows.Window), "LogicalChildren", true, typeof(System.Collections.IEnumerator));
@@ -342,14 +342,14 @@ namespace DrariZo.Windows.Fakes
                 {
                     return base.LogicalChildren;
                 }
-                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 return behavior.Result<StubMainWindow, System.Collections.IEnumerator>(this, "get_LogicalChildren");
             }
         }
 
         protected override System.Windows.Size MeasureOverride(System.Windows.Size availableSize)
         {
-            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 var self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Size, System.Windows.Size>(this.MeasureOverride);
@@ -366,13 +366,13 @@ namespace DrariZo.Windows.Fakes
             {
                 return base.MeasureOverride(availableSize);
             }
-            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             return behavior.Result<StubMainWindow, System.Windows.Size>(this, "MeasureOverride");
         }
 
         protected override void OnAccessKey(System.Windows.Input.AccessKeyEventArgs e)
         {
-            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 var self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.AccessKeyEventArgs>(this.OnAccessKey);
@@ -393,7 +393,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnAccessKey(e);
                 return;
             }
-            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             // A void member ends with a behavior call that returns nothing; any effect it has is
             // up to the behavior.
             behavior.VoidResult<StubMainWindow>(this, "OnAccessKey");
@@ -401,7 +401,7 @@ namespace DrariZo.Windows.Fakes
 
         protected override void OnActivated(System.EventArgs e)
         {
-            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 var self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnActivated);
@@ -419,13 +419,13 @@ namespace DrariZo.Windows.Fakes
                 base.OnActivated(e);
                 return;
             }
-            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnActivated");
         }
 
         public override void OnApplyTemplate()
         {
-            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 var self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnApplyTemplate);
@@ -444,13 +444,13 @@ namespace DrariZo.Windows.Fakes
                 base.OnApplyTemplate();
                 return;
             }
-            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnApplyTemplate");
         }
 
         protected override void OnChildDesiredSizeChanged(System.Windows.UIElement child)
         {
-            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 var self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.UIElement>(this.OnChildDesiredSizeChanged);
@@ -469,13 +469,13 @@ namespace DrariZo.Windows.Fakes
                 base.OnChildDesiredSizeChanged(child);
                 return;
             }
-            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnChildDesiredSizeChanged");
         }
 
         protected override void OnClosed(System.EventArgs e)
         {
-            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 var self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnClosed);
@@ -494,13 +494,13 @@ namespace DrariZo.Windows.Fakes
                 base.OnClosed(e);
                 return;
             }
-            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnClosed");
         }
 
         protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
-            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 var self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.CancelEventArgs>(this.OnClosing);
@@ -520,13 +520,13 @@ namespace DrariZo.Windows.Fakes
                 base.OnClosing(e);
                 return;
             }
-            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnClosing");
         }
 
         protected override void OnContentChanged(object oldContent, object newContent)
         {
-            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 var self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object>(this.OnContentChanged);
@@ -546,13 +546,13 @@ namespace DrariZo.Windows.Fakes
                 base.OnContentChanged(oldContent, newContent);
                 return;
             }
-            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnContentChanged");
         }
 
         protected override void OnContentRendered(System.EventArgs e)
         {
-            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 var self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnContentRendered);
@@ -569,13 +569,13 @@ namespace DrariZo.Windows.Fakes
                 base.OnContentRendered(e);
                 return;
             }
-            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnContentRendered");
         }
 
         protected override void OnContentStringFormatChanged(string oldContentStringFormat, string newContentStringFormat)
         {
-            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 var self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string>(this.OnContentStringFormatChanged);
@@ -595,13 +595,13 @@ namespace DrariZo.Windows.Fakes
                 base.OnContentStringFormatChanged(oldContentStringFormat, newContentStringFormat);
                 return;
             }
-            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnContentStringFormatChanged");
         }
 
         protected override void OnContentTemplateChanged(System.Windows.DataTemplate oldContentTemplate, System.Windows.DataTemplate newContentTemplate)
         {
-            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 var self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DataTemplate, System.Windows.DataTemplate>(this.OnContentTemplateChanged);
@@ -620,13 +620,13 @@ namespace DrariZo.Windows.Fakes
                 base.OnContentTemplateChanged(oldContentTemplate, newContentTemplate);
                 return;
             }
-            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnContentTemplateChanged");
         }
 
         protected override void OnContentTemplateSelectorChanged(System.Windows.Controls.DataTemplateSelector oldContentTemplateSelector, System.Windows.Controls.DataTemplateSelector newContentTemplateSelector)
         {
-            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 var self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Controls.DataTemplateSelector, System.Windows.Controls.DataTemplateSelector>(this.OnContentTemplateSelectorChanged);
@@ -644,13 +644,13 @@ namespace DrariZo.Windows.Fakes
                 base.OnContentTemplateSelectorChanged(oldContentTemplateSelector, newContentTemplateSelector);
                 return;
             }
-            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnContentTemplateSelectorChanged");
         }
 
         protected override void OnContextMenuClosing(System.Windows.Controls.ContextMenuEventArgs e)
         {
-            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 var self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Controls.ContextMenuEventArgs>(this.OnContextMenuClosing);
@@ -669,13 +669,13 @@ namespace DrariZo.Windows.Fakes
                 base.OnContextMenuClosing(e);
                 return;
             }
-            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnContextMenuClosing");
         }
 
         protected override void OnContextMenuOpening(System.Windows.Controls.ContextMenuEventArgs e)
         {
-            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (observer != null)
             {
                 var self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Controls.ContextMenuEventArgs>(this.OnContextMenuOpening);
@@ -693,7 +693,7 @@ namespace DrariZo.Windows.Fakes
                 base.OnContextMenuOpening(e);
                 return;
             }
-            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainWindow>(this, "OnContextMenuOpening");
         }
     }

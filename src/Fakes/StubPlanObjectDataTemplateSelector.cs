@@ -45,7 +45,7 @@ namespace DrariZo.Windows.Fakes
         /// result.
         /// </summary>
         public override global::System.Windows.DataTemplate SelectTemplate(object item, global::System.Windows.DependencyObject container) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer) != null) {
                 // The observer is handed base.SelectTemplate as a delegate, so it can record or
                 // invoke the real selection; nothing here calls it.
@@ -61,7 +61,7 @@ namespace DrariZo.Windows.Fakes
             if (this.___callBase) {
                 return base.SelectTemplate(item, container);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             // Reached only with no delegate and CallBase false; what comes back depends on the
             // behavior in effect.
             return behavior.Result<StubPlanObjectDataTemplateSelector, global::System.Windows.DataTemplate>(this, "SelectTemplate");

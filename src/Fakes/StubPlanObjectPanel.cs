@@ -114,7 +114,7 @@ namespace DrariZo.Windows.Fakes
 		/// the last three that applies ends the call, so the others never run.
 		/// </summary>
 		protected override void OnGotStylusCapture(System.Windows.Input.StylusEventArgs e) {
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = this.InstanceObserver;
 			if ((object)instanceObserver != null) {
 				System.Delegate observedMethod;
 				// The delegate handed to the observer points at this override. Calls are recorded
@@ -142,7 +142,7 @@ namespace DrariZo.Windows.Fakes
 				base.OnGotStylusCapture(e);
 				return;
 			}
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
 			// With neither a delegate nor call-through, the configured behaviour decides what
 			// happens, and it receives only the stub and the method name, never the event
 			// arguments. The name must match the overridden method exactly, or behaviours that key
@@ -155,7 +155,7 @@ namespace DrariZo.Windows.Fakes
 		/// declaring type is reported to the observer.
 		/// </summary>
 		protected override void OnGotTouchCapture(System.Windows.Input.TouchEventArgs e) {
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = this.InstanceObserver;
 			if ((object)instanceObserver != null) {
 				System.Delegate observedMethod;
 				observedMethod = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs>(OnGotTouchCapture);
@@ -171,7 +171,7 @@ namespace DrariZo.Windows.Fakes
 				base.OnGotTouchCapture(e);
 				return;
 			}
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
 			instanceBehavior.VoidResult<StubPlanObjectPanel>(this, "OnGotTouchCapture");
 		}
 
@@ -180,7 +180,7 @@ namespace DrariZo.Windows.Fakes
 		/// to be in place before the stub is initialized, or that first call goes unrecorded.
 		/// </summary>
 		protected override void OnInitialized(System.EventArgs e) {
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = this.InstanceObserver;
 			if ((object)instanceObserver != null) {
 				System.Delegate observedMethod;
 				observedMethod = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(OnInitialized);
@@ -199,12 +199,12 @@ namespace DrariZo.Windows.Fakes
 				base.OnInitialized(e);
 				return;
 			}
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
 			instanceBehavior.VoidResult<StubPlanObjectPanel>(this, "OnInitialized");
 		}
 
 		protected override void OnIsItemsHostChanged(bool oldIsItemsHost, bool newIsItemsHost) {
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = this.InstanceObserver;
 			if ((object)instanceObserver != null) {
 				System.Delegate observedMethod;
 				observedMethod = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool, bool>(OnIsItemsHostChanged);
@@ -227,7 +227,7 @@ namespace DrariZo.Windows.Fakes
 				base.OnIsItemsHostChanged(oldIsItemsHost, newIsItemsHost);
 				return;
 			}
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
 			instanceBehavior.VoidResult<StubPlanObjectPanel>(this, "OnIsItemsHostChanged");
 		}
 
@@ -236,7 +236,7 @@ namespace DrariZo.Windows.Fakes
 		/// replacement delegate sees them unchanged, while the base hook is skipped.
 		/// </summary>
 		protected override void OnIsKeyboardFocusWithinChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = this.InstanceObserver;
 			if ((object)instanceObserver != null) {
 				System.Delegate observedMethod;
 				observedMethod = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(OnIsKeyboardFocusWithinChanged);
@@ -252,7 +252,7 @@ namespace DrariZo.Windows.Fakes
 				base.OnIsKeyboardFocusWithinChanged(e);
 				return;
 			}
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
 			instanceBehavior.VoidResult<StubPlanObjectPanel>(this, "OnIsKeyboardFocusWithinChanged");
 		}
 
@@ -261,7 +261,7 @@ namespace DrariZo.Windows.Fakes
 		/// method name differ.
 		/// </summary>
 		protected override void OnIsKeyboardFocusedChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = this.InstanceObserver;
 			if ((object)instanceObserver != null) {
 				System.Delegate observedMethod;
 				observedMethod = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(OnIsKeyboardFocusedChanged);
@@ -277,12 +277,12 @@ namespace DrariZo.Windows.Fakes
 				base.OnIsKeyboardFocusedChanged(e);
 				return;
 			}
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
 			instanceBehavior.VoidResult<StubPlanObjectPanel>(this, "OnIsKeyboardFocusedChanged");
 		}
 
 		protected override void OnIsMouseCaptureWithinChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = this.InstanceObserver;
 			if ((object)instanceObserver != null) {
 				System.Delegate observedMethod;
 				observedMethod = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(OnIsMouseCaptureWithinChanged);
@@ -298,12 +298,12 @@ namespace DrariZo.Windows.Fakes
 				base.OnIsMouseCaptureWithinChanged(e);
 				return;
 			}
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
 			instanceBehavior.VoidResult<StubPlanObjectPanel>(this, "OnIsMouseCaptureWithinChanged");
 		}
 
 		protected override void OnIsMouseCapturedChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = this.InstanceObserver;
 			if ((object)instanceObserver != null) {
 				System.Delegate observedMethod;
 				observedMethod = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(OnIsMouseCapturedChanged);
@@ -319,7 +319,7 @@ namespace DrariZo.Windows.Fakes
 				base.OnIsMouseCapturedChanged(e);
 				return;
 			}
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
 			instanceBehavior.VoidResult<StubPlanObjectPanel>(this, "OnIsMouseCapturedChanged");
 		}
 
@@ -328,7 +328,7 @@ namespace DrariZo.Windows.Fakes
 		/// above.
 		/// </summary>
 		protected override void OnIsMouseDirectlyOverChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = this.InstanceObserver;
 			if ((object)instanceObserver != null) {
 				System.Delegate observedMethod;
 				observedMethod = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(OnIsMouseDirectlyOverChanged);
@@ -344,12 +344,12 @@ namespace DrariZo.Windows.Fakes
 				base.OnIsMouseDirectlyOverChanged(e);
 				return;
 			}
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
 			instanceBehavior.VoidResult<StubPlanObjectPanel>(this, "OnIsMouseDirectlyOverChanged");
 		}
 
 		protected override void OnIsStylusCaptureWithinChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = this.InstanceObserver;
 			if ((object)instanceObserver != null) {
 				System.Delegate observedMethod;
 				observedMethod = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(OnIsStylusCaptureWithinChanged);
@@ -365,12 +365,12 @@ namespace DrariZo.Windows.Fakes
 				base.OnIsStylusCaptureWithinChanged(e);
 				return;
 			}
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
 			instanceBehavior.VoidResult<StubPlanObjectPanel>(this, "OnIsStylusCaptureWithinChanged");
 		}
 
 		protected override void OnIsStylusCapturedChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = this.InstanceObserver;
 			if ((object)instanceObserver != null) {
 				System.Delegate observedMethod;
 				observedMethod = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(OnIsStylusCapturedChanged);
@@ -386,12 +386,12 @@ namespace DrariZo.Windows.Fakes
 				base.OnIsStylusCapturedChanged(e);
 				return;
 			}
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
 			instanceBehavior.VoidResult<StubPlanObjectPanel>(this, "OnIsStylusCapturedChanged");
 		}
 
 		protected override void OnIsStylusDirectlyOverChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = this.InstanceObserver;
 			if ((object)instanceObserver != null) {
 				System.Delegate observedMethod;
 				observedMethod = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(OnIsStylusDirectlyOverChanged);
@@ -407,7 +407,7 @@ namespace DrariZo.Windows.Fakes
 				base.OnIsStylusDirectlyOverChanged(e);
 				return;
 			}
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
 			instanceBehavior.VoidResult<StubPlanObjectPanel>(this, "OnIsStylusDirectlyOverChanged");
 		}
 
@@ -416,7 +416,7 @@ namespace DrariZo.Windows.Fakes
 		/// delegate sets Handled, the key event keeps routing as if the panel had ignored it.
 		/// </summary>
 		protected override void OnKeyDown(System.Windows.Input.KeyEventArgs e) {
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = this.InstanceObserver;
 			if ((object)instanceObserver != null) {
 				System.Delegate observedMethod;
 				observedMethod = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs>(OnKeyDown);
@@ -432,7 +432,7 @@ namespace DrariZo.Windows.Fakes
 				base.OnKeyDown(e);
 				return;
 			}
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
 			instanceBehavior.VoidResult<StubPlanObjectPanel>(this, "OnKeyDown");
 		}
 
@@ -441,7 +441,7 @@ namespace DrariZo.Windows.Fakes
 		/// under call-through.
 		/// </summary>
 		protected override void OnKeyUp(System.Windows.Input.KeyEventArgs e) {
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = this.InstanceObserver;
 			if ((object)instanceObserver != null) {
 				System.Delegate observedMethod;
 				observedMethod = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs>(OnKeyUp);
@@ -457,7 +457,7 @@ namespace DrariZo.Windows.Fakes
 				base.OnKeyUp(e);
 				return;
 			}
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
 			instanceBehavior.VoidResult<StubPlanObjectPanel>(this, "OnKeyUp");
 		}
 
@@ -466,7 +466,7 @@ namespace DrariZo.Windows.Fakes
 		/// Tests must set the delegate that matches the arguments they expect.
 		/// </summary>
 		protected override void OnLostFocus(System.Windows.RoutedEventArgs e) {
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = this.InstanceObserver;
 			if ((object)instanceObserver != null) {
 				System.Delegate observedMethod;
 				observedMethod = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.RoutedEventArgs>(OnLostFocus);
@@ -482,7 +482,7 @@ namespace DrariZo.Windows.Fakes
 				base.OnLostFocus(e);
 				return;
 			}
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
 			instanceBehavior.VoidResult<StubPlanObjectPanel>(this, "OnLostFocus");
 		}
 
@@ -491,7 +491,7 @@ namespace DrariZo.Windows.Fakes
 		/// one does not intercept the other.
 		/// </summary>
 		protected override void OnLostKeyboardFocus(System.Windows.Input.KeyboardFocusChangedEventArgs e) {
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = this.InstanceObserver;
 			if ((object)instanceObserver != null) {
 				System.Delegate observedMethod;
 				observedMethod = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs>(OnLostKeyboardFocus);
@@ -507,7 +507,7 @@ namespace DrariZo.Windows.Fakes
 				base.OnLostKeyboardFocus(e);
 				return;
 			}
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
 			instanceBehavior.VoidResult<StubPlanObjectPanel>(this, "OnLostKeyboardFocus");
 		}
 
@@ -516,7 +516,7 @@ namespace DrariZo.Windows.Fakes
 		/// each have their own hooks below.
 		/// </summary>
 		protected override void OnLostMouseCapture(System.Windows.Input.MouseEventArgs e) {
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = this.InstanceObserver;
 			if ((object)instanceObserver != null) {
 				System.Delegate observedMethod;
 				observedMethod = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs>(OnLostMouseCapture);
@@ -532,12 +532,12 @@ namespace DrariZo.Windows.Fakes
 				base.OnLostMouseCapture(e);
 				return;
 			}
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
 			instanceBehavior.VoidResult<StubPlanObjectPanel>(this, "OnLostMouseCapture");
 		}
 
 		protected override void OnLostStylusCapture(System.Windows.Input.StylusEventArgs e) {
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = this.InstanceObserver;
 			if ((object)instanceObserver != null) {
 				System.Delegate observedMethod;
 				observedMethod = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(OnLostStylusCapture);
@@ -553,12 +553,12 @@ namespace DrariZo.Windows.Fakes
 				base.OnLostStylusCapture(e);
 				return;
 			}
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
 			instanceBehavior.VoidResult<StubPlanObjectPanel>(this, "OnLostStylusCapture");
 		}
 
 		protected override void OnLostTouchCapture(System.Windows.Input.TouchEventArgs e) {
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = this.InstanceObserver;
 			if ((object)instanceObserver != null) {
 				System.Delegate observedMethod;
 				observedMethod = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs>(OnLostTouchCapture);
@@ -574,7 +574,7 @@ namespace DrariZo.Windows.Fakes
 				base.OnLostTouchCapture(e);
 				return;
 			}
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
 			instanceBehavior.VoidResult<StubPlanObjectPanel>(this, "OnLostTouchCapture");
 		}
 
@@ -584,7 +584,7 @@ namespace DrariZo.Windows.Fakes
 		/// base hook is skipped.
 		/// </summary>
 		protected override void OnManipulationBoundaryFeedback(System.Windows.Input.ManipulationBoundaryFeedbackEventArgs e) {
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = this.InstanceObserver;
 			if ((object)instanceObserver != null) {
 				System.Delegate observedMethod;
 				observedMethod = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.ManipulationBoundaryFeedbackEventArgs>(OnManipulationBoundaryFeedback);
@@ -600,7 +600,7 @@ namespace DrariZo.Windows.Fakes
 				base.OnManipulationBoundaryFeedback(e);
 				return;
 			}
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
 			instanceBehavior.VoidResult<StubPlanObjectPanel>(this, "OnManipulationBoundaryFeedback");
 		}
 
@@ -609,7 +609,7 @@ namespace DrariZo.Windows.Fakes
 		/// manipulation is not produced.
 		/// </summary>
 		protected override void OnManipulationCompleted(System.Windows.Input.ManipulationCompletedEventArgs e) {
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = this.InstanceObserver;
 			if ((object)instanceObserver != null) {
 				System.Delegate observedMethod;
 				observedMethod = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.ManipulationCompletedEventArgs>(OnManipulationCompleted);
@@ -625,7 +625,7 @@ namespace DrariZo.Windows.Fakes
 				base.OnManipulationCompleted(e);
 				return;
 			}
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
 			instanceBehavior.VoidResult<StubPlanObjectPanel>(this, "OnManipulationCompleted");
 		}
 
@@ -634,7 +634,7 @@ namespace DrariZo.Windows.Fakes
 		/// every call, before any delegate runs.
 		/// </summary>
 		protected override void OnManipulationDelta(System.Windows.Input.ManipulationDeltaEventArgs e) {
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = this.InstanceObserver;
 			if ((object)instanceObserver != null) {
 				System.Delegate observedMethod;
 				observedMethod = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.ManipulationDeltaEventArgs>(OnManipulationDelta);
@@ -650,7 +650,7 @@ namespace DrariZo.Windows.Fakes
 				base.OnManipulationDelta(e);
 				return;
 			}
-			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
 			instanceBehavior.VoidResult<StubPlanObjectPanel>(this, "OnManipulationDelta");
 		}
 	}

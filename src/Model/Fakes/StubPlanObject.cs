@@ -62,27 +62,27 @@ namespace DrariZo.Windows.Model.Fakes {
             get {
                 // The observer is looked up on every read so a test can attach or detach it
                 // between calls.
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<PlanObjectType> f;
+                IStubObserver observer = this.InstanceObserver;
+                FakesDelegates.Func<PlanObjectType> self;
                 if ((observer != null)) {
                     // The bound delegate is only built for the observer's record of the call; the
                     // value returned comes from the steps below.
-                    f = ((FakesDelegates.Func<PlanObjectType>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<PlanObjectType>), this, typeof(PlanObject), "PlanObjectType", true, typeof(PlanObjectType))));
-                    observer.Enter(typeof(PlanObject), f);
+                    self = ((FakesDelegates.Func<PlanObjectType>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<PlanObjectType>), this, typeof(PlanObject), "PlanObjectType", true, typeof(PlanObjectType))));
+                    observer.Enter(typeof(PlanObject), self);
                 }
-                FakesDelegates.Func<PlanObjectType> remarks = this.PlanObjectTypeGet;
-                if ((remarks != null)) {
+                FakesDelegates.Func<PlanObjectType> stub = this.PlanObjectTypeGet;
+                if ((stub != null)) {
                     // A set PlanObjectTypeGet wins over everything else, including the instance
                     // behavior.
-                    return remarks();
+                    return stub();
                 }
                 // Unlike StubPoint and StubRoom, CallBase is never checked here, so setting it has
                 // no effect on this property; without a delegate the result always comes from
                 // InstanceBehavior.
-                IStubBehavior behaviors = ((IStub)(this)).InstanceBehavior;
+                IStubBehavior behavior = this.InstanceBehavior;
                 // With the default behavior this may throw or return a default PlanObjectType,
                 // depending on the behavior in force.
-                return behaviors.Result<StubPlanObject, PlanObjectType>(this, "get_PlanObjectType");
+                return behavior.Result<StubPlanObject, PlanObjectType>(this, "get_PlanObjectType");
             }
         }
     }

@@ -62,16 +62,16 @@ namespace DrariZo.Windows.Model.Fakes {
             get {
                 // Read first so the call is recorded even when the value comes from the delegate
                 // or base.
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<PlanObjectType> f;
+                IStubObserver observer = this.InstanceObserver;
+                FakesDelegates.Func<PlanObjectType> self;
                 if ((observer != null)) {
-                    f = ((FakesDelegates.Func<PlanObjectType>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<PlanObjectType>), this, typeof(Point), "PlanObjectType", true, typeof(PlanObjectType))));
-                    observer.Enter(typeof(Point), f);
+                    self = ((FakesDelegates.Func<PlanObjectType>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<PlanObjectType>), this, typeof(Point), "PlanObjectType", true, typeof(PlanObjectType))));
+                    observer.Enter(typeof(Point), self);
                 }
-                FakesDelegates.Func<PlanObjectType> remarks = this.PlanObjectTypeGet;
-                if ((remarks != null)) {
+                FakesDelegates.Func<PlanObjectType> stub = this.PlanObjectTypeGet;
+                if ((stub != null)) {
                     // A set delegate takes priority over CallBase.
-                    return remarks();
+                    return stub();
                 }
                 // Checked only after the delegate, so CallBase = true and a set PlanObjectTypeGet
                 // still uses the delegate.
@@ -80,10 +80,10 @@ namespace DrariZo.Windows.Model.Fakes {
                     // behavior for unstubbed members.
                     return base.PlanObjectType;
                 }
-                IStubBehavior behaviors = ((IStub)(this)).InstanceBehavior;
+                IStubBehavior behavior = this.InstanceBehavior;
                 // Reached only with no delegate and CallBase false; the outcome then depends on
                 // the current behavior.
-                return behaviors.Result<StubPoint, PlanObjectType>(this, "get_PlanObjectType");
+                return behavior.Result<StubPoint, PlanObjectType>(this, "get_PlanObjectType");
             }
         }
     }

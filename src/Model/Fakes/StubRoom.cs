@@ -62,28 +62,28 @@ namespace DrariZo.Windows.Model.Fakes {
             get {
                 // Looked up each call, so observers attached after construction still see later
                 // reads.
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<PlanObjectType> f;
+                IStubObserver observer = this.InstanceObserver;
+                FakesDelegates.Func<PlanObjectType> self;
                 if ((observer != null)) {
                     // The delegate is bound against Room for the observer's record; the returned
                     // value comes from the steps below.
-                    f = ((FakesDelegates.Func<PlanObjectType>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<PlanObjectType>), this, typeof(Room), "PlanObjectType", true, typeof(PlanObjectType))));
-                    observer.Enter(typeof(Room), f);
+                    self = ((FakesDelegates.Func<PlanObjectType>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<PlanObjectType>), this, typeof(Room), "PlanObjectType", true, typeof(PlanObjectType))));
+                    observer.Enter(typeof(Room), self);
                 }
-                FakesDelegates.Func<PlanObjectType> remarks = this.PlanObjectTypeGet;
-                if ((remarks != null)) {
+                FakesDelegates.Func<PlanObjectType> stub = this.PlanObjectTypeGet;
+                if ((stub != null)) {
                     // Order matters: delegate first, then CallBase, then the instance behavior.
-                    return remarks();
+                    return stub();
                 }
                 if (this.___callBase) {
                     // Returns Room's real PlanObjectType when no delegate is set and CallBase is
                     // on.
                     return base.PlanObjectType;
                 }
-                IStubBehavior behaviors = ((IStub)(this)).InstanceBehavior;
+                IStubBehavior behavior = this.InstanceBehavior;
                 // The fallback when neither a delegate nor CallBase applies; the value depends on
                 // the behavior in force.
-                return behaviors.Result<StubRoom, PlanObjectType>(this, "get_PlanObjectType");
+                return behavior.Result<StubRoom, PlanObjectType>(this, "get_PlanObjectType");
             }
         }
     }

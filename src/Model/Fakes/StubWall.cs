@@ -100,18 +100,18 @@ namespace DrariZo.Windows.Model.Fakes {
             get {
                 // The observer is notified before any delegate runs, so the call is recorded even
                 // when the delegate throws.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // Binds a delegate to the real property so the observer records which member
                     // was entered.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DrariZo.Windows.Model.PlanObjectType> fakesDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DrariZo.Windows.Model.PlanObjectType>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DrariZo.Windows.Model.PlanObjectType>), this, typeof(DrariZo.Windows.Model.Wall), "PlanObjectType", true, typeof(DrariZo.Windows.Model.PlanObjectType))));
-                    observer.Enter(typeof(DrariZo.Windows.Model.Wall), fakesDelegate);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DrariZo.Windows.Model.PlanObjectType> self = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DrariZo.Windows.Model.PlanObjectType>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DrariZo.Windows.Model.PlanObjectType>), this, typeof(DrariZo.Windows.Model.Wall), "PlanObjectType", true, typeof(DrariZo.Windows.Model.PlanObjectType))));
+                    observer.Enter(typeof(DrariZo.Windows.Model.Wall), self);
                 }
                 // Copied to a local so a concurrent reset of the field cannot turn the null check
                 // into a null call.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DrariZo.Windows.Model.PlanObjectType> fakesDelegate0 = this.PlanObjectTypeGet;
-                if ((fakesDelegate0 != null)) {
-                    return fakesDelegate0();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DrariZo.Windows.Model.PlanObjectType> stub = this.PlanObjectTypeGet;
+                if ((stub != null)) {
+                    return stub();
                 }
                 else if (this.___callBase) {
                     // Reached only when no delegate is set and CallBase is true; runs Wall's own
@@ -119,7 +119,7 @@ namespace DrariZo.Windows.Model.Fakes {
                     return base.PlanObjectType;
                 }
                 else {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                     // Last resort: the configured behavior decides, for example returning a
                     // default value or throwing.
                     return behavior.Result<StubWall, DrariZo.Windows.Model.PlanObjectType>(this, "get_PlanObjectType");

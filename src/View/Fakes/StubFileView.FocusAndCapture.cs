@@ -84,12 +84,12 @@ namespace DrariZo.Windows.View.Fakes {
         protected override void OnGiveFeedback(System.Windows.GiveFeedbackEventArgs e) {
             // The observer is read through the explicit interface. A null observer skips recording
             // entirely, so a test that attaches none pays nothing for this step.
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null) {
+            if (this.InstanceObserver != null) {
                 // The delegate points back at this same override, so the observer records which
                 // member was entered. It is created only for recording and is not invoked here, so
                 // the call does not recurse.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.GiveFeedbackEventArgs>(OnGiveFeedback);
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
+                this.InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
             }
             // The field is copied into a local before the null test. A test that clears the field
             // between the test and the call then cannot cause a null invocation.
@@ -106,7 +106,7 @@ namespace DrariZo.Windows.View.Fakes {
                 // This is the fallback when neither a delegate nor call-base applies. What happens
                 // here, such as doing nothing or throwing, depends wholly on the behaviour
                 // attached to the instance.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 // The method name is passed as a literal so the behaviour can name the member it
                 // was asked to supply. It must stay in step with the override's name.
                 stubBehavior.VoidResult<StubFileView>(this, "OnGiveFeedback");
@@ -117,9 +117,9 @@ namespace DrariZo.Windows.View.Fakes {
         /// that is the type whose override is being stood in for.
         /// </summary>
         protected override void OnGotFocus(System.Windows.RoutedEventArgs e) {
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null) {
+            if (this.InstanceObserver != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.RoutedEventArgs> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.RoutedEventArgs>(OnGotFocus);
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(System.Windows.FrameworkElement), observerDelegate, e);
+                this.InstanceObserver.Enter(typeof(System.Windows.FrameworkElement), observerDelegate, e);
             }
             // A delegate set here takes over focus handling completely. Base OnGotFocus is not
             // called unless the delegate calls it.
@@ -131,7 +131,7 @@ namespace DrariZo.Windows.View.Fakes {
                 // delegate runs and base does not.
                 base.OnGotFocus(e);
             } else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 stubBehavior.VoidResult<StubFileView>(this, "OnGotFocus");
             }
         }
@@ -140,9 +140,9 @@ namespace DrariZo.Windows.View.Fakes {
         /// hooks.
         /// </summary>
         protected override void OnGotKeyboardFocus(System.Windows.Input.KeyboardFocusChangedEventArgs e) {
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null) {
+            if (this.InstanceObserver != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs>(OnGotKeyboardFocus);
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
+                this.InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
             }
             // The local copy gives a stable snapshot of the delegate for the rest of the call.
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> handlerDelegate = this.OnGotKeyboardFocusKeyboardFocusChangedEventArgs;
@@ -151,7 +151,7 @@ namespace DrariZo.Windows.View.Fakes {
             } else if (this.___callBase) {
                 base.OnGotKeyboardFocus(e);
             } else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 stubBehavior.VoidResult<StubFileView>(this, "OnGotKeyboardFocus");
             }
         }
@@ -160,9 +160,9 @@ namespace DrariZo.Windows.View.Fakes {
         /// hooks in this stub.
         /// </summary>
         protected override void OnGotMouseCapture(System.Windows.Input.MouseEventArgs e) {
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null) {
+            if (this.InstanceObserver != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs>(OnGotMouseCapture);
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
+                this.InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
             }
             // Only one of delegate, base or default behaviour ever runs, never more than one.
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> handlerDelegate = this.OnGotMouseCaptureMouseEventArgs;
@@ -171,7 +171,7 @@ namespace DrariZo.Windows.View.Fakes {
             } else if (this.___callBase) {
                 base.OnGotMouseCapture(e);
             } else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 stubBehavior.VoidResult<StubFileView>(this, "OnGotMouseCapture");
             }
         }
@@ -179,9 +179,9 @@ namespace DrariZo.Windows.View.Fakes {
         /// Stylus capture gain follows the same dispatch as mouse capture.
         /// </summary>
         protected override void OnGotStylusCapture(System.Windows.Input.StylusEventArgs e) {
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null) {
+            if (this.InstanceObserver != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(OnGotStylusCapture);
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
+                this.InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> handlerDelegate = this.OnGotStylusCaptureStylusEventArgs;
             if (handlerDelegate != null) {
@@ -189,7 +189,7 @@ namespace DrariZo.Windows.View.Fakes {
             } else if (this.___callBase) {
                 base.OnGotStylusCapture(e);
             } else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 stubBehavior.VoidResult<StubFileView>(this, "OnGotStylusCapture");
             }
         }
@@ -197,9 +197,9 @@ namespace DrariZo.Windows.View.Fakes {
         /// Touch capture gain follows the same dispatch as mouse and stylus capture.
         /// </summary>
         protected override void OnGotTouchCapture(System.Windows.Input.TouchEventArgs e) {
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null) {
+            if (this.InstanceObserver != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs>(OnGotTouchCapture);
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
+                this.InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> handlerDelegate = this.OnGotTouchCaptureTouchEventArgs;
             if (handlerDelegate != null) {
@@ -207,7 +207,7 @@ namespace DrariZo.Windows.View.Fakes {
             } else if (this.___callBase) {
                 base.OnGotTouchCapture(e);
             } else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 stubBehavior.VoidResult<StubFileView>(this, "OnGotTouchCapture");
             }
         }
@@ -217,9 +217,9 @@ namespace DrariZo.Windows.View.Fakes {
         /// instance.
         /// </summary>
         protected override void OnInitialized(System.EventArgs e) {
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null) {
+            if (this.InstanceObserver != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(OnInitialized);
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(System.Windows.FrameworkElement), observerDelegate, e);
+                this.InstanceObserver.Enter(typeof(System.Windows.FrameworkElement), observerDelegate, e);
             }
             // A delegate here is the one place a test can replace initialisation.
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> handlerDelegate = this.OnInitializedEventArgs;
@@ -230,7 +230,7 @@ namespace DrariZo.Windows.View.Fakes {
                 // themselves from the delegate.
                 base.OnInitialized(e);
             } else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 // With a behaviour that throws, constructing or initialising the stub can fail at
                 // this point.
                 stubBehavior.VoidResult<StubFileView>(this, "OnInitialized");
@@ -241,9 +241,9 @@ namespace DrariZo.Windows.View.Fakes {
         /// keeps its own delegate field, so setting one never affects another.
         /// </summary>
         protected override void OnIsKeyboardFocusWithinChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null) {
+            if (this.InstanceObserver != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(OnIsKeyboardFocusWithinChanged);
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
+                this.InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
             }
             // The field name adds the argument type to the method name, which keeps the fields
             // apart when several hooks share that type.
@@ -253,7 +253,7 @@ namespace DrariZo.Windows.View.Fakes {
             } else if (this.___callBase) {
                 base.OnIsKeyboardFocusWithinChanged(e);
             } else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 stubBehavior.VoidResult<StubFileView>(this, "OnIsKeyboardFocusWithinChanged");
             }
         }
@@ -261,9 +261,9 @@ namespace DrariZo.Windows.View.Fakes {
         /// Keyboard-focused change uses the same three-way dispatch.
         /// </summary>
         protected override void OnIsKeyboardFocusedChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null) {
+            if (this.InstanceObserver != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(OnIsKeyboardFocusedChanged);
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
+                this.InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> handlerDelegate = this.OnIsKeyboardFocusedChangedDependencyPropertyChangedEventArgs;
             if (handlerDelegate != null) {
@@ -271,7 +271,7 @@ namespace DrariZo.Windows.View.Fakes {
             } else if (this.___callBase) {
                 base.OnIsKeyboardFocusedChanged(e);
             } else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 stubBehavior.VoidResult<StubFileView>(this, "OnIsKeyboardFocusedChanged");
             }
         }
@@ -279,9 +279,9 @@ namespace DrariZo.Windows.View.Fakes {
         /// Mouse-capture-within change uses the same three-way dispatch.
         /// </summary>
         protected override void OnIsMouseCaptureWithinChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null) {
+            if (this.InstanceObserver != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(OnIsMouseCaptureWithinChanged);
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
+                this.InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> handlerDelegate = this.OnIsMouseCaptureWithinChangedDependencyPropertyChangedEventArgs;
             if (handlerDelegate != null) {
@@ -289,7 +289,7 @@ namespace DrariZo.Windows.View.Fakes {
             } else if (this.___callBase) {
                 base.OnIsMouseCaptureWithinChanged(e);
             } else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 stubBehavior.VoidResult<StubFileView>(this, "OnIsMouseCaptureWithinChanged");
             }
         }
@@ -297,9 +297,9 @@ namespace DrariZo.Windows.View.Fakes {
         /// Mouse-captured change uses the same three-way dispatch.
         /// </summary>
         protected override void OnIsMouseCapturedChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null) {
+            if (this.InstanceObserver != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(OnIsMouseCapturedChanged);
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
+                this.InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> handlerDelegate = this.OnIsMouseCapturedChangedDependencyPropertyChangedEventArgs;
             if (handlerDelegate != null) {
@@ -307,7 +307,7 @@ namespace DrariZo.Windows.View.Fakes {
             } else if (this.___callBase) {
                 base.OnIsMouseCapturedChanged(e);
             } else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 stubBehavior.VoidResult<StubFileView>(this, "OnIsMouseCapturedChanged");
             }
         }
@@ -315,9 +315,9 @@ namespace DrariZo.Windows.View.Fakes {
         /// Mouse-directly-over change uses the same three-way dispatch.
         /// </summary>
         protected override void OnIsMouseDirectlyOverChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null) {
+            if (this.InstanceObserver != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(OnIsMouseDirectlyOverChanged);
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
+                this.InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> handlerDelegate = this.OnIsMouseDirectlyOverChangedDependencyPropertyChangedEventArgs;
             if (handlerDelegate != null) {
@@ -325,7 +325,7 @@ namespace DrariZo.Windows.View.Fakes {
             } else if (this.___callBase) {
                 base.OnIsMouseDirectlyOverChanged(e);
             } else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 stubBehavior.VoidResult<StubFileView>(this, "OnIsMouseDirectlyOverChanged");
             }
         }
@@ -333,9 +333,9 @@ namespace DrariZo.Windows.View.Fakes {
         /// Stylus-capture-within change uses the same three-way dispatch.
         /// </summary>
         protected override void OnIsStylusCaptureWithinChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null) {
+            if (this.InstanceObserver != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(OnIsStylusCaptureWithinChanged);
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
+                this.InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> handlerDelegate = this.OnIsStylusCaptureWithinChangedDependencyPropertyChangedEventArgs;
             if (handlerDelegate != null) {
@@ -343,7 +343,7 @@ namespace DrariZo.Windows.View.Fakes {
             } else if (this.___callBase) {
                 base.OnIsStylusCaptureWithinChanged(e);
             } else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 stubBehavior.VoidResult<StubFileView>(this, "OnIsStylusCaptureWithinChanged");
             }
         }
@@ -351,9 +351,9 @@ namespace DrariZo.Windows.View.Fakes {
         /// Stylus-captured change uses the same three-way dispatch.
         /// </summary>
         protected override void OnIsStylusCapturedChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null) {
+            if (this.InstanceObserver != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(OnIsStylusCapturedChanged);
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
+                this.InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> handlerDelegate = this.OnIsStylusCapturedChangedDependencyPropertyChangedEventArgs;
             if (handlerDelegate != null) {
@@ -361,7 +361,7 @@ namespace DrariZo.Windows.View.Fakes {
             } else if (this.___callBase) {
                 base.OnIsStylusCapturedChanged(e);
             } else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 stubBehavior.VoidResult<StubFileView>(this, "OnIsStylusCapturedChanged");
             }
         }
@@ -369,9 +369,9 @@ namespace DrariZo.Windows.View.Fakes {
         /// Stylus-directly-over change uses the same three-way dispatch.
         /// </summary>
         protected override void OnIsStylusDirectlyOverChanged(System.Windows.DependencyPropertyChangedEventArgs e) {
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null) {
+            if (this.InstanceObserver != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs>(OnIsStylusDirectlyOverChanged);
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
+                this.InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> handlerDelegate = this.OnIsStylusDirectlyOverChangedDependencyPropertyChangedEventArgs;
             if (handlerDelegate != null) {
@@ -379,7 +379,7 @@ namespace DrariZo.Windows.View.Fakes {
             } else if (this.___callBase) {
                 base.OnIsStylusDirectlyOverChanged(e);
             } else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 stubBehavior.VoidResult<StubFileView>(this, "OnIsStylusDirectlyOverChanged");
             }
         }
@@ -388,9 +388,9 @@ namespace DrariZo.Windows.View.Fakes {
         /// handling one does not intercept the other.
         /// </summary>
         protected override void OnKeyDown(System.Windows.Input.KeyEventArgs e) {
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null) {
+            if (this.InstanceObserver != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs>(OnKeyDown);
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
+                this.InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
             }
             // The delegate receives the same event args instance, so it can read or change them,
             // for example setting Handled.
@@ -401,7 +401,7 @@ namespace DrariZo.Windows.View.Fakes {
                 // The base key handling runs only on the call-base path.
                 base.OnKeyDown(e);
             } else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 stubBehavior.VoidResult<StubFileView>(this, "OnKeyDown");
             }
         }
@@ -409,9 +409,9 @@ namespace DrariZo.Windows.View.Fakes {
         /// KeyUp mirrors KeyDown.
         /// </summary>
         protected override void OnKeyUp(System.Windows.Input.KeyEventArgs e) {
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null) {
+            if (this.InstanceObserver != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs>(OnKeyUp);
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
+                this.InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyEventArgs> handlerDelegate = this.OnKeyUpKeyEventArgs;
             if (handlerDelegate != null) {
@@ -419,7 +419,7 @@ namespace DrariZo.Windows.View.Fakes {
             } else if (this.___callBase) {
                 base.OnKeyUp(e);
             } else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 stubBehavior.VoidResult<StubFileView>(this, "OnKeyUp");
             }
         }
@@ -428,9 +428,9 @@ namespace DrariZo.Windows.View.Fakes {
         /// observer.
         /// </summary>
         protected override void OnLostFocus(System.Windows.RoutedEventArgs e) {
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null) {
+            if (this.InstanceObserver != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.RoutedEventArgs> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.RoutedEventArgs>(OnLostFocus);
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
+                this.InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
             }
             // A delegate replaces base lost-focus handling entirely.
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.RoutedEventArgs> handlerDelegate = this.OnLostFocusRoutedEventArgs;
@@ -439,7 +439,7 @@ namespace DrariZo.Windows.View.Fakes {
             } else if (this.___callBase) {
                 base.OnLostFocus(e);
             } else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 stubBehavior.VoidResult<StubFileView>(this, "OnLostFocus");
             }
         }
@@ -447,9 +447,9 @@ namespace DrariZo.Windows.View.Fakes {
         /// Keyboard focus loss mirrors keyboard focus gain.
         /// </summary>
         protected override void OnLostKeyboardFocus(System.Windows.Input.KeyboardFocusChangedEventArgs e) {
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null) {
+            if (this.InstanceObserver != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs>(OnLostKeyboardFocus);
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
+                this.InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> handlerDelegate = this.OnLostKeyboardFocusKeyboardFocusChangedEventArgs;
             if (handlerDelegate != null) {
@@ -457,7 +457,7 @@ namespace DrariZo.Windows.View.Fakes {
             } else if (this.___callBase) {
                 base.OnLostKeyboardFocus(e);
             } else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 stubBehavior.VoidResult<StubFileView>(this, "OnLostKeyboardFocus");
             }
         }
@@ -465,9 +465,9 @@ namespace DrariZo.Windows.View.Fakes {
         /// Mouse capture loss mirrors mouse capture gain.
         /// </summary>
         protected override void OnLostMouseCapture(System.Windows.Input.MouseEventArgs e) {
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null) {
+            if (this.InstanceObserver != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs>(OnLostMouseCapture);
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
+                this.InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.MouseEventArgs> handlerDelegate = this.OnLostMouseCaptureMouseEventArgs;
             if (handlerDelegate != null) {
@@ -475,7 +475,7 @@ namespace DrariZo.Windows.View.Fakes {
             } else if (this.___callBase) {
                 base.OnLostMouseCapture(e);
             } else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 stubBehavior.VoidResult<StubFileView>(this, "OnLostMouseCapture");
             }
         }
@@ -483,9 +483,9 @@ namespace DrariZo.Windows.View.Fakes {
         /// Stylus capture loss mirrors stylus capture gain.
         /// </summary>
         protected override void OnLostStylusCapture(System.Windows.Input.StylusEventArgs e) {
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null) {
+            if (this.InstanceObserver != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs>(OnLostStylusCapture);
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
+                this.InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.StylusEventArgs> handlerDelegate = this.OnLostStylusCaptureStylusEventArgs;
             if (handlerDelegate != null) {
@@ -493,7 +493,7 @@ namespace DrariZo.Windows.View.Fakes {
             } else if (this.___callBase) {
                 base.OnLostStylusCapture(e);
             } else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 stubBehavior.VoidResult<StubFileView>(this, "OnLostStylusCapture");
             }
         }
@@ -501,9 +501,9 @@ namespace DrariZo.Windows.View.Fakes {
         /// Touch capture loss mirrors touch capture gain.
         /// </summary>
         protected override void OnLostTouchCapture(System.Windows.Input.TouchEventArgs e) {
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null) {
+            if (this.InstanceObserver != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs>(OnLostTouchCapture);
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
+                this.InstanceObserver.Enter(typeof(System.Windows.UIElement), observerDelegate, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Input.TouchEventArgs> handlerDelegate = this.OnLostTouchCaptureTouchEventArgs;
             if (handlerDelegate != null) {
@@ -511,7 +511,7 @@ namespace DrariZo.Windows.View.Fakes {
             } else if (this.___callBase) {
                 base.OnLostTouchCapture(e);
             } else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 stubBehavior.VoidResult<StubFileView>(this, "OnLostTouchCapture");
             }
         }

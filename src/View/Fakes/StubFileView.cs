@@ -105,15 +105,15 @@ namespace DrariZo.Windows.View.Fakes
             // The observer records the call first, so it is logged whether the hook, the base or
             // the behavior produces the result. The observer is read once into a local, so a
             // change between the null check and Enter does not affect this call.
-            var call = ((IStubObservable)this).InstanceObserver;
-            if(call != null) {
+            var observer = this.InstanceObserver;
+            if(observer != null) {
                 // The delegate is bound through this, so a virtual call on it runs this override
                 // again, not the base method. An observer that replays it goes back through the
                 // hook, base and behavior steps.
-                var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyObject>(this.GetUIParentCore);
+                var self = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyObject>(this.GetUIParentCore);
                 // The call is recorded against the type that declares the virtual member, not
                 // against StubFileView. Assertions on recorded calls should use that type.
-                call.Enter(typeof(FrameworkElement), d);
+                observer.Enter(typeof(FrameworkElement), self);
             }
             // A hook set by the test is checked before the call-base switch. With both set, the
             // hook answers and the real control is never reached.
@@ -128,19 +128,19 @@ namespace DrariZo.Windows.View.Fakes
             }
             // The behavior is read at call time rather than cached. A test can swap it between
             // calls.
-            var value = ((IStub)this).InstanceBehavior;
-            return value.Result<StubFileView, global::System.Windows.DependencyObject>(this, "GetUIParentCore");
+            var behavior = this.InstanceBehavior;
+            return behavior.Result<StubFileView, global::System.Windows.DependencyObject>(this, "GetUIParentCore");
         }
 
         /// <summary>Sets the stub of FrameworkElement.GetVisualChild(Int32 index)</summary>
         protected override global::System.Windows.Media.Visual GetVisualChild(int index)
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if(call != null) {
-                var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32, global::System.Windows.Media.Visual>(this.GetVisualChild);
+            var observer = this.InstanceObserver;
+            if(observer != null) {
+                var self = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32, global::System.Windows.Media.Visual>(this.GetVisualChild);
                 // The index is passed through unchecked, to the observer, the hook and the base
                 // alike. Any range check comes from whichever of them handles the call.
-                call.Enter(typeof(FrameworkElement), d, index);
+                observer.Enter(typeof(FrameworkElement), self, index);
             }
             var hook = GetVisualChildInt32;
             if(hook != null) {
@@ -149,8 +149,8 @@ namespace DrariZo.Windows.View.Fakes
             if(___callBase) {
                 return base.GetVisualChild(index);
             }
-            var value = ((IStub)this).InstanceBehavior;
-            return value.Result<StubFileView, global::System.Windows.Media.Visual>(this, "GetVisualChild");
+            var behavior = this.InstanceBehavior;
+            return behavior.Result<StubFileView, global::System.Windows.Media.Visual>(this, "GetVisualChild");
         }
 
         /// <summary>Sets the stub of Control.get_HandlesScrolling()</summary>
@@ -158,14 +158,14 @@ namespace DrariZo.Windows.View.Fakes
         {
             get
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if(call != null) {
+                var observer = this.InstanceObserver;
+                if(observer != null) {
                     // A property getter cannot be turned into a delegate by naming it, so the
                     // runtime binds one from the declaring type, the property name and its type.
                     // The observer then gets the same kind of delegate as the method stubs give
                     // it.
-                    var d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Control), "HandlesScrolling", true, typeof(bool));
-                    call.Enter(typeof(Control), d);
+                    var self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Control), "HandlesScrolling", true, typeof(bool));
+                    observer.Enter(typeof(Control), self);
                 }
                 var hook = HandlesScrollingGet;
                 if(hook != null) {
@@ -174,21 +174,21 @@ namespace DrariZo.Windows.View.Fakes
                 if(___callBase) {
                     return base.HandlesScrolling;
                 }
-                var value = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 // Behaviors get the accessor name "get_HandlesScrolling", while the observer above
                 // is given the property name. Code matching on the name has to use the accessor
                 // form.
-                return value.Result<StubFileView, global::System.Boolean>(this, "get_HandlesScrolling");
+                return behavior.Result<StubFileView, global::System.Boolean>(this, "get_HandlesScrolling");
             }
         }
 
         /// <summary>Sets the stub of UIElement.HitTestCore(GeometryHitTestParameters hitTestParameters)</summary>
         protected override global::System.Windows.Media.GeometryHitTestResult HitTestCore(global::System.Windows.Media.GeometryHitTestParameters hitTestParameters)
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if(call != null) {
-                var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.GeometryHitTestParameters, global::System.Windows.Media.GeometryHitTestResult>(this.HitTestCore);
-                call.Enter(typeof(UIElement), d, hitTestParameters);
+            var observer = this.InstanceObserver;
+            if(observer != null) {
+                var self = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.GeometryHitTestParameters, global::System.Windows.Media.GeometryHitTestResult>(this.HitTestCore);
+                observer.Enter(typeof(UIElement), self, hitTestParameters);
             }
             var hook = HitTestCoreGeometryHitTestParameters;
             if(hook != null) {
@@ -197,17 +197,17 @@ namespace DrariZo.Windows.View.Fakes
             if(___callBase) {
                 return base.HitTestCore(hitTestParameters);
             }
-            var value = ((IStub)this).InstanceBehavior;
-            return value.Result<StubFileView, global::System.Windows.Media.GeometryHitTestResult>(this, "HitTestCore");
+            var behavior = this.InstanceBehavior;
+            return behavior.Result<StubFileView, global::System.Windows.Media.GeometryHitTestResult>(this, "HitTestCore");
         }
 
         /// <summary>Sets the stub of UIElement.HitTestCore(PointHitTestParameters hitTestParameters)</summary>
         protected override global::System.Windows.Media.HitTestResult HitTestCore(global::System.Windows.Media.PointHitTestParameters hitTestParameters)
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if(call != null) {
-                var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.PointHitTestParameters, global::System.Windows.Media.HitTestResult>(this.HitTestCore);
-                call.Enter(typeof(UIElement), d, hitTestParameters);
+            var observer = this.InstanceObserver;
+            if(observer != null) {
+                var self = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.PointHitTestParameters, global::System.Windows.Media.HitTestResult>(this.HitTestCore);
+                observer.Enter(typeof(UIElement), self, hitTestParameters);
             }
             var hook = HitTestCorePointHitTestParameters;
             if(hook != null) {
@@ -216,10 +216,10 @@ namespace DrariZo.Windows.View.Fakes
             if(___callBase) {
                 return base.HitTestCore(hitTestParameters);
             }
-            var value = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             // Both HitTestCore overloads pass the same name to the behavior. Only the generic
             // result type tells the point query apart from the geometry query.
-            return value.Result<StubFileView, global::System.Windows.Media.HitTestResult>(this, "HitTestCore");
+            return behavior.Result<StubFileView, global::System.Windows.Media.HitTestResult>(this, "HitTestCore");
         }
 
         /// <summary>Gets or sets the stub behavior.</summary>
@@ -246,12 +246,12 @@ namespace DrariZo.Windows.View.Fakes
         {
             get
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if(call != null) {
+                var observer = this.InstanceObserver;
+                if(observer != null) {
                     // IsEnabledCore takes part in the control's effective IsEnabled value. A hook
                     // returning false disables the panel without touching IsEnabled itself.
-                    var d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(UIElement), "IsEnabledCore", true, typeof(bool));
-                    call.Enter(typeof(UIElement), d);
+                    var self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(UIElement), "IsEnabledCore", true, typeof(bool));
+                    observer.Enter(typeof(UIElement), self);
                 }
                 var hook = IsEnabledCoreGet;
                 if(hook != null) {
@@ -260,8 +260,8 @@ namespace DrariZo.Windows.View.Fakes
                 if(___callBase) {
                     return base.IsEnabledCore;
                 }
-                var value = ((IStub)this).InstanceBehavior;
-                return value.Result<StubFileView, global::System.Boolean>(this, "get_IsEnabledCore");
+                var behavior = this.InstanceBehavior;
+                return behavior.Result<StubFileView, global::System.Boolean>(this, "get_IsEnabledCore");
             }
         }
 
@@ -270,12 +270,12 @@ namespace DrariZo.Windows.View.Fakes
         {
             get
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if(call != null) {
+                var observer = this.InstanceObserver;
+                if(observer != null) {
                     // The declaring type here is ContentControl, which is what the observer is
                     // told. The override itself sits on StubFileView.
-                    var d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator>), this, typeof(ContentControl), "LogicalChildren", true, typeof(global::System.Collections.IEnumerator));
-                    call.Enter(typeof(ContentControl), d);
+                    var self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator>), this, typeof(ContentControl), "LogicalChildren", true, typeof(global::System.Collections.IEnumerator));
+                    observer.Enter(typeof(ContentControl), self);
                 }
                 var hook = LogicalChildrenGet;
                 if(hook != null) {
@@ -286,18 +286,18 @@ namespace DrariZo.Windows.View.Fakes
                 if(___callBase) {
                     return base.LogicalChildren;
                 }
-                var value = ((IStub)this).InstanceBehavior;
-                return value.Result<StubFileView, global::System.Collections.IEnumerator>(this, "get_LogicalChildren");
+                var behavior = this.InstanceBehavior;
+                return behavior.Result<StubFileView, global::System.Collections.IEnumerator>(this, "get_LogicalChildren");
             }
         }
 
         /// <summary>Sets the stub of Control.MeasureOverride(Size constraint)</summary>
         protected override global::System.Windows.Size MeasureOverride(global::System.Windows.Size constraint)
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if(call != null) {
-                var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Size, global::System.Windows.Size>(this.MeasureOverride);
-                call.Enter(typeof(Control), d, constraint);
+            var observer = this.InstanceObserver;
+            if(observer != null) {
+                var self = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Size, global::System.Windows.Size>(this.MeasureOverride);
+                observer.Enter(typeof(Control), self, constraint);
             }
             var hook = MeasureOverrideSize;
             if(hook != null) {
@@ -309,17 +309,17 @@ namespace DrariZo.Windows.View.Fakes
             if(___callBase) {
                 return base.MeasureOverride(constraint);
             }
-            var value = ((IStub)this).InstanceBehavior;
-            return value.Result<StubFileView, global::System.Windows.Size>(this, "MeasureOverride");
+            var behavior = this.InstanceBehavior;
+            return behavior.Result<StubFileView, global::System.Windows.Size>(this, "MeasureOverride");
         }
 
         /// <summary>Sets the stub of UIElement.OnAccessKey(AccessKeyEventArgs e)</summary>
         protected override void OnAccessKey(global::System.Windows.Input.AccessKeyEventArgs e)
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if(call != null) {
-                var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.AccessKeyEventArgs>(this.OnAccessKey);
-                call.Enter(typeof(UIElement), d, e);
+            var observer = this.InstanceObserver;
+            if(observer != null) {
+                var self = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.AccessKeyEventArgs>(this.OnAccessKey);
+                observer.Enter(typeof(UIElement), self, e);
             }
             var hook = OnAccessKeyAccessKeyEventArgs;
             if(hook != null) {
@@ -334,19 +334,19 @@ namespace DrariZo.Windows.View.Fakes
                 // handled the access key.
                 return;
             }
-            var value = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             // With no hook and no call-base, the behavior decides what a void call does. Depending
             // on the behavior, it may do nothing or throw.
-            value.VoidResult<StubFileView>(this, "OnAccessKey");
+            behavior.VoidResult<StubFileView>(this, "OnAccessKey");
         }
 
         /// <summary>Sets the stub of FrameworkElement.OnApplyTemplate()</summary>
         public override void OnApplyTemplate()
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if(call != null) {
-                var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnApplyTemplate);
-                call.Enter(typeof(FrameworkElement), d);
+            var observer = this.InstanceObserver;
+            if(observer != null) {
+                var self = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.OnApplyTemplate);
+                observer.Enter(typeof(FrameworkElement), self);
             }
             var hook = OnApplyTemplate01;
             if(hook != null) {
@@ -357,19 +357,19 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnApplyTemplate();
                 return;
             }
-            var value = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             // OnApplyTemplate is public, unlike most members here. Tests can call it directly, and
             // each call goes through the same recording and dispatch.
-            value.VoidResult<StubFileView>(this, "OnApplyTemplate");
+            behavior.VoidResult<StubFileView>(this, "OnApplyTemplate");
         }
 
         /// <summary>Sets the stub of FrameworkElement.OnChildDesiredSizeChanged(UIElement child)</summary>
         protected override void OnChildDesiredSizeChanged(global::System.Windows.UIElement child)
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if(call != null) {
-                var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement>(this.OnChildDesiredSizeChanged);
-                call.Enter(typeof(UIElement), d, child);
+            var observer = this.InstanceObserver;
+            if(observer != null) {
+                var self = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement>(this.OnChildDesiredSizeChanged);
+                observer.Enter(typeof(UIElement), self, child);
             }
             var hook = OnChildDesiredSizeChangedUIElement;
             if(hook != null) {
@@ -380,21 +380,21 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnChildDesiredSizeChanged(child);
                 return;
             }
-            var value = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             // Even when call-base is off, the child's desired-size change reaches the behavior.
             // Whether layout is invalidated depends on what the behavior does.
-            value.VoidResult<StubFileView>(this, "OnChildDesiredSizeChanged");
+            behavior.VoidResult<StubFileView>(this, "OnChildDesiredSizeChanged");
         }
 
         /// <summary>Sets the stub of ContentControl.OnContentChanged(Object oldContent, Object newContent)</summary>
         protected override void OnContentChanged(global::System.Object oldContent, global::System.Object newContent)
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if(call != null) {
-                var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object>(this.OnContentChanged);
+            var observer = this.InstanceObserver;
+            if(observer != null) {
+                var self = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object>(this.OnContentChanged);
                 // Arguments are recorded in the override's order, old content first and new
                 // content second. Replaying them must keep that order.
-                call.Enter(typeof(ContentControl), d, oldContent, newContent);
+                observer.Enter(typeof(ContentControl), self, oldContent, newContent);
             }
             var hook = OnContentChangedObjectObject;
             if(hook != null) {
@@ -405,17 +405,17 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnContentChanged(oldContent, newContent);
                 return;
             }
-            var value = ((IStub)this).InstanceBehavior;
-            value.VoidResult<StubFileView>(this, "OnContentChanged");
+            var behavior = this.InstanceBehavior;
+            behavior.VoidResult<StubFileView>(this, "OnContentChanged");
         }
 
         /// <summary>Sets the stub of ContentControl.OnContentStringFormatChanged(String oldContentStringFormat, String newContentStringFormat)</summary>
         protected override void OnContentStringFormatChanged(global::System.String oldContentStringFormat, global::System.String newContentStringFormat)
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if(call != null) {
-                var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string>(this.OnContentStringFormatChanged);
-                call.Enter(typeof(ContentControl), d, oldContentStringFormat, newContentStringFormat);
+            var observer = this.InstanceObserver;
+            if(observer != null) {
+                var self = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string>(this.OnContentStringFormatChanged);
+                observer.Enter(typeof(ContentControl), self, oldContentStringFormat, newContentStringFormat);
             }
             var hook = OnContentStringFormatChangedStringString;
             if(hook != null) {
@@ -426,17 +426,17 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnContentStringFormatChanged(oldContentStringFormat, newContentStringFormat);
                 return;
             }
-            var value = ((IStub)this).InstanceBehavior;
-            value.VoidResult<StubFileView>(this, "OnContentStringFormatChanged");
+            var behavior = this.InstanceBehavior;
+            behavior.VoidResult<StubFileView>(this, "OnContentStringFormatChanged");
         }
 
         /// <summary>Sets the stub of ContentControl.OnContentTemplateChanged(DataTemplate oldContentTemplate, DataTemplate newContentTemplate)</summary>
         protected override void OnContentTemplateChanged(global::System.Windows.DataTemplate oldContentTemplate, global::System.Windows.DataTemplate newContentTemplate)
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if(call != null) {
-                var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate>(this.OnContentTemplateChanged);
-                call.Enter(typeof(ContentControl), d, oldContentTemplate, newContentTemplate);
+            var observer = this.InstanceObserver;
+            if(observer != null) {
+                var self = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate>(this.OnContentTemplateChanged);
+                observer.Enter(typeof(ContentControl), self, oldContentTemplate, newContentTemplate);
             }
             var hook = OnContentTemplateChangedDataTemplateDataTemplate;
             if(hook != null) {
@@ -447,17 +447,17 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnContentTemplateChanged(oldContentTemplate, newContentTemplate);
                 return;
             }
-            var value = ((IStub)this).InstanceBehavior;
-            value.VoidResult<StubFileView>(this, "OnContentTemplateChanged");
+            var behavior = this.InstanceBehavior;
+            behavior.VoidResult<StubFileView>(this, "OnContentTemplateChanged");
         }
 
         /// <summary>Sets the stub of ContentControl.OnContentTemplateSelectorChanged(DataTemplateSelector oldContentTemplateSelector, DataTemplateSelector newContentTemplateSelector)</summary>
         protected override void OnContentTemplateSelectorChanged(global::System.Windows.Controls.DataTemplateSelector oldContentTemplateSelector, global::System.Windows.Controls.DataTemplateSelector newContentTemplateSelector)
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if(call != null) {
-                var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector>(this.OnContentTemplateSelectorChanged);
-                call.Enter(typeof(ContentControl), d, oldContentTemplateSelector, newContentTemplateSelector);
+            var observer = this.InstanceObserver;
+            if(observer != null) {
+                var self = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector>(this.OnContentTemplateSelectorChanged);
+                observer.Enter(typeof(ContentControl), self, oldContentTemplateSelector, newContentTemplateSelector);
             }
             var hook = OnContentTemplateSelectorChangedDataTemplateSelectorDataTemplateSelector;
             if(hook != null) {
@@ -468,17 +468,17 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnContentTemplateSelectorChanged(oldContentTemplateSelector, newContentTemplateSelector);
                 return;
             }
-            var value = ((IStub)this).InstanceBehavior;
-            value.VoidResult<StubFileView>(this, "OnContentTemplateSelectorChanged");
+            var behavior = this.InstanceBehavior;
+            behavior.VoidResult<StubFileView>(this, "OnContentTemplateSelectorChanged");
         }
 
         /// <summary>Sets the stub of FrameworkElement.OnContextMenuClosing(ContextMenuEventArgs e)</summary>
         protected override void OnContextMenuClosing(global::System.Windows.Controls.ContextMenuEventArgs e)
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if(call != null) {
-                var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs>(this.OnContextMenuClosing);
-                call.Enter(typeof(FrameworkElement), d, e);
+            var observer = this.InstanceObserver;
+            if(observer != null) {
+                var self = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs>(this.OnContextMenuClosing);
+                observer.Enter(typeof(FrameworkElement), self, e);
             }
             var hook = OnContextMenuClosingContextMenuEventArgs;
             if(hook != null) {
@@ -489,17 +489,17 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnContextMenuClosing(e);
                 return;
             }
-            var value = ((IStub)this).InstanceBehavior;
-            value.VoidResult<StubFileView>(this, "OnContextMenuClosing");
+            var behavior = this.InstanceBehavior;
+            behavior.VoidResult<StubFileView>(this, "OnContextMenuClosing");
         }
 
         /// <summary>Sets the stub of FrameworkElement.OnContextMenuOpening(ContextMenuEventArgs e)</summary>
         protected override void OnContextMenuOpening(global::System.Windows.Controls.ContextMenuEventArgs e)
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if(call != null) {
-                var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs>(this.OnContextMenuOpening);
-                call.Enter(typeof(FrameworkElement), d, e);
+            var observer = this.InstanceObserver;
+            if(observer != null) {
+                var self = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs>(this.OnContextMenuOpening);
+                observer.Enter(typeof(FrameworkElement), self, e);
             }
             var hook = OnContextMenuOpeningContextMenuEventArgs;
             if(hook != null) {
@@ -510,19 +510,19 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnContextMenuOpening(e);
                 return;
             }
-            var value = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             // With a hook set, the base opening logic does not run. The context menu opens only if
             // the hook or the event arguments make it do so.
-            value.VoidResult<StubFileView>(this, "OnContextMenuOpening");
+            behavior.VoidResult<StubFileView>(this, "OnContextMenuOpening");
         }
 
         /// <summary>Sets the stub of UserControl.OnCreateAutomationPeer()</summary>
         protected override global::System.Windows.Automation.Peers.AutomationPeer OnCreateAutomationPeer()
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if(call != null) {
-                var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Automation.Peers.AutomationPeer>(this.OnCreateAutomationPeer);
-                call.Enter(typeof(UserControl), d);
+            var observer = this.InstanceObserver;
+            if(observer != null) {
+                var self = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Automation.Peers.AutomationPeer>(this.OnCreateAutomationPeer);
+                observer.Enter(typeof(UserControl), self);
             }
             var hook = OnCreateAutomationPeer01;
             if(hook != null) {
@@ -533,17 +533,17 @@ namespace DrariZo.Windows.View.Fakes
             if(___callBase) {
                 return base.OnCreateAutomationPeer();
             }
-            var value = ((IStub)this).InstanceBehavior;
-            return value.Result<StubFileView, global::System.Windows.Automation.Peers.AutomationPeer>(this, "OnCreateAutomationPeer");
+            var behavior = this.InstanceBehavior;
+            return behavior.Result<StubFileView, global::System.Windows.Automation.Peers.AutomationPeer>(this, "OnCreateAutomationPeer");
         }
 
         /// <summary>Sets the stub of UIElement.OnDragEnter(DragEventArgs e)</summary>
         protected override void OnDragEnter(global::System.Windows.DragEventArgs e)
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if(call != null) {
-                var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(this.OnDragEnter);
-                call.Enter(typeof(UIElement), d, e);
+            var observer = this.InstanceObserver;
+            if(observer != null) {
+                var self = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(this.OnDragEnter);
+                observer.Enter(typeof(UIElement), self, e);
             }
             var hook = OnDragEnterDragEventArgs;
             if(hook != null) {
@@ -554,17 +554,17 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnDragEnter(e);
                 return;
             }
-            var value = ((IStub)this).InstanceBehavior;
-            value.VoidResult<StubFileView>(this, "OnDragEnter");
+            var behavior = this.InstanceBehavior;
+            behavior.VoidResult<StubFileView>(this, "OnDragEnter");
         }
 
         /// <summary>Sets the stub of UIElement.OnDragLeave(DragEventArgs e)</summary>
         protected override void OnDragLeave(global::System.Windows.DragEventArgs e)
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if(call != null) {
-                var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(this.OnDragLeave);
-                call.Enter(typeof(UIElement), d, e);
+            var observer = this.InstanceObserver;
+            if(observer != null) {
+                var self = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(this.OnDragLeave);
+                observer.Enter(typeof(UIElement), self, e);
             }
             var hook = OnDragLeaveDragEventArgs;
             if(hook != null) {
@@ -575,17 +575,17 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnDragLeave(e);
                 return;
             }
-            var value = ((IStub)this).InstanceBehavior;
-            value.VoidResult<StubFileView>(this, "OnDragLeave");
+            var behavior = this.InstanceBehavior;
+            behavior.VoidResult<StubFileView>(this, "OnDragLeave");
         }
 
         /// <summary>Sets the stub of UIElement.OnDragOver(DragEventArgs e)</summary>
         protected override void OnDragOver(global::System.Windows.DragEventArgs e)
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if(call != null) {
-                var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(this.OnDragOver);
-                call.Enter(typeof(UIElement), d, e);
+            var observer = this.InstanceObserver;
+            if(observer != null) {
+                var self = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(this.OnDragOver);
+                observer.Enter(typeof(UIElement), self, e);
             }
             var hook = OnDragOverDragEventArgs;
             if(hook != null) {
@@ -596,17 +596,17 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnDragOver(e);
                 return;
             }
-            var value = ((IStub)this).InstanceBehavior;
-            value.VoidResult<StubFileView>(this, "OnDragOver");
+            var behavior = this.InstanceBehavior;
+            behavior.VoidResult<StubFileView>(this, "OnDragOver");
         }
 
         /// <summary>Sets the stub of UIElement.OnDrop(DragEventArgs e)</summary>
         protected override void OnDrop(global::System.Windows.DragEventArgs e)
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if(call != null) {
-                var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(this.OnDrop);
-                call.Enter(typeof(UIElement), d, e);
+            var observer = this.InstanceObserver;
+            if(observer != null) {
+                var self = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>(this.OnDrop);
+                observer.Enter(typeof(UIElement), self, e);
             }
             var hook = OnDropDragEventArgs;
             if(hook != null) {
@@ -617,10 +617,10 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnDrop(e);
                 return;
             }
-            var value = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             // The same dispatch order holds for all drag-and-drop overrides: record, hook, base,
             // behavior. A hook handling OnDrop replaces the real drop handling entirely.
-            value.VoidResult<StubFileView>(this, "OnDrop");
+            behavior.VoidResult<StubFileView>(this, "OnDrop");
         }
     }
 }

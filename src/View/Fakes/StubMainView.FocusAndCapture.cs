@@ -83,8 +83,8 @@ namespace DrariZo.Windows.View.Fakes
             // The observer is read through the interface on each call, so a test can attach or
             // detach it between calls. When it is null, the call goes unrecorded but is still
             // handled.
-            var inCall = ((IStubObservable)this).InstanceObserver;
-            if (inCall != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
                 // This refers to this override itself, not the handler field of a similar name. It
                 // tells the observer which method was entered, and it is not invoked here.
@@ -93,7 +93,7 @@ namespace DrariZo.Windows.View.Fakes
                 // observer records calls against the WPF type rather than the view. Recording
                 // happens before dispatch, so a call is observed even when the handler or base
                 // code throws.
-                inCall.Enter(typeof(System.Windows.UIElement), onGiveFeedback, e);
+                observer.Enter(typeof(System.Windows.UIElement), onGiveFeedback, e);
             }
             // The field is copied into a local once, so the null check and the invocation use the
             // same delegate even if a test swaps the field between them.
@@ -114,7 +114,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             // This is the fallback when neither a handler nor CallBase applies. The behavior
             // decides what happens, for example doing nothing or throwing for an unexpected call.
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             // The name string identifies the member to the behavior. If a method is renamed, this
             // text must change with it, or the behavior reports a different member.
             stubBehavior.VoidResult(this, "OnGiveFeedback");
@@ -125,14 +125,14 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnGotFocus(System.Windows.RoutedEventArgs e)
         {
-            var inCall = ((IStubObservable)this).InstanceObserver;
-            if (inCall != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<System.Windows.RoutedEventArgs> onGotFocus = this.OnGotFocus;
                 // Unlike OnLostFocus, which passes UIElement, this passes FrameworkElement.
                 // Observers that filter by declaring type see the two focus methods under
                 // different types.
-                inCall.Enter(typeof(System.Windows.FrameworkElement), onGotFocus, e);
+                observer.Enter(typeof(System.Windows.FrameworkElement), onGotFocus, e);
             }
             // A test sets this field to intercept focus gained without running the real view's
             // focus handling.
@@ -147,7 +147,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnGotFocus(e);
                 return;
             }
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             stubBehavior.VoidResult(this, "OnGotFocus");
         }
         /// <summary>
@@ -156,11 +156,11 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnGotKeyboardFocus(System.Windows.Input.KeyboardFocusChangedEventArgs e)
         {
-            var inCall = ((IStubObservable)this).InstanceObserver;
-            if (inCall != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> onGotKeyboardFocus = this.OnGotKeyboardFocus;
-                inCall.Enter(typeof(System.Windows.UIElement), onGotKeyboardFocus, e);
+                observer.Enter(typeof(System.Windows.UIElement), onGotKeyboardFocus, e);
             }
             // The local copy guards against the field changing between the check and the call.
             FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> onGotKeyboardFocusKeyboardFocusChangedEventArgs = this.OnGotKeyboardFocusKeyboardFocusChangedEventArgs;
@@ -174,7 +174,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnGotKeyboardFocus(e);
                 return;
             }
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             stubBehavior.VoidResult(this, "OnGotKeyboardFocus");
         }
         /// <summary>
@@ -183,11 +183,11 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnGotMouseCapture(System.Windows.Input.MouseEventArgs e)
         {
-            var inCall = ((IStubObservable)this).InstanceObserver;
-            if (inCall != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<System.Windows.Input.MouseEventArgs> onGotMouseCapture = this.OnGotMouseCapture;
-                inCall.Enter(typeof(System.Windows.UIElement), onGotMouseCapture, e);
+                observer.Enter(typeof(System.Windows.UIElement), onGotMouseCapture, e);
             }
             FakesDelegates.Action<System.Windows.Input.MouseEventArgs> onGotMouseCaptureMouseEventArgs = this.OnGotMouseCaptureMouseEventArgs;
             if (onGotMouseCaptureMouseEventArgs!=null)
@@ -200,7 +200,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnGotMouseCapture(e);
                 return;
             }
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             stubBehavior.VoidResult(this, "OnGotMouseCapture");
         }
         /// <summary>
@@ -208,11 +208,11 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnGotStylusCapture(System.Windows.Input.StylusEventArgs e)
         {
-            var inCall = ((IStubObservable)this).InstanceObserver;
-            if (inCall != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<System.Windows.Input.StylusEventArgs> onGotStylusCapture = this.OnGotStylusCapture;
-                inCall.Enter(typeof(System.Windows.UIElement), onGotStylusCapture, e);
+                observer.Enter(typeof(System.Windows.UIElement), onGotStylusCapture, e);
             }
             FakesDelegates.Action<System.Windows.Input.StylusEventArgs> onGotStylusCaptureStylusEventArgs = this.OnGotStylusCaptureStylusEventArgs;
             if (onGotStylusCaptureStylusEventArgs!=null)
@@ -225,7 +225,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnGotStylusCapture(e);
                 return;
             }
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             stubBehavior.VoidResult(this, "OnGotStylusCapture");
         }
         /// <summary>
@@ -233,11 +233,11 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnGotTouchCapture(System.Windows.Input.TouchEventArgs e)
         {
-            var inCall = ((IStubObservable)this).InstanceObserver;
-            if (inCall != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<System.Windows.Input.TouchEventArgs> onGotTouchCapture = this.OnGotTouchCapture;
-                inCall.Enter(typeof(System.Windows.UIElement), onGotTouchCapture, e);
+                observer.Enter(typeof(System.Windows.UIElement), onGotTouchCapture, e);
             }
             FakesDelegates.Action<System.Windows.Input.TouchEventArgs> onGotTouchCaptureTouchEventArgs = this.OnGotTouchCaptureTouchEventArgs;
             if (onGotTouchCaptureTouchEventArgs!=null)
@@ -250,7 +250,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnGotTouchCapture(e);
                 return;
             }
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             stubBehavior.VoidResult(this, "OnGotTouchCapture");
         }
         /// <summary>
@@ -259,13 +259,13 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnInitialized(System.EventArgs e)
         {
-            var inCall = ((IStubObservable)this).InstanceObserver;
-            if (inCall != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<System.EventArgs> onInitialized = this.OnInitialized;
                 // FrameworkElement declares this override, so that type is what the observer
                 // records.
-                inCall.Enter(typeof(System.Windows.FrameworkElement), onInitialized, e);
+                observer.Enter(typeof(System.Windows.FrameworkElement), onInitialized, e);
             }
             // A handler set here replaces the base initialization for this instance.
             FakesDelegates.Action<System.EventArgs> onInitializedEventArgs = this.OnInitializedEventArgs;
@@ -279,7 +279,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnInitialized(e);
                 return;
             }
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             stubBehavior.VoidResult(this, "OnInitialized");
         }
         /// <summary>
@@ -288,11 +288,11 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnIsKeyboardFocusWithinChanged(System.Windows.DependencyPropertyChangedEventArgs e)
         {
-            var inCall = ((IStubObservable)this).InstanceObserver;
-            if (inCall != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsKeyboardFocusWithinChanged = this.OnIsKeyboardFocusWithinChanged;
-                inCall.Enter(typeof(System.Windows.UIElement), onIsKeyboardFocusWithinChanged, e);
+                observer.Enter(typeof(System.Windows.UIElement), onIsKeyboardFocusWithinChanged, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsKeyboardFocusWithinChangedDependencyPropertyChangedEventArgs = this.OnIsKeyboardFocusWithinChangedDependencyPropertyChangedEventArgs;
             if (onIsKeyboardFocusWithinChangedDependencyPropertyChangedEventArgs!=null)
@@ -305,7 +305,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnIsKeyboardFocusWithinChanged(e);
                 return;
             }
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             stubBehavior.VoidResult(this, "OnIsKeyboardFocusWithinChanged");
         }
         /// <summary>
@@ -313,11 +313,11 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnIsKeyboardFocusedChanged(System.Windows.DependencyPropertyChangedEventArgs e)
         {
-            var inCall = ((IStubObservable)this).InstanceObserver;
-            if (inCall != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsKeyboardFocusedChanged = this.OnIsKeyboardFocusedChanged;
-                inCall.Enter(typeof(System.Windows.UIElement), onIsKeyboardFocusedChanged, e);
+                observer.Enter(typeof(System.Windows.UIElement), onIsKeyboardFocusedChanged, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsKeyboardFocusedChangedDependencyPropertyChangedEventArgs = this.OnIsKeyboardFocusedChangedDependencyPropertyChangedEventArgs;
             if (onIsKeyboardFocusedChangedDependencyPropertyChangedEventArgs!=null)
@@ -330,7 +330,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnIsKeyboardFocusedChanged(e);
                 return;
             }
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             stubBehavior.VoidResult(this, "OnIsKeyboardFocusedChanged");
         }
         /// <summary>
@@ -338,11 +338,11 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnIsMouseCaptureWithinChanged(System.Windows.DependencyPropertyChangedEventArgs e)
         {
-            var inCall = ((IStubObservable)this).InstanceObserver;
-            if (inCall != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsMouseCaptureWithinChanged = this.OnIsMouseCaptureWithinChanged;
-                inCall.Enter(typeof(System.Windows.UIElement), onIsMouseCaptureWithinChanged, e);
+                observer.Enter(typeof(System.Windows.UIElement), onIsMouseCaptureWithinChanged, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsMouseCaptureWithinChangedDependencyPropertyChangedEventArgs = this.OnIsMouseCaptureWithinChangedDependencyPropertyChangedEventArgs;
             if (onIsMouseCaptureWithinChangedDependencyPropertyChangedEventArgs!=null)
@@ -355,7 +355,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnIsMouseCaptureWithinChanged(e);
                 return;
             }
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             stubBehavior.VoidResult(this, "OnIsMouseCaptureWithinChanged");
         }
         /// <summary>
@@ -363,11 +363,11 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnIsMouseCapturedChanged(System.Windows.DependencyPropertyChangedEventArgs e)
         {
-            var inCall = ((IStubObservable)this).InstanceObserver;
-            if (inCall != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsMouseCapturedChanged = this.OnIsMouseCapturedChanged;
-                inCall.Enter(typeof(System.Windows.UIElement), onIsMouseCapturedChanged, e);
+                observer.Enter(typeof(System.Windows.UIElement), onIsMouseCapturedChanged, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsMouseCapturedChangedDependencyPropertyChangedEventArgs = this.OnIsMouseCapturedChangedDependencyPropertyChangedEventArgs;
             if (onIsMouseCapturedChangedDependencyPropertyChangedEventArgs!=null)
@@ -380,7 +380,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnIsMouseCapturedChanged(e);
                 return;
             }
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             stubBehavior.VoidResult(this, "OnIsMouseCapturedChanged");
         }
         /// <summary>
@@ -388,11 +388,11 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnIsMouseDirectlyOverChanged(System.Windows.DependencyPropertyChangedEventArgs e)
         {
-            var inCall = ((IStubObservable)this).InstanceObserver;
-            if (inCall != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsMouseDirectlyOverChanged = this.OnIsMouseDirectlyOverChanged;
-                inCall.Enter(typeof(System.Windows.UIElement), onIsMouseDirectlyOverChanged, e);
+                observer.Enter(typeof(System.Windows.UIElement), onIsMouseDirectlyOverChanged, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsMouseDirectlyOverChangedDependencyPropertyChangedEventArgs = this.OnIsMouseDirectlyOverChangedDependencyPropertyChangedEventArgs;
             if (onIsMouseDirectlyOverChangedDependencyPropertyChangedEventArgs!=null)
@@ -405,7 +405,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnIsMouseDirectlyOverChanged(e);
                 return;
             }
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             stubBehavior.VoidResult(this, "OnIsMouseDirectlyOverChanged");
         }
         /// <summary>
@@ -413,11 +413,11 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnIsStylusCaptureWithinChanged(System.Windows.DependencyPropertyChangedEventArgs e)
         {
-            var inCall = ((IStubObservable)this).InstanceObserver;
-            if (inCall != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsStylusCaptureWithinChanged = this.OnIsStylusCaptureWithinChanged;
-                inCall.Enter(typeof(System.Windows.UIElement), onIsStylusCaptureWithinChanged, e);
+                observer.Enter(typeof(System.Windows.UIElement), onIsStylusCaptureWithinChanged, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsStylusCaptureWithinChangedDependencyPropertyChangedEventArgs = this.OnIsStylusCaptureWithinChangedDependencyPropertyChangedEventArgs;
             if (onIsStylusCaptureWithinChangedDependencyPropertyChangedEventArgs!=null)
@@ -430,7 +430,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnIsStylusCaptureWithinChanged(e);
                 return;
             }
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             stubBehavior.VoidResult(this, "OnIsStylusCaptureWithinChanged");
         }
         /// <summary>
@@ -438,11 +438,11 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnIsStylusCapturedChanged(System.Windows.DependencyPropertyChangedEventArgs e)
         {
-            var inCall = ((IStubObservable)this).InstanceObserver;
-            if (inCall != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsStylusCapturedChanged = this.OnIsStylusCapturedChanged;
-                inCall.Enter(typeof(System.Windows.UIElement), onIsStylusCapturedChanged, e);
+                observer.Enter(typeof(System.Windows.UIElement), onIsStylusCapturedChanged, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsStylusCapturedChangedDependencyPropertyChangedEventArgs = this.OnIsStylusCapturedChangedDependencyPropertyChangedEventArgs;
             if (onIsStylusCapturedChangedDependencyPropertyChangedEventArgs!=null)
@@ -455,7 +455,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnIsStylusCapturedChanged(e);
                 return;
             }
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             stubBehavior.VoidResult(this, "OnIsStylusCapturedChanged");
         }
         /// <summary>
@@ -463,11 +463,11 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnIsStylusDirectlyOverChanged(System.Windows.DependencyPropertyChangedEventArgs e)
         {
-            var inCall = ((IStubObservable)this).InstanceObserver;
-            if (inCall != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsStylusDirectlyOverChanged = this.OnIsStylusDirectlyOverChanged;
-                inCall.Enter(typeof(System.Windows.UIElement), onIsStylusDirectlyOverChanged, e);
+                observer.Enter(typeof(System.Windows.UIElement), onIsStylusDirectlyOverChanged, e);
             }
             FakesDelegates.Action<System.Windows.DependencyPropertyChangedEventArgs> onIsStylusDirectlyOverChangedDependencyPropertyChangedEventArgs = this.OnIsStylusDirectlyOverChangedDependencyPropertyChangedEventArgs;
             if (onIsStylusDirectlyOverChangedDependencyPropertyChangedEventArgs!=null)
@@ -480,7 +480,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnIsStylusDirectlyOverChanged(e);
                 return;
             }
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             stubBehavior.VoidResult(this, "OnIsStylusDirectlyOverChanged");
         }
         /// <summary>
@@ -489,11 +489,11 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnKeyDown(System.Windows.Input.KeyEventArgs e)
         {
-            var inCall = ((IStubObservable)this).InstanceObserver;
-            if (inCall != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<System.Windows.Input.KeyEventArgs> onKeyDown = this.OnKeyDown;
-                inCall.Enter(typeof(System.Windows.UIElement), onKeyDown, e);
+                observer.Enter(typeof(System.Windows.UIElement), onKeyDown, e);
             }
             // Setting this lets a test simulate key handling without the real view's keyboard
             // logic.
@@ -509,7 +509,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnKeyDown(e);
                 return;
             }
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             stubBehavior.VoidResult(this, "OnKeyDown");
         }
         /// <summary>
@@ -517,11 +517,11 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnKeyUp(System.Windows.Input.KeyEventArgs e)
         {
-            var inCall = ((IStubObservable)this).InstanceObserver;
-            if (inCall != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<System.Windows.Input.KeyEventArgs> onKeyUp = this.OnKeyUp;
-                inCall.Enter(typeof(System.Windows.UIElement), onKeyUp, e);
+                observer.Enter(typeof(System.Windows.UIElement), onKeyUp, e);
             }
             FakesDelegates.Action<System.Windows.Input.KeyEventArgs> onKeyUpKeyEventArgs = this.OnKeyUpKeyEventArgs;
             if (onKeyUpKeyEventArgs!=null)
@@ -534,7 +534,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnKeyUp(e);
                 return;
             }
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             stubBehavior.VoidResult(this, "OnKeyUp");
         }
         /// <summary>
@@ -543,11 +543,11 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnLostFocus(System.Windows.RoutedEventArgs e)
         {
-            var inCall = ((IStubObservable)this).InstanceObserver;
-            if (inCall != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<System.Windows.RoutedEventArgs> onLostFocus = this.OnLostFocus;
-                inCall.Enter(typeof(System.Windows.UIElement), onLostFocus, e);
+                observer.Enter(typeof(System.Windows.UIElement), onLostFocus, e);
             }
             FakesDelegates.Action<System.Windows.RoutedEventArgs> onLostFocusRoutedEventArgs = this.OnLostFocusRoutedEventArgs;
             if (onLostFocusRoutedEventArgs!=null)
@@ -560,7 +560,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnLostFocus(e);
                 return;
             }
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             stubBehavior.VoidResult(this, "OnLostFocus");
         }
         /// <summary>
@@ -568,11 +568,11 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnLostKeyboardFocus(System.Windows.Input.KeyboardFocusChangedEventArgs e)
         {
-            var inCall = ((IStubObservable)this).InstanceObserver;
-            if (inCall != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> onLostKeyboardFocus = this.OnLostKeyboardFocus;
-                inCall.Enter(typeof(System.Windows.UIElement), onLostKeyboardFocus, e);
+                observer.Enter(typeof(System.Windows.UIElement), onLostKeyboardFocus, e);
             }
             FakesDelegates.Action<System.Windows.Input.KeyboardFocusChangedEventArgs> onLostKeyboardFocusKeyboardFocusChangedEventArgs = this.OnLostKeyboardFocusKeyboardFocusChangedEventArgs;
             if (onLostKeyboardFocusKeyboardFocusChangedEventArgs!=null)
@@ -585,7 +585,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnLostKeyboardFocus(e);
                 return;
             }
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             stubBehavior.VoidResult(this, "OnLostKeyboardFocus");
         }
         /// <summary>
@@ -593,11 +593,11 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnLostMouseCapture(System.Windows.Input.MouseEventArgs e)
         {
-            var inCall = ((IStubObservable)this).InstanceObserver;
-            if (inCall != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<System.Windows.Input.MouseEventArgs> onLostMouseCapture = this.OnLostMouseCapture;
-                inCall.Enter(typeof(System.Windows.UIElement), onLostMouseCapture, e);
+                observer.Enter(typeof(System.Windows.UIElement), onLostMouseCapture, e);
             }
             FakesDelegates.Action<System.Windows.Input.MouseEventArgs> onLostMouseCaptureMouseEventArgs = this.OnLostMouseCaptureMouseEventArgs;
             if (onLostMouseCaptureMouseEventArgs!=null)
@@ -610,7 +610,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnLostMouseCapture(e);
                 return;
             }
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             stubBehavior.VoidResult(this, "OnLostMouseCapture");
         }
         /// <summary>
@@ -618,11 +618,11 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnLostStylusCapture(System.Windows.Input.StylusEventArgs e)
         {
-            var inCall = ((IStubObservable)this).InstanceObserver;
-            if (inCall != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<System.Windows.Input.StylusEventArgs> onLostStylusCapture = this.OnLostStylusCapture;
-                inCall.Enter(typeof(System.Windows.UIElement), onLostStylusCapture, e);
+                observer.Enter(typeof(System.Windows.UIElement), onLostStylusCapture, e);
             }
             FakesDelegates.Action<System.Windows.Input.StylusEventArgs> onLostStylusCaptureStylusEventArgs = this.OnLostStylusCaptureStylusEventArgs;
             if (onLostStylusCaptureStylusEventArgs!=null)
@@ -635,7 +635,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnLostStylusCapture(e);
                 return;
             }
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             stubBehavior.VoidResult(this, "OnLostStylusCapture");
         }
         /// <summary>
@@ -643,11 +643,11 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnLostTouchCapture(System.Windows.Input.TouchEventArgs e)
         {
-            var inCall = ((IStubObservable)this).InstanceObserver;
-            if (inCall != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<System.Windows.Input.TouchEventArgs> onLostTouchCapture = this.OnLostTouchCapture;
-                inCall.Enter(typeof(System.Windows.UIElement), onLostTouchCapture, e);
+                observer.Enter(typeof(System.Windows.UIElement), onLostTouchCapture, e);
             }
             FakesDelegates.Action<System.Windows.Input.TouchEventArgs> onLostTouchCaptureTouchEventArgs = this.OnLostTouchCaptureTouchEventArgs;
             if (onLostTouchCaptureTouchEventArgs!=null)
@@ -660,7 +660,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnLostTouchCapture(e);
                 return;
             }
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             stubBehavior.VoidResult(this, "OnLostTouchCapture");
         }
     }

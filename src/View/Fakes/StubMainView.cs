@@ -83,7 +83,7 @@ namespace DrariZo.Windows.View.Fakes
             // is told even when a delegate or the behavior takes over, so a recorded call does not
             // prove the real view ran. Only Enter is ever called, so the observer sees the
             // arguments but never the result or any exception thrown further on.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyObject> func;
@@ -97,12 +97,12 @@ namespace DrariZo.Windows.View.Fakes
             }
             // The delegate field is read once into a local. Another thread clearing the field
             // between the null check and the call then cannot cause a NullReferenceException.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyObject> sh0 = this.GetUIParentCore01;
-            if (sh0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyObject> stub = this.GetUIParentCore01;
+            if (stub != null)
             {
                 // A set delegate wins over ___callBase. With both set, base.GetUIParentCore is
                 // never reached.
-                return sh0();
+                return stub();
             }
             if (___callBase)
             {
@@ -110,7 +110,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The behavior receives only this stub and the member name, never the call's
                 // arguments.
                 return behavior.Result<StubMainView, global::System.Windows.DependencyObject>(this, "GetUIParentCore");
@@ -122,7 +122,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override global::System.Windows.Media.Visual GetVisualChild(int index)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Windows.Media.Visual> func;
@@ -131,10 +131,10 @@ namespace DrariZo.Windows.View.Fakes
             }
             // index is passed on unchecked. Any range check is left to the delegate or to
             // base.GetVisualChild.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Windows.Media.Visual> sh0 = this.GetVisualChildInt32;
-            if (sh0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Windows.Media.Visual> stub = this.GetVisualChildInt32;
+            if (stub != null)
             {
-                return sh0(index);
+                return stub(index);
             }
             if (___callBase)
             {
@@ -142,7 +142,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The behavior is not given index, so on this path every child index gets the same
                 // kind of answer.
                 return behavior.Result<StubMainView, global::System.Windows.Media.Visual>(this, "GetVisualChild");
@@ -156,7 +156,7 @@ namespace DrariZo.Windows.View.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func;
@@ -174,10 +174,10 @@ namespace DrariZo.Windows.View.Fakes
                 }
                 // The delegate's answer is returned as is, without consulting
                 // base.HandlesScrolling.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> sh0 = this.HandlesScrollingGet;
-                if (sh0 != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stub = this.HandlesScrollingGet;
+                if (stub != null)
                 {
-                    return sh0();
+                    return stub();
                 }
                 if (___callBase)
                 {
@@ -185,7 +185,7 @@ namespace DrariZo.Windows.View.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                     // Property getters are named to the behavior by their accessor name,
                     // get_HandlesScrolling, not by the bare property name.
                     return behavior.Result<StubMainView, bool>(this, "get_HandlesScrolling");
@@ -198,7 +198,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override global::System.Windows.Media.GeometryHitTestResult HitTestCore(global::System.Windows.Media.GeometryHitTestParameters hitTestParameters)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.GeometryHitTestParameters, global::System.Windows.Media.GeometryHitTestResult> func;
@@ -207,10 +207,10 @@ namespace DrariZo.Windows.View.Fakes
                 func = this.HitTestCore;
                 observer.Enter(typeof(global::System.Windows.UIElement), func, hitTestParameters);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.GeometryHitTestParameters, global::System.Windows.Media.GeometryHitTestResult> sh0 = this.HitTestCoreGeometryHitTestParameters;
-            if (sh0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.GeometryHitTestParameters, global::System.Windows.Media.GeometryHitTestResult> stub = this.HitTestCoreGeometryHitTestParameters;
+            if (stub != null)
             {
-                return sh0(hitTestParameters);
+                return stub(hitTestParameters);
             }
             if (___callBase)
             {
@@ -218,7 +218,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // Both HitTestCore overloads pass the same name to the behavior. Only the result
                 // type argument, GeometryHitTestResult here and HitTestResult in the point
                 // overload, tells the two apart.
@@ -231,7 +231,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override global::System.Windows.Media.HitTestResult HitTestCore(global::System.Windows.Media.PointHitTestParameters hitTestParameters)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.PointHitTestParameters, global::System.Windows.Media.HitTestResult> func;
@@ -240,10 +240,10 @@ namespace DrariZo.Windows.View.Fakes
                 func = this.HitTestCore;
                 observer.Enter(typeof(global::System.Windows.UIElement), func, hitTestParameters);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.PointHitTestParameters, global::System.Windows.Media.HitTestResult> sh0 = this.HitTestCorePointHitTestParameters;
-            if (sh0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.PointHitTestParameters, global::System.Windows.Media.HitTestResult> stub = this.HitTestCorePointHitTestParameters;
+            if (stub != null)
             {
-                return sh0(hitTestParameters);
+                return stub(hitTestParameters);
             }
             if (___callBase)
             {
@@ -251,7 +251,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // Same name as the geometry overload; only HitTestResult as the type argument
                 // distinguishes this one to the behavior.
                 return behavior.Result<StubMainView, global::System.Windows.Media.HitTestResult>(this, "HitTestCore");
@@ -318,7 +318,7 @@ namespace DrariZo.Windows.View.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func;
@@ -333,10 +333,10 @@ namespace DrariZo.Windows.View.Fakes
                     observer.Enter(typeof(global::System.Windows.UIElement), func);
                 }
                 // The delegate's answer is returned as is, without consulting base.IsEnabledCore.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> sh0 = this.IsEnabledCoreGet;
-                if (sh0 != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stub = this.IsEnabledCoreGet;
+                if (stub != null)
                 {
-                    return sh0();
+                    return stub();
                 }
                 if (___callBase)
                 {
@@ -344,7 +344,7 @@ namespace DrariZo.Windows.View.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                     return behavior.Result<StubMainView, bool>(this, "get_IsEnabledCore");
                 }
             }
@@ -357,7 +357,7 @@ namespace DrariZo.Windows.View.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> func;
@@ -372,10 +372,10 @@ namespace DrariZo.Windows.View.Fakes
                     observer.Enter(typeof(global::System.Windows.Controls.ContentControl), func);
                 }
                 // A delegate that returns null is passed straight back to the caller.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> sh0 = this.LogicalChildrenGet;
-                if (sh0 != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> stub = this.LogicalChildrenGet;
+                if (stub != null)
                 {
-                    return sh0();
+                    return stub();
                 }
                 if (___callBase)
                 {
@@ -383,7 +383,7 @@ namespace DrariZo.Windows.View.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                     return behavior.Result<StubMainView, global::System.Collections.IEnumerator>(this, "get_LogicalChildren");
                 }
             }
@@ -394,7 +394,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override global::System.Windows.Size MeasureOverride(global::System.Windows.Size constraint)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Size, global::System.Windows.Size> func;
@@ -403,10 +403,10 @@ namespace DrariZo.Windows.View.Fakes
                 // copy. Changes they make to it do not flow back to the caller.
                 observer.Enter(typeof(global::System.Windows.Controls.Control), func, constraint);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Size, global::System.Windows.Size> sh0 = this.MeasureOverrideSize;
-            if (sh0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Size, global::System.Windows.Size> stub = this.MeasureOverrideSize;
+            if (stub != null)
             {
-                return sh0(constraint);
+                return stub(constraint);
             }
             if (___callBase)
             {
@@ -414,7 +414,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The behavior answers without seeing constraint, so its result cannot depend on
                 // the space offered.
                 return behavior.Result<StubMainView, global::System.Windows.Size>(this, "MeasureOverride");
@@ -426,7 +426,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnAccessKey(global::System.Windows.Input.AccessKeyEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.AccessKeyEventArgs> action;
@@ -435,12 +435,12 @@ namespace DrariZo.Windows.View.Fakes
             }
             // Each void override uses an else-if chain, so exactly one of delegate, base call or
             // behavior runs.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.AccessKeyEventArgs> sh0 = this.OnAccessKeyAccessKeyEventArgs;
-            if (sh0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.AccessKeyEventArgs> stub = this.OnAccessKeyAccessKeyEventArgs;
+            if (stub != null)
             {
                 // The delegate replaces base.OnAccessKey entirely; base handling does not also run
                 // for this call.
-                sh0(e);
+                stub(e);
             }
             else if (___callBase)
             {
@@ -448,7 +448,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // VoidResult is not given e, so on this path nothing here marks the access key
                 // event as handled.
                 behavior.VoidResult<StubMainView>(this, "OnAccessKey");
@@ -460,7 +460,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         public override void OnApplyTemplate()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action;
@@ -468,11 +468,11 @@ namespace DrariZo.Windows.View.Fakes
                 observer.Enter(typeof(global::System.Windows.FrameworkElement), action);
             }
             // The delegate for the parameterless OnApplyTemplate is kept in OnApplyTemplate01.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action sh0 = this.OnApplyTemplate01;
-            if (sh0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stub = this.OnApplyTemplate01;
+            if (stub != null)
             {
                 // With a delegate set, base.OnApplyTemplate does not run for this call.
-                sh0();
+                stub();
             }
             else if (___callBase)
             {
@@ -480,7 +480,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainView>(this, "OnApplyTemplate");
             }
         }
@@ -490,7 +490,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnChildDesiredSizeChanged(global::System.Windows.UIElement child)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement> action;
@@ -499,10 +499,10 @@ namespace DrariZo.Windows.View.Fakes
                 observer.Enter(typeof(global::System.Windows.UIElement), action, child);
             }
             // A delegate set here replaces base.OnChildDesiredSizeChanged for every child.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement> sh0 = this.OnChildDesiredSizeChangedUIElement;
-            if (sh0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement> stub = this.OnChildDesiredSizeChangedUIElement;
+            if (stub != null)
             {
-                sh0(child);
+                stub(child);
             }
             else if (___callBase)
             {
@@ -510,7 +510,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainView>(this, "OnChildDesiredSizeChanged");
             }
         }
@@ -520,7 +520,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnContentChanged(object oldContent, object newContent)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> action;
@@ -529,11 +529,11 @@ namespace DrariZo.Windows.View.Fakes
                 // override.
                 observer.Enter(typeof(global::System.Windows.Controls.ContentControl), action, oldContent, newContent);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> sh0 = this.OnContentChangedObjectObject;
-            if (sh0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> stub = this.OnContentChangedObjectObject;
+            if (stub != null)
             {
                 // Either argument may be null; it is handed on unchanged.
-                sh0(oldContent, newContent);
+                stub(oldContent, newContent);
             }
             else if (___callBase)
             {
@@ -541,7 +541,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainView>(this, "OnContentChanged");
             }
         }
@@ -551,7 +551,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnContentStringFormatChanged(string oldContentStringFormat, string newContentStringFormat)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string> action;
@@ -559,10 +559,10 @@ namespace DrariZo.Windows.View.Fakes
                 // Both format strings reach the observer as given, null or empty included.
                 observer.Enter(typeof(global::System.Windows.Controls.ContentControl), action, oldContentStringFormat, newContentStringFormat);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string> sh0 = this.OnContentStringFormatChangedStringString;
-            if (sh0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string> stub = this.OnContentStringFormatChangedStringString;
+            if (stub != null)
             {
-                sh0(oldContentStringFormat, newContentStringFormat);
+                stub(oldContentStringFormat, newContentStringFormat);
             }
             else if (___callBase)
             {
@@ -570,7 +570,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainView>(this, "OnContentStringFormatChanged");
             }
         }
@@ -580,7 +580,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnContentTemplateChanged(global::System.Windows.DataTemplate oldContentTemplate, global::System.Windows.DataTemplate newContentTemplate)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate> action;
@@ -588,10 +588,10 @@ namespace DrariZo.Windows.View.Fakes
                 // Old template first, then new, as in the override's parameters.
                 observer.Enter(typeof(global::System.Windows.Controls.ContentControl), action, oldContentTemplate, newContentTemplate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate> sh0 = this.OnContentTemplateChangedDataTemplateDataTemplate;
-            if (sh0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate> stub = this.OnContentTemplateChangedDataTemplateDataTemplate;
+            if (stub != null)
             {
-                sh0(oldContentTemplate, newContentTemplate);
+                stub(oldContentTemplate, newContentTemplate);
             }
             else if (___callBase)
             {
@@ -599,7 +599,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainView>(this, "OnContentTemplateChanged");
             }
         }
@@ -609,7 +609,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnContentTemplateSelectorChanged(global::System.Windows.Controls.DataTemplateSelector oldContentTemplateSelector, global::System.Windows.Controls.DataTemplateSelector newContentTemplateSelector)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> action;
@@ -617,10 +617,10 @@ namespace DrariZo.Windows.View.Fakes
                 // The selectors reach the observer in the same order, old then new.
                 observer.Enter(typeof(global::System.Windows.Controls.ContentControl), action, oldContentTemplateSelector, newContentTemplateSelector);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> sh0 = this.OnContentTemplateSelectorChangedDataTemplateSelectorDataTemplateSelector;
-            if (sh0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> stub = this.OnContentTemplateSelectorChangedDataTemplateSelectorDataTemplateSelector;
+            if (stub != null)
             {
-                sh0(oldContentTemplateSelector, newContentTemplateSelector);
+                stub(oldContentTemplateSelector, newContentTemplateSelector);
             }
             else if (___callBase)
             {
@@ -628,7 +628,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainView>(this, "OnContentTemplateSelectorChanged");
             }
         }
@@ -638,7 +638,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnContextMenuClosing(global::System.Windows.Controls.ContextMenuEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs> action;
@@ -646,12 +646,12 @@ namespace DrariZo.Windows.View.Fakes
                 // Context menu events are reported against FrameworkElement, the type named here.
                 observer.Enter(typeof(global::System.Windows.FrameworkElement), action, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs> sh0 = this.OnContextMenuClosingContextMenuEventArgs;
-            if (sh0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs> stub = this.OnContextMenuClosingContextMenuEventArgs;
+            if (stub != null)
             {
                 // The delegate receives the caller's ContextMenuEventArgs itself. Handled set
                 // there is visible to the caller.
-                sh0(e);
+                stub(e);
             }
             else if (___callBase)
             {
@@ -659,7 +659,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainView>(this, "OnContextMenuClosing");
             }
         }
@@ -669,18 +669,18 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnContextMenuOpening(global::System.Windows.Controls.ContextMenuEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs> action;
                 action = this.OnContextMenuOpening;
                 observer.Enter(typeof(global::System.Windows.FrameworkElement), action, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs> sh0 = this.OnContextMenuOpeningContextMenuEventArgs;
-            if (sh0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs> stub = this.OnContextMenuOpeningContextMenuEventArgs;
+            if (stub != null)
             {
                 // As with closing, the delegate shares the caller's event args object.
-                sh0(e);
+                stub(e);
             }
             else if (___callBase)
             {
@@ -688,7 +688,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The behavior is not given e, so this path cannot cancel the menu by marking the
                 // event handled.
                 behavior.VoidResult<StubMainView>(this, "OnContextMenuOpening");
@@ -700,7 +700,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override global::System.Windows.Automation.Peers.AutomationPeer OnCreateAutomationPeer()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Automation.Peers.AutomationPeer> func;
@@ -711,10 +711,10 @@ namespace DrariZo.Windows.View.Fakes
             }
             // A set delegate decides the peer; with ___callBase also set,
             // base.OnCreateAutomationPeer is still skipped.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Automation.Peers.AutomationPeer> sh0 = this.OnCreateAutomationPeer01;
-            if (sh0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Automation.Peers.AutomationPeer> stub = this.OnCreateAutomationPeer01;
+            if (stub != null)
             {
-                return sh0();
+                return stub();
             }
             if (___callBase)
             {
@@ -722,7 +722,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // Whatever peer the behavior returns goes back to the caller unchanged, null
                 // included.
                 return behavior.Result<StubMainView, global::System.Windows.Automation.Peers.AutomationPeer>(this, "OnCreateAutomationPeer");
@@ -734,7 +734,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnDragEnter(global::System.Windows.DragEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> action;
@@ -742,12 +742,12 @@ namespace DrariZo.Windows.View.Fakes
                 // Drag events are reported against UIElement, the type named here.
                 observer.Enter(typeof(global::System.Windows.UIElement), action, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> sh0 = this.OnDragEnterDragEventArgs;
-            if (sh0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> stub = this.OnDragEnterDragEventArgs;
+            if (stub != null)
             {
                 // The delegate receives the caller's DragEventArgs itself. Effects or Handled set
                 // there are visible to the caller.
-                sh0(e);
+                stub(e);
             }
             else if (___callBase)
             {
@@ -755,7 +755,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // VoidResult is not given e, so on this path Effects and Handled stay as the
                 // caller set them.
                 behavior.VoidResult<StubMainView>(this, "OnDragEnter");
@@ -767,18 +767,18 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnDragLeave(global::System.Windows.DragEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> action;
                 action = this.OnDragLeave;
                 observer.Enter(typeof(global::System.Windows.UIElement), action, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> sh0 = this.OnDragLeaveDragEventArgs;
-            if (sh0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> stub = this.OnDragLeaveDragEventArgs;
+            if (stub != null)
             {
                 // The delegate replaces base.OnDragLeave; the two never both run for one call.
-                sh0(e);
+                stub(e);
             }
             else if (___callBase)
             {
@@ -786,7 +786,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainView>(this, "OnDragLeave");
             }
         }
@@ -796,19 +796,19 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnDragOver(global::System.Windows.DragEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> action;
                 action = this.OnDragOver;
                 observer.Enter(typeof(global::System.Windows.UIElement), action, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> sh0 = this.OnDragOverDragEventArgs;
-            if (sh0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> stub = this.OnDragOverDragEventArgs;
+            if (stub != null)
             {
                 // OnDragOver fires repeatedly during a drag, so the observer and the delegate may
                 // be entered many times per drag.
-                sh0(e);
+                stub(e);
             }
             else if (___callBase)
             {
@@ -816,7 +816,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMainView>(this, "OnDragOver");
             }
         }
@@ -826,19 +826,19 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnDrop(global::System.Windows.DragEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> action;
                 action = this.OnDrop;
                 observer.Enter(typeof(global::System.Windows.UIElement), action, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> sh0 = this.OnDropDragEventArgs;
-            if (sh0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> stub = this.OnDropDragEventArgs;
+            if (stub != null)
             {
                 // The delegate receives the caller's DragEventArgs, so the dropped data can be
                 // read from it there.
-                sh0(e);
+                stub(e);
             }
             else if (___callBase)
             {
@@ -846,7 +846,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The behavior sees neither the dropped data nor the event args.
                 behavior.VoidResult<StubMainView>(this, "OnDrop");
             }

@@ -82,7 +82,7 @@ namespace DrariZo.Windows.View.Fakes
         {
             // The observer is told about the call before anything else runs, so the call is
             // recorded even when a hook or the base screen later throws.
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (null != observer)
             {
                 // The delegate passed to the observer points back at this override, which lets the
@@ -116,7 +116,7 @@ namespace DrariZo.Windows.View.Fakes
                 // The default behaviour is read when it is needed, not cached, so changing it
                 // between calls takes effect immediately. The member name string identifies the
                 // call to the behaviour and must match the overridden member.
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 // A void notification has no result to return. The behaviour may do nothing or
                 // throw, depending on the behaviour the test configured.
                 behavior.VoidResult<StubMenuView>(this, "OnGiveFeedback"); 
@@ -129,7 +129,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnGotFocus(RoutedEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (null != observer)
             {
                 var del = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<RoutedEventArgs>(OnGotFocus);
@@ -151,7 +151,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuView>(this, "OnGotFocus"); 
             }
         }
@@ -162,7 +162,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnGotKeyboardFocus(KeyboardFocusChangedEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (null != observer)
             {
                 var del = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<KeyboardFocusChangedEventArgs>(OnGotKeyboardFocus);
@@ -180,7 +180,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuView>(this, "OnGotKeyboardFocus"); 
             }
         }
@@ -191,7 +191,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnGotMouseCapture(MouseEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (null != observer)
             {
                 var del = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MouseEventArgs>(OnGotMouseCapture);
@@ -209,14 +209,14 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuView>(this, "OnGotMouseCapture"); 
             }
         }
 
         protected override void OnGotStylusCapture(StylusEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (null != observer)
             {
                 var del = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<StylusEventArgs>(OnGotStylusCapture);
@@ -234,7 +234,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuView>(this, "OnGotStylusCapture"); 
             }
         }
@@ -245,7 +245,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnGotTouchCapture(TouchEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (null != observer)
             {
                 var del = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TouchEventArgs>(OnGotTouchCapture);
@@ -263,7 +263,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuView>(this, "OnGotTouchCapture"); 
             }
         }
@@ -274,7 +274,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnInitialized(EventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (null != observer)
             {
                 var del = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs>(OnInitialized);
@@ -294,7 +294,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuView>(this, "OnInitialized"); 
             }
         }
@@ -305,7 +305,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnIsKeyboardFocusWithinChanged(DependencyPropertyChangedEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (null != observer)
             {
                 var del = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs>(OnIsKeyboardFocusWithinChanged);
@@ -323,7 +323,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuView>(this, "OnIsKeyboardFocusWithinChanged"); 
             }
         }
@@ -334,7 +334,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnIsKeyboardFocusedChanged(DependencyPropertyChangedEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (null != observer)
             {
                 var del = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs>(OnIsKeyboardFocusedChanged);
@@ -352,7 +352,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuView>(this, "OnIsKeyboardFocusedChanged"); 
             }
         }
@@ -362,7 +362,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnIsMouseCaptureWithinChanged(DependencyPropertyChangedEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (null != observer)
             {
                 var del = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs>(OnIsMouseCaptureWithinChanged);
@@ -380,14 +380,14 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuView>(this, "OnIsMouseCaptureWithinChanged"); 
             }
         }
 
         protected override void OnIsMouseCapturedChanged(DependencyPropertyChangedEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (null != observer)
             {
                 var del = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs>(OnIsMouseCapturedChanged);
@@ -405,7 +405,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuView>(this, "OnIsMouseCapturedChanged"); 
             }
         }
@@ -415,7 +415,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnIsMouseDirectlyOverChanged(DependencyPropertyChangedEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (null != observer)
             {
                 var del = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs>(OnIsMouseDirectlyOverChanged);
@@ -433,14 +433,14 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuView>(this, "OnIsMouseDirectlyOverChanged"); 
             }
         }
 
         protected override void OnIsStylusCaptureWithinChanged(DependencyPropertyChangedEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (null != observer)
             {
                 var del = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs>(OnIsStylusCaptureWithinChanged);
@@ -458,14 +458,14 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuView>(this, "OnIsStylusCaptureWithinChanged"); 
             }
         }
 
         protected override void OnIsStylusCapturedChanged(DependencyPropertyChangedEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (null != observer)
             {
                 var del = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs>(OnIsStylusCapturedChanged);
@@ -483,14 +483,14 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuView>(this, "OnIsStylusCapturedChanged"); 
             }
         }
 
         protected override void OnIsStylusDirectlyOverChanged(DependencyPropertyChangedEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (null != observer)
             {
                 var del = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DependencyPropertyChangedEventArgs>(OnIsStylusDirectlyOverChanged);
@@ -508,7 +508,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuView>(this, "OnIsStylusDirectlyOverChanged"); 
             }
         }
@@ -519,7 +519,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (null != observer)
             {
                 var del = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<KeyEventArgs>(OnKeyDown);
@@ -539,7 +539,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuView>(this, "OnKeyDown"); 
             }
         }
@@ -549,7 +549,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnKeyUp(KeyEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (null != observer)
             {
                 var del = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<KeyEventArgs>(OnKeyUp);
@@ -567,7 +567,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuView>(this, "OnKeyUp"); 
             }
         }
@@ -578,7 +578,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnLostFocus(RoutedEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (null != observer)
             {
                 var del = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<RoutedEventArgs>(OnLostFocus);
@@ -596,7 +596,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuView>(this, "OnLostFocus"); 
             }
         }
@@ -606,7 +606,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnLostKeyboardFocus(KeyboardFocusChangedEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (null != observer)
             {
                 var del = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<KeyboardFocusChangedEventArgs>(OnLostKeyboardFocus);
@@ -624,7 +624,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuView>(this, "OnLostKeyboardFocus"); 
             }
         }
@@ -634,7 +634,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnLostMouseCapture(MouseEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (null != observer)
             {
                 var del = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MouseEventArgs>(OnLostMouseCapture);
@@ -652,7 +652,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuView>(this, "OnLostMouseCapture"); 
             }
         }
@@ -662,7 +662,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnLostStylusCapture(StylusEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (null != observer)
             {
                 var del = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<StylusEventArgs>(OnLostStylusCapture);
@@ -680,7 +680,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuView>(this, "OnLostStylusCapture"); 
             }
         }
@@ -690,7 +690,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnLostTouchCapture(TouchEventArgs e)
         {
-            var observer = ((IStubObservable)this).InstanceObserver;
+            var observer = this.InstanceObserver;
             if (null != observer)
             {
                 var del = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<TouchEventArgs>(OnLostTouchCapture);
@@ -708,7 +708,7 @@ namespace DrariZo.Windows.View.Fakes
             }
             else
             {
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuView>(this, "OnLostTouchCapture"); 
             }
         }

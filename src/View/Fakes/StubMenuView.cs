@@ -134,27 +134,27 @@ namespace DrariZo.Windows.View.Fakes
         /// then handles it. A set delegate always wins over ___callBase.
         /// </summary>
         protected override global::System.Windows.DependencyObject GetUIParentCore() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyObject> evh;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyObject> self;
 
             if(observer != null) {
-                evh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyObject>)this.GetUIParentCore;
+                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyObject>)this.GetUIParentCore;
                 // The type passed is the one that declares the overridden member, FrameworkElement
                 // here, not StubMenuView. Observed calls are therefore recorded against that
                 // declaring type.
-                observer.Enter(typeof(global::System.Windows.FrameworkElement), evh);
+                observer.Enter(typeof(global::System.Windows.FrameworkElement), self);
             }
 
             // The delegate is read once into a local, so the null check and the call see the same
             // value even if a test clears the delegate in between.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyObject> evhl = this.GetUIParentCore01;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyObject> stub = this.GetUIParentCore01;
 
-            if (evhl != null)
-                return evhl();
+            if (stub != null)
+                return stub();
             if (this.___callBase)
                 return base.GetUIParentCore();
 
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             // This line is reached only when no delegate is set and ___callBase is false. Whether
             // a default value comes back or an exception is thrown is decided by the behaviour,
             // not by this class.
@@ -164,22 +164,22 @@ namespace DrariZo.Windows.View.Fakes
         #endregion
         #region GetVisualChild(Int32)
         protected override global::System.Windows.Media.Visual GetVisualChild(int index) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Windows.Media.Visual> evh;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Windows.Media.Visual> self;
 
             if(observer != null) {
-                evh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Windows.Media.Visual>)this.GetVisualChild;
-                observer.Enter(typeof(global::System.Windows.FrameworkElement), evh, index);
+                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Windows.Media.Visual>)this.GetVisualChild;
+                observer.Enter(typeof(global::System.Windows.FrameworkElement), self, index);
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Windows.Media.Visual> evhl = this.GetVisualChildInt32;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Windows.Media.Visual> stub = this.GetVisualChildInt32;
 
-            if (evhl != null)
-                return evhl(index);
+            if (stub != null)
+                return stub(index);
             if (this.___callBase)
                 return base.GetVisualChild(index);
 
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             // The index is passed on unchecked. With ___callBase the base decides what an
             // out-of-range index does. A delegate should answer for indexes from 0 up to
             // VisualChildrenCount minus one, because that is the range WPF walks.
@@ -190,27 +190,27 @@ namespace DrariZo.Windows.View.Fakes
         #region HandlesScrolling
         protected override bool HandlesScrolling {
             get {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> evh;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> self;
 
                 if(observer != null) {
                     // A property getter cannot be cast to a delegate the way a method group can,
                     // so the getter is bound through StubRuntime by name. The name string must
                     // match the overridden property exactly, or the observer gets a delegate for
                     // the wrong member.
-                    evh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Controls.Control), "HandlesScrolling", isGetter: true, resultType: typeof(bool));
+                    self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Controls.Control), "HandlesScrolling", isGetter: true, resultType: typeof(bool));
 
-                    observer.Enter(typeof(global::System.Windows.Controls.Control), evh);
+                    observer.Enter(typeof(global::System.Windows.Controls.Control), self);
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> evhl = this.HandlesScrollingGet;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stub = this.HandlesScrollingGet;
 
-                if (evhl != null)
-                    return evhl();
+                if (stub != null)
+                    return stub();
                 if (this.___callBase)
                     return base.HandlesScrolling;
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // Property getters are reported under their accessor name, get_HandlesScrolling,
                 // not under the bare property name.
                 return behavior.Result<global::DrariZo.Windows.View.Fakes.StubMenuView, System.Boolean>(this, "get_HandlesScrolling");
@@ -220,24 +220,24 @@ namespace DrariZo.Windows.View.Fakes
         #endregion
         #region HitTestCore(GeometryHitTestParameters)
         protected override global::System.Windows.Media.GeometryHitTestResult HitTestCore(global::System.Windows.Media.GeometryHitTestParameters hitTestParameters) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.GeometryHitTestParameters, global::System.Windows.Media.GeometryHitTestResult> evh;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.GeometryHitTestParameters, global::System.Windows.Media.GeometryHitTestResult> self;
 
             if(observer != null) {
                 // The cast to a delegate type picks which HitTestCore overload the observer
                 // receives. Without the cast the method group could name either overload.
-                evh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.GeometryHitTestParameters, global::System.Windows.Media.GeometryHitTestResult>)this.HitTestCore;
-                observer.Enter(typeof(global::System.Windows.UIElement), evh, hitTestParameters);
+                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.GeometryHitTestParameters, global::System.Windows.Media.GeometryHitTestResult>)this.HitTestCore;
+                observer.Enter(typeof(global::System.Windows.UIElement), self, hitTestParameters);
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.GeometryHitTestParameters, global::System.Windows.Media.GeometryHitTestResult> evhl = this.HitTestCoreGeometryHitTestParameters;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.GeometryHitTestParameters, global::System.Windows.Media.GeometryHitTestResult> stub = this.HitTestCoreGeometryHitTestParameters;
 
-            if (evhl != null)
-                return evhl(hitTestParameters);
+            if (stub != null)
+                return stub(hitTestParameters);
             if (this.___callBase)
                 return base.HitTestCore(hitTestParameters);
 
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             // Both HitTestCore overloads pass the same name to the behaviour, so the requested
             // result type is all that tells the two calls apart there.
             return behavior.Result<global::DrariZo.Windows.View.Fakes.StubMenuView, global::System.Windows.Media.GeometryHitTestResult>(this, "HitTestCore");
@@ -245,22 +245,22 @@ namespace DrariZo.Windows.View.Fakes
         #endregion
         #region HitTestCore(PointHitTestParameters)
         protected override global::System.Windows.Media.HitTestResult HitTestCore(global::System.Windows.Media.PointHitTestParameters hitTestParameters) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.PointHitTestParameters, global::System.Windows.Media.HitTestResult> evh;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.PointHitTestParameters, global::System.Windows.Media.HitTestResult> self;
 
             if(observer != null) {
-                evh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.PointHitTestParameters, global::System.Windows.Media.HitTestResult>)this.HitTestCore;
-                observer.Enter(typeof(global::System.Windows.UIElement), evh, hitTestParameters);
+                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.PointHitTestParameters, global::System.Windows.Media.HitTestResult>)this.HitTestCore;
+                observer.Enter(typeof(global::System.Windows.UIElement), self, hitTestParameters);
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.PointHitTestParameters, global::System.Windows.Media.HitTestResult> evhl = this.HitTestCorePointHitTestParameters;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.PointHitTestParameters, global::System.Windows.Media.HitTestResult> stub = this.HitTestCorePointHitTestParameters;
 
-            if (evhl != null)
-                return evhl(hitTestParameters);
+            if (stub != null)
+                return stub(hitTestParameters);
             if (this.___callBase)
                 return base.HitTestCore(hitTestParameters);
 
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             return behavior.Result<global::DrariZo.Windows.View.Fakes.StubMenuView, global::System.Windows.Media.HitTestResult>(this, "HitTestCore");
         }
         #endregion
@@ -268,26 +268,26 @@ namespace DrariZo.Windows.View.Fakes
         #region IsEnabledCore
         protected override global::System.Boolean IsEnabledCore {
             get {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> evh;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> self;
 
                 if(observer != null) {
-                    evh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.UIElement), "IsEnabledCore", isGetter: true, resultType: typeof(bool));
+                    self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.UIElement), "IsEnabledCore", isGetter: true, resultType: typeof(bool));
 
-                    observer.Enter(typeof(global::System.Windows.UIElement), evh);
+                    observer.Enter(typeof(global::System.Windows.UIElement), self);
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> evhl = this.IsEnabledCoreGet;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stub = this.IsEnabledCoreGet;
 
                 // WPF reads IsEnabledCore when it coerces IsEnabled. A changed delegate result
                 // therefore shows only after IsEnabled is coerced again, not at the moment the
                 // delegate is swapped.
-                if (evhl != null)
-                    return evhl();
+                if (stub != null)
+                    return stub();
                 if (this.___callBase)
                     return base.IsEnabledCore;
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 return behavior.Result<global::DrariZo.Windows.View.Fakes.StubMenuView, System.Boolean>(this, "get_IsEnabledCore");
 
             }
@@ -296,25 +296,25 @@ namespace DrariZo.Windows.View.Fakes
         #region LogicalChildren
         protected override global::System.Collections.IEnumerator LogicalChildren {
             get {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> evh;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> self;
 
                 if(observer != null) {
-                    evh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator>), this, typeof(global::System.Windows.Controls.ContentControl), "LogicalChildren", isGetter: true, resultType: typeof(global::System.Collections.IEnumerator));
+                    self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator>), this, typeof(global::System.Windows.Controls.ContentControl), "LogicalChildren", isGetter: true, resultType: typeof(global::System.Collections.IEnumerator));
 
-                    observer.Enter(typeof(global::System.Windows.Controls.ContentControl), evh);
+                    observer.Enter(typeof(global::System.Windows.Controls.ContentControl), self);
                 }
 
                 // An enumerator from the delegate is used in place of the logical children the
                 // base would list, so tree walks in a test see only what the delegate yields.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> evhl = this.LogicalChildrenGet;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> stub = this.LogicalChildrenGet;
 
-                if (evhl != null)
-                    return evhl();
+                if (stub != null)
+                    return stub();
                 if (this.___callBase)
                     return base.LogicalChildren;
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 return behavior.Result<global::DrariZo.Windows.View.Fakes.StubMenuView, System.Collections.IEnumerator>(this, "get_LogicalChildren");
 
             }
@@ -323,47 +323,47 @@ namespace DrariZo.Windows.View.Fakes
 
         #region MeasureOverride(Size)
         protected override global::System.Windows.Size MeasureOverride(global::System.Windows.Size constraint) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Size, global::System.Windows.Size> evh;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Size, global::System.Windows.Size> self;
 
             if(observer != null) {
-                evh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Size, global::System.Windows.Size>)this.MeasureOverride;
-                observer.Enter(typeof(global::System.Windows.Controls.Control), evh, constraint);
+                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Size, global::System.Windows.Size>)this.MeasureOverride;
+                observer.Enter(typeof(global::System.Windows.Controls.Control), self, constraint);
             }
 
             // Each Size is a value, so changes a delegate makes to constraint do not reach the
             // caller; only the returned Size counts.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Size, global::System.Windows.Size> evhl = this.MeasureOverrideSize;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Size, global::System.Windows.Size> stub = this.MeasureOverrideSize;
 
             // WPF may pass an infinite width or height as the constraint. Whatever the delegate
             // returns becomes the desired size, and WPF layout rejects an infinite or NaN result
             // with an exception.
-            if (evhl != null)
-                return evhl(constraint);
+            if (stub != null)
+                return stub(constraint);
             if (this.___callBase)
                 return base.MeasureOverride(constraint);
 
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             return behavior.Result<global::DrariZo.Windows.View.Fakes.StubMenuView, global::System.Windows.Size>(this, "MeasureOverride");
         }
         #endregion
 
         #region OnAccessKey(AccessKeyEventArgs)
         protected override void OnAccessKey(global::System.Windows.Input.AccessKeyEventArgs e) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.AccessKeyEventArgs> evh;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.AccessKeyEventArgs> self;
 
             if(observer != null) {
-                evh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.AccessKeyEventArgs>)this.OnAccessKey;
-                observer.Enter(typeof(global::System.Windows.UIElement), evh, e);
+                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.AccessKeyEventArgs>)this.OnAccessKey;
+                observer.Enter(typeof(global::System.Windows.UIElement), self, e);
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.AccessKeyEventArgs> evhl = this.OnAccessKeyAccessKeyEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.AccessKeyEventArgs> stub = this.OnAccessKeyAccessKeyEventArgs;
 
-            if (evhl != null) { 
+            if (stub != null) { 
                 // The delegate replaces the base call outright. Whatever the base does for an
                 // access key happens only when no delegate is set and ___callBase is true.
-                evhl(e);
+                stub(e);
                 return;
             }
             if (this.___callBase) {
@@ -371,7 +371,7 @@ namespace DrariZo.Windows.View.Fakes
                 return;
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             // A void hook has no value to return, so the behaviour is only told that the call
             // happened. Whether the call is ignored or throws is up to the behaviour.
             behavior.VoidResult<StubMenuView>(this, "OnAccessKey");
@@ -380,21 +380,21 @@ namespace DrariZo.Windows.View.Fakes
 
         #region OnApplyTemplate()
         public override void OnApplyTemplate() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action evh;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action self;
 
             if(observer != null) {
-                evh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)this.OnApplyTemplate;
-                observer.Enter(typeof(global::System.Windows.FrameworkElement), evh);
+                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)this.OnApplyTemplate;
+                observer.Enter(typeof(global::System.Windows.FrameworkElement), self);
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action evhl = this.OnApplyTemplate01;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stub = this.OnApplyTemplate01;
 
-            if (evhl != null) { 
+            if (stub != null) { 
                 // A delegate takes the place of the base template hookup entirely. Calling the
                 // stub's own OnApplyTemplate from inside that delegate re-enters this method and
                 // the same delegate without end.
-                evhl();
+                stub();
                 return;
             }
             if (this.___callBase) {
@@ -402,28 +402,28 @@ namespace DrariZo.Windows.View.Fakes
                 return;
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMenuView>(this, "OnApplyTemplate");
         }
         #endregion
 
         #region OnChildDesiredSizeChanged(UIElement)
         protected override void OnChildDesiredSizeChanged(global::System.Windows.UIElement child) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement> evh;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement> self;
 
             if(observer != null) {
-                evh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement>)this.OnChildDesiredSizeChanged;
+                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement>)this.OnChildDesiredSizeChanged;
                 // child is the element whose desired size changed. The base response, which
                 // invalidates this control's measure, runs only on the ___callBase path. With a
                 // delegate, layout is not redone unless the delegate causes it.
-                observer.Enter(typeof(global::System.Windows.UIElement), evh, child);
+                observer.Enter(typeof(global::System.Windows.UIElement), self, child);
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement> evhl = this.OnChildDesiredSizeChangedUIElement;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement> stub = this.OnChildDesiredSizeChangedUIElement;
 
-            if (evhl != null) { 
-                evhl(child);
+            if (stub != null) { 
+                stub(child);
                 return;
             }
             if (this.___callBase) {
@@ -431,28 +431,28 @@ namespace DrariZo.Windows.View.Fakes
                 return;
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMenuView>(this, "OnChildDesiredSizeChanged");
         }
         #endregion
 
         #region OnContentChanged(Object, Object)
         protected override void OnContentChanged(global::System.Object oldContent, global::System.Object newContent) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object, global::System.Object> evh;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object, global::System.Object> self;
 
             if(observer != null) {
-                evh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object, global::System.Object>)this.OnContentChanged;
-                observer.Enter(typeof(global::System.Windows.Controls.ContentControl), evh, oldContent, newContent);
+                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object, global::System.Object>)this.OnContentChanged;
+                observer.Enter(typeof(global::System.Windows.Controls.ContentControl), self, oldContent, newContent);
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object, global::System.Object> evhl = this.OnContentChangedObjectObject;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object, global::System.Object> stub = this.OnContentChangedObjectObject;
 
             // When a delegate is set, the base handler does not run at all, whatever ___callBase
             // says. Either content value may be null, for example on the first assignment or when
             // content is cleared.
-            if (evhl != null) { 
-                evhl(oldContent, newContent);
+            if (stub != null) { 
+                stub(oldContent, newContent);
                 return;
             }
             if (this.___callBase) {
@@ -460,26 +460,26 @@ namespace DrariZo.Windows.View.Fakes
                 return;
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMenuView>(this, "OnContentChanged");
         }
         #endregion
 
         #region OnContentStringFormatChanged(String, String)
         protected override void OnContentStringFormatChanged(global::System.String oldContentStringFormat, global::System.String newContentStringFormat) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String, global::System.String> evh;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String, global::System.String> self;
 
             if(observer != null) {
-                evh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String, global::System.String>)this.OnContentStringFormatChanged;
-                observer.Enter(typeof(global::System.Windows.Controls.ContentControl), evh, oldContentStringFormat, newContentStringFormat);
+                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String, global::System.String>)this.OnContentStringFormatChanged;
+                observer.Enter(typeof(global::System.Windows.Controls.ContentControl), self, oldContentStringFormat, newContentStringFormat);
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String, global::System.String> evhl = this.OnContentStringFormatChangedStringString;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String, global::System.String> stub = this.OnContentStringFormatChangedStringString;
 
             // Either format string may be null when no format was set before or after the change.
-            if (evhl != null) { 
-                evhl(oldContentStringFormat, newContentStringFormat);
+            if (stub != null) { 
+                stub(oldContentStringFormat, newContentStringFormat);
                 return;
             }
             if (this.___callBase) {
@@ -487,27 +487,27 @@ namespace DrariZo.Windows.View.Fakes
                 return;
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMenuView>(this, "OnContentStringFormatChanged");
         }
         #endregion
 
         #region OnContentTemplateChanged(DataTemplate, DataTemplate)
         protected override void OnContentTemplateChanged(global::System.Windows.DataTemplate oldContentTemplate, global::System.Windows.DataTemplate newContentTemplate) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate> evh;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate> self;
 
             if(observer != null) {
-                evh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate>)this.OnContentTemplateChanged;
-                observer.Enter(typeof(global::System.Windows.Controls.ContentControl), evh, oldContentTemplate, newContentTemplate);
+                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate>)this.OnContentTemplateChanged;
+                observer.Enter(typeof(global::System.Windows.Controls.ContentControl), self, oldContentTemplate, newContentTemplate);
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate> evhl = this.OnContentTemplateChangedDataTemplateDataTemplate;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate> stub = this.OnContentTemplateChangedDataTemplateDataTemplate;
 
             // Either template may be null when no template was set before or after the change; the
             // delegate has to accept both.
-            if (evhl != null) { 
-                evhl(oldContentTemplate, newContentTemplate);
+            if (stub != null) { 
+                stub(oldContentTemplate, newContentTemplate);
                 return;
             }
             if (this.___callBase) {
@@ -515,27 +515,27 @@ namespace DrariZo.Windows.View.Fakes
                 return;
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMenuView>(this, "OnContentTemplateChanged");
         }
         #endregion
 
         #region OnContentTemplateSelectorChanged(DataTemplateSelector, DataTemplateSelector)
         protected override void OnContentTemplateSelectorChanged(global::System.Windows.Controls.DataTemplateSelector oldContentTemplateSelector, global::System.Windows.Controls.DataTemplateSelector newContentTemplateSelector) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> evh;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> self;
 
             if(observer != null) {
-                evh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector>)this.OnContentTemplateSelectorChanged;
-                observer.Enter(typeof(global::System.Windows.Controls.ContentControl), evh, oldContentTemplateSelector, newContentTemplateSelector);
+                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector>)this.OnContentTemplateSelectorChanged;
+                observer.Enter(typeof(global::System.Windows.Controls.ContentControl), self, oldContentTemplateSelector, newContentTemplateSelector);
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> evhl = this.OnContentTemplateSelectorChangedDataTemplateSelectorDataTemplateSelector;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> stub = this.OnContentTemplateSelectorChangedDataTemplateSelectorDataTemplateSelector;
 
             // Either selector may be null. Only one of delegate, base or behaviour runs, never
             // two.
-            if (evhl != null) { 
-                evhl(oldContentTemplateSelector, newContentTemplateSelector);
+            if (stub != null) { 
+                stub(oldContentTemplateSelector, newContentTemplateSelector);
                 return;
             }
             if (this.___callBase) {
@@ -543,27 +543,27 @@ namespace DrariZo.Windows.View.Fakes
                 return;
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMenuView>(this, "OnContentTemplateSelectorChanged");
         }
         #endregion
 
         #region OnContextMenuClosing(ContextMenuEventArgs)
         protected override void OnContextMenuClosing(global::System.Windows.Controls.ContextMenuEventArgs e) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs> evh;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs> self;
 
             if(observer != null) {
-                evh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs>)this.OnContextMenuClosing;
-                observer.Enter(typeof(global::System.Windows.FrameworkElement), evh, e);
+                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs>)this.OnContextMenuClosing;
+                observer.Enter(typeof(global::System.Windows.FrameworkElement), self, e);
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs> evhl = this.OnContextMenuClosingContextMenuEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs> stub = this.OnContextMenuClosingContextMenuEventArgs;
 
             // Handled or other changes on e made by the delegate are seen by the rest of the
             // routing, because no copy is taken.
-            if (evhl != null) { 
-                evhl(e);
+            if (stub != null) { 
+                stub(e);
                 return;
             }
             if (this.___callBase) {
@@ -571,27 +571,27 @@ namespace DrariZo.Windows.View.Fakes
                 return;
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMenuView>(this, "OnContextMenuClosing");
         }
         #endregion
 
         #region OnContextMenuOpening(ContextMenuEventArgs)
         protected override void OnContextMenuOpening(global::System.Windows.Controls.ContextMenuEventArgs e) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs> evh;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs> self;
 
             if(observer != null) {
-                evh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs>)this.OnContextMenuOpening;
-                observer.Enter(typeof(global::System.Windows.FrameworkElement), evh, e);
+                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs>)this.OnContextMenuOpening;
+                observer.Enter(typeof(global::System.Windows.FrameworkElement), self, e);
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs> evhl = this.OnContextMenuOpeningContextMenuEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs> stub = this.OnContextMenuOpeningContextMenuEventArgs;
 
             // e is the routed event's own argument object. Setting Handled on it in a delegate is
             // what stops the context menu from opening, exactly as in the base path.
-            if (evhl != null) { 
-                evhl(e);
+            if (stub != null) { 
+                stub(e);
                 return;
             }
             if (this.___callBase) {
@@ -599,33 +599,33 @@ namespace DrariZo.Windows.View.Fakes
                 return;
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMenuView>(this, "OnContextMenuOpening");
         }
         #endregion
 
         #region OnCreateAutomationPeer()
         protected override global::System.Windows.Automation.Peers.AutomationPeer OnCreateAutomationPeer() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Automation.Peers.AutomationPeer> evh;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Automation.Peers.AutomationPeer> self;
 
             if(observer != null) {
-                evh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Automation.Peers.AutomationPeer>)this.OnCreateAutomationPeer;
+                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Automation.Peers.AutomationPeer>)this.OnCreateAutomationPeer;
                 // The call is reported against UserControl, not UIElement, so a test matching on
                 // the declaring type has to use UserControl for this method.
-                observer.Enter(typeof(global::System.Windows.Controls.UserControl), evh);
+                observer.Enter(typeof(global::System.Windows.Controls.UserControl), self);
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Automation.Peers.AutomationPeer> evhl = this.OnCreateAutomationPeer01;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Automation.Peers.AutomationPeer> stub = this.OnCreateAutomationPeer01;
 
-            if (evhl != null)
-                return evhl();
+            if (stub != null)
+                return stub();
             // On the ___callBase path the base creates the peer. A delegate may return null, which
             // WPF treats as the element having no automation peer.
             if (this.___callBase)
                 return base.OnCreateAutomationPeer();
 
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             return behavior.Result<global::DrariZo.Windows.View.Fakes.StubMenuView, global::System.Windows.Automation.Peers.AutomationPeer>(this, "OnCreateAutomationPeer");
 
         }
@@ -633,21 +633,21 @@ namespace DrariZo.Windows.View.Fakes
 
         #region OnDragEnter(DragEventArgs)
         protected override void OnDragEnter(global::System.Windows.DragEventArgs e) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> evh;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> self;
 
             if(observer != null) {
-                evh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>)this.OnDragEnter;
-                observer.Enter(typeof(global::System.Windows.UIElement), evh, e);
+                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>)this.OnDragEnter;
+                observer.Enter(typeof(global::System.Windows.UIElement), self, e);
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> evhl = this.OnDragEnterDragEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> stub = this.OnDragEnterDragEventArgs;
 
             // The delegate receives the same DragEventArgs the drag source will read. Effects and
             // Handled set there decide the drop feedback and whether parent elements still see the
             // event.
-            if (evhl != null) { 
-                evhl(e);
+            if (stub != null) { 
+                stub(e);
                 return;
             }
             if (this.___callBase) {
@@ -655,27 +655,27 @@ namespace DrariZo.Windows.View.Fakes
                 return;
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMenuView>(this, "OnDragEnter");
         }
         #endregion
 
         #region OnDragLeave(DragEventArgs)
         protected override void OnDragLeave(global::System.Windows.DragEventArgs e) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> evh;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> self;
 
             if(observer != null) {
-                evh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>)this.OnDragLeave;
-                observer.Enter(typeof(global::System.Windows.UIElement), evh, e);
+                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>)this.OnDragLeave;
+                observer.Enter(typeof(global::System.Windows.UIElement), self, e);
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> evhl = this.OnDragLeaveDragEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> stub = this.OnDragLeaveDragEventArgs;
 
             // As with the other drag hooks, the delegate fully replaces the base, so any cleanup
             // the base does when a drag leaves is skipped unless ___callBase is used instead.
-            if (evhl != null) { 
-                evhl(e);
+            if (stub != null) { 
+                stub(e);
                 return;
             }
             if (this.___callBase) {
@@ -683,27 +683,27 @@ namespace DrariZo.Windows.View.Fakes
                 return;
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMenuView>(this, "OnDragLeave");
         }
         #endregion
 
         #region OnDragOver(DragEventArgs)
         protected override void OnDragOver(global::System.Windows.DragEventArgs e) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> evh;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> self;
 
             if(observer != null) {
-                evh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>)this.OnDragOver;
-                observer.Enter(typeof(global::System.Windows.UIElement), evh, e);
+                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>)this.OnDragOver;
+                observer.Enter(typeof(global::System.Windows.UIElement), self, e);
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> evhl = this.OnDragOverDragEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> stub = this.OnDragOverDragEventArgs;
 
             // WPF raises this repeatedly while the pointer moves, so a delegate here is called
             // many times per drag and should not assume a single call.
-            if (evhl != null) { 
-                evhl(e);
+            if (stub != null) { 
+                stub(e);
                 return;
             }
             if (this.___callBase) {
@@ -711,28 +711,28 @@ namespace DrariZo.Windows.View.Fakes
                 return;
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMenuView>(this, "OnDragOver");
         }
         #endregion
 
         #region OnDrop(DragEventArgs)
         protected override void OnDrop(global::System.Windows.DragEventArgs e) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> evh;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> self;
 
             if(observer != null) {
-                evh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>)this.OnDrop;
-                observer.Enter(typeof(global::System.Windows.UIElement), evh, e);
+                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>)this.OnDrop;
+                observer.Enter(typeof(global::System.Windows.UIElement), self, e);
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> evhl = this.OnDropDragEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> stub = this.OnDropDragEventArgs;
 
             // A drop reaches only one of delegate, base or behaviour. A test that needs both its
             // own check and the real drop handling has to pick ___callBase and observe the call
             // through InstanceObserver instead.
-            if (evhl != null) { 
-                evhl(e);
+            if (stub != null) { 
+                stub(e);
                 return;
             }
             if (this.___callBase) {
@@ -740,7 +740,7 @@ namespace DrariZo.Windows.View.Fakes
                 return;
             }
 
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMenuView>(this, "OnDrop");
         }
         #endregion

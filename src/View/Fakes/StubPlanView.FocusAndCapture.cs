@@ -87,28 +87,28 @@ namespace DrariZo.Windows.View.Fakes
             // The observer is told about the call before any dispatch happens, so it records the
             // call even when a test handler or the default behavior then throws. Removing this
             // step hides such calls from any observer attached to the stub.
-            if ( ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null)
+            if ( this.InstanceObserver != null)
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.GiveFeedbackEventArgs>(this.OnGiveFeedback))), e);
+                this.InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.GiveFeedbackEventArgs>(this.OnGiveFeedback))), e);
             }
             // The handler field is copied into a local before the null test, so a test that clears
             // it from another thread between the test and the call cannot turn the call into a
             // null invocation. The same read-once pattern repeats in every override below.
-            var c = OnGiveFeedbackGiveFeedbackEventArgs;
+            var stub = OnGiveFeedbackGiveFeedbackEventArgs;
             // The order of precedence is the test handler first, then the real base method when
             // ___callBase is set, and finally the configured instance behavior. A handler
             // therefore replaces base behavior completely, even if ___callBase is true.
-            if (c != null)
+            if (stub != null)
             {
                 // The event args object reaches the handler as the caller passed it. Anything the
                 // handler sets on it, such as Handled or feedback cursors, is what WPF sees
                 // afterwards, because the base method does not run on this path.
-                c(e);
+                stub(e);
             }
             else if (___callBase)
                 base.OnGiveFeedback(e);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPlanView>(this, "OnGiveFeedback");
+                this.InstanceBehavior.VoidResult<StubPlanView>(this, "OnGiveFeedback");
         }
         /// <summary>
         /// The observer gets FrameworkElement as the declaring type here, while the keyboard and
@@ -120,22 +120,22 @@ namespace DrariZo.Windows.View.Fakes
             // The delegate handed to the observer is bound to this override through virtual
             // dispatch. It identifies the stub method; it is not invoked here, so no recursion
             // happens.
-            if ( ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null)
+            if ( this.InstanceObserver != null)
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.FrameworkElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs>(this.OnGotFocus))), e);
+                this.InstanceObserver.Enter(typeof(global::System.Windows.FrameworkElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs>(this.OnGotFocus))), e);
             }
             // When only this handler is set, the FrameworkElement focus logic in the base method
             // is skipped. Tests that need both must call into the base themselves, or leave the
             // handler null and set ___callBase.
-            var c = OnGotFocusRoutedEventArgs;
-            if (c != null)
+            var stub = OnGotFocusRoutedEventArgs;
+            if (stub != null)
             {
-                c(e);
+                stub(e);
             }
             else if (___callBase)
                 base.OnGotFocus(e);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPlanView>(this, "OnGotFocus");
+                this.InstanceBehavior.VoidResult<StubPlanView>(this, "OnGotFocus");
         }
         /// <summary>
         /// The observer receives the same e instance that is then passed to the handler or the base
@@ -143,51 +143,51 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnGotKeyboardFocus ( global::System.Windows.Input.KeyboardFocusChangedEventArgs  e )
         {
-            if ( ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null)
+            if ( this.InstanceObserver != null)
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs>(this.OnGotKeyboardFocus))), e);
+                this.InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs>(this.OnGotKeyboardFocus))), e);
             }
-            var c = OnGotKeyboardFocusKeyboardFocusChangedEventArgs;
-            if (c != null)
+            var stub = OnGotKeyboardFocusKeyboardFocusChangedEventArgs;
+            if (stub != null)
             {
-                c(e);
+                stub(e);
             }
             else if (___callBase)
                 base.OnGotKeyboardFocus(e);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPlanView>(this, "OnGotKeyboardFocus");
+                this.InstanceBehavior.VoidResult<StubPlanView>(this, "OnGotKeyboardFocus");
         }
         protected override void OnGotMouseCapture ( global::System.Windows.Input.MouseEventArgs  e )
         {
-            if ( ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null)
+            if ( this.InstanceObserver != null)
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs>(this.OnGotMouseCapture))), e);
+                this.InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs>(this.OnGotMouseCapture))), e);
             }
-            var c = OnGotMouseCaptureMouseEventArgs;
-            if (c != null)
+            var stub = OnGotMouseCaptureMouseEventArgs;
+            if (stub != null)
             {
-                c(e);
+                stub(e);
             }
             else if (___callBase)
                 base.OnGotMouseCapture(e);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPlanView>(this, "OnGotMouseCapture");
+                this.InstanceBehavior.VoidResult<StubPlanView>(this, "OnGotMouseCapture");
         }
         protected override void OnGotStylusCapture ( global::System.Windows.Input.StylusEventArgs  e )
         {
-            if ( ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null)
+            if ( this.InstanceObserver != null)
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(this.OnGotStylusCapture))), e);
+                this.InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(this.OnGotStylusCapture))), e);
             }
-            var c = OnGotStylusCaptureStylusEventArgs;
-            if (c != null)
+            var stub = OnGotStylusCaptureStylusEventArgs;
+            if (stub != null)
             {
-                c(e);
+                stub(e);
             }
             else if (___callBase)
                 base.OnGotStylusCapture(e);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPlanView>(this, "OnGotStylusCapture");
+                this.InstanceBehavior.VoidResult<StubPlanView>(this, "OnGotStylusCapture");
         }
         /// <summary>
         /// Touch capture hooks are dispatched like the mouse and stylus ones. Each event type has
@@ -196,19 +196,19 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnGotTouchCapture ( global::System.Windows.Input.TouchEventArgs  e )
         {
-            if ( ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null)
+            if ( this.InstanceObserver != null)
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(this.OnGotTouchCapture))), e);
+                this.InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(this.OnGotTouchCapture))), e);
             }
-            var c = OnGotTouchCaptureTouchEventArgs;
-            if (c != null)
+            var stub = OnGotTouchCaptureTouchEventArgs;
+            if (stub != null)
             {
-                c(e);
+                stub(e);
             }
             else if (___callBase)
                 base.OnGotTouchCapture(e);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPlanView>(this, "OnGotTouchCapture");
+                this.InstanceBehavior.VoidResult<StubPlanView>(this, "OnGotTouchCapture");
         }
         /// <summary>
         /// This hook can run while the object is still being constructed or initialized. Handlers
@@ -217,22 +217,22 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnInitialized ( global::System.EventArgs  e )
         {
-            if ( ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null)
+            if ( this.InstanceObserver != null)
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.FrameworkElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnInitialized))), e);
+                this.InstanceObserver.Enter(typeof(global::System.Windows.FrameworkElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnInitialized))), e);
             }
             // Setting this handler stops the base method from running. That base method is what
             // raises the Initialized event, so listeners on that event get nothing while the
             // handler is in place.
-            var c = OnInitializedEventArgs;
-            if (c != null)
+            var stub = OnInitializedEventArgs;
+            if (stub != null)
             {
-                c(e);
+                stub(e);
             }
             else if (___callBase)
                 base.OnInitialized(e);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPlanView>(this, "OnInitialized");
+                this.InstanceBehavior.VoidResult<StubPlanView>(this, "OnInitialized");
         }
         /// <summary>
         /// DependencyPropertyChangedEventArgs is a struct, so the observer and the handler each
@@ -241,67 +241,67 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnIsKeyboardFocusWithinChanged ( global::System.Windows.DependencyPropertyChangedEventArgs  e )
         {
-            if ( ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null)
+            if ( this.InstanceObserver != null)
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsKeyboardFocusWithinChanged))), e);
+                this.InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsKeyboardFocusWithinChanged))), e);
             }
-            var c = OnIsKeyboardFocusWithinChangedDependencyPropertyChangedEventArgs;
-            if (c != null)
+            var stub = OnIsKeyboardFocusWithinChangedDependencyPropertyChangedEventArgs;
+            if (stub != null)
             {
-                c(e);
+                stub(e);
             }
             else if (___callBase)
                 base.OnIsKeyboardFocusWithinChanged(e);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPlanView>(this, "OnIsKeyboardFocusWithinChanged");
+                this.InstanceBehavior.VoidResult<StubPlanView>(this, "OnIsKeyboardFocusWithinChanged");
         }
         protected override void OnIsKeyboardFocusedChanged ( global::System.Windows.DependencyPropertyChangedEventArgs  e )
         {
-            if ( ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null)
+            if ( this.InstanceObserver != null)
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsKeyboardFocusedChanged))), e);
+                this.InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsKeyboardFocusedChanged))), e);
             }
-            var c = OnIsKeyboardFocusedChangedDependencyPropertyChangedEventArgs;
-            if (c != null)
+            var stub = OnIsKeyboardFocusedChangedDependencyPropertyChangedEventArgs;
+            if (stub != null)
             {
-                c(e);
+                stub(e);
             }
             else if (___callBase)
                 base.OnIsKeyboardFocusedChanged(e);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPlanView>(this, "OnIsKeyboardFocusedChanged");
+                this.InstanceBehavior.VoidResult<StubPlanView>(this, "OnIsKeyboardFocusedChanged");
         }
         protected override void OnIsMouseCaptureWithinChanged ( global::System.Windows.DependencyPropertyChangedEventArgs  e )
         {
-            if ( ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null)
+            if ( this.InstanceObserver != null)
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsMouseCaptureWithinChanged))), e);
+                this.InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsMouseCaptureWithinChanged))), e);
             }
-            var c = OnIsMouseCaptureWithinChangedDependencyPropertyChangedEventArgs;
-            if (c != null)
+            var stub = OnIsMouseCaptureWithinChangedDependencyPropertyChangedEventArgs;
+            if (stub != null)
             {
-                c(e);
+                stub(e);
             }
             else if (___callBase)
                 base.OnIsMouseCaptureWithinChanged(e);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPlanView>(this, "OnIsMouseCaptureWithinChanged");
+                this.InstanceBehavior.VoidResult<StubPlanView>(this, "OnIsMouseCaptureWithinChanged");
         }
         protected override void OnIsMouseCapturedChanged ( global::System.Windows.DependencyPropertyChangedEventArgs  e )
         {
-            if ( ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null)
+            if ( this.InstanceObserver != null)
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsMouseCapturedChanged))), e);
+                this.InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsMouseCapturedChanged))), e);
             }
-            var c = OnIsMouseCapturedChangedDependencyPropertyChangedEventArgs;
-            if (c != null)
+            var stub = OnIsMouseCapturedChangedDependencyPropertyChangedEventArgs;
+            if (stub != null)
             {
-                c(e);
+                stub(e);
             }
             else if (___callBase)
                 base.OnIsMouseCapturedChanged(e);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPlanView>(this, "OnIsMouseCapturedChanged");
+                this.InstanceBehavior.VoidResult<StubPlanView>(this, "OnIsMouseCapturedChanged");
         }
         /// <summary>
         /// The "directly over" change hooks fire often while the pointer moves. An observer
@@ -309,67 +309,67 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnIsMouseDirectlyOverChanged ( global::System.Windows.DependencyPropertyChangedEventArgs  e )
         {
-            if ( ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null)
+            if ( this.InstanceObserver != null)
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsMouseDirectlyOverChanged))), e);
+                this.InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsMouseDirectlyOverChanged))), e);
             }
-            var c = OnIsMouseDirectlyOverChangedDependencyPropertyChangedEventArgs;
-            if (c != null)
+            var stub = OnIsMouseDirectlyOverChangedDependencyPropertyChangedEventArgs;
+            if (stub != null)
             {
-                c(e);
+                stub(e);
             }
             else if (___callBase)
                 base.OnIsMouseDirectlyOverChanged(e);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPlanView>(this, "OnIsMouseDirectlyOverChanged");
+                this.InstanceBehavior.VoidResult<StubPlanView>(this, "OnIsMouseDirectlyOverChanged");
         }
         protected override void OnIsStylusCaptureWithinChanged ( global::System.Windows.DependencyPropertyChangedEventArgs  e )
         {
-            if ( ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null)
+            if ( this.InstanceObserver != null)
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsStylusCaptureWithinChanged))), e);
+                this.InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsStylusCaptureWithinChanged))), e);
             }
-            var c = OnIsStylusCaptureWithinChangedDependencyPropertyChangedEventArgs;
-            if (c != null)
+            var stub = OnIsStylusCaptureWithinChangedDependencyPropertyChangedEventArgs;
+            if (stub != null)
             {
-                c(e);
+                stub(e);
             }
             else if (___callBase)
                 base.OnIsStylusCaptureWithinChanged(e);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPlanView>(this, "OnIsStylusCaptureWithinChanged");
+                this.InstanceBehavior.VoidResult<StubPlanView>(this, "OnIsStylusCaptureWithinChanged");
         }
         protected override void OnIsStylusCapturedChanged ( global::System.Windows.DependencyPropertyChangedEventArgs  e )
         {
-            if ( ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null)
+            if ( this.InstanceObserver != null)
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsStylusCapturedChanged))), e);
+                this.InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsStylusCapturedChanged))), e);
             }
-            var c = OnIsStylusCapturedChangedDependencyPropertyChangedEventArgs;
-            if (c != null)
+            var stub = OnIsStylusCapturedChangedDependencyPropertyChangedEventArgs;
+            if (stub != null)
             {
-                c(e);
+                stub(e);
             }
             else if (___callBase)
                 base.OnIsStylusCapturedChanged(e);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPlanView>(this, "OnIsStylusCapturedChanged");
+                this.InstanceBehavior.VoidResult<StubPlanView>(this, "OnIsStylusCapturedChanged");
         }
         protected override void OnIsStylusDirectlyOverChanged ( global::System.Windows.DependencyPropertyChangedEventArgs  e )
         {
-            if ( ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null)
+            if ( this.InstanceObserver != null)
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsStylusDirectlyOverChanged))), e);
+                this.InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DependencyPropertyChangedEventArgs>(this.OnIsStylusDirectlyOverChanged))), e);
             }
-            var c = OnIsStylusDirectlyOverChangedDependencyPropertyChangedEventArgs;
-            if (c != null)
+            var stub = OnIsStylusDirectlyOverChangedDependencyPropertyChangedEventArgs;
+            if (stub != null)
             {
-                c(e);
+                stub(e);
             }
             else if (___callBase)
                 base.OnIsStylusDirectlyOverChanged(e);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPlanView>(this, "OnIsStylusDirectlyOverChanged");
+                this.InstanceBehavior.VoidResult<StubPlanView>(this, "OnIsStylusDirectlyOverChanged");
         }
         /// <summary>
         /// For key input the default instance behavior replaces the base handling whenever no
@@ -378,21 +378,21 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnKeyDown ( global::System.Windows.Input.KeyEventArgs  e )
         {
-            if ( ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null)
+            if ( this.InstanceObserver != null)
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs>(this.OnKeyDown))), e);
+                this.InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs>(this.OnKeyDown))), e);
             }
             // A handler assigned here receives every KeyDown that reaches this override, including
             // repeats. Filtering by key is left to the test.
-            var c = OnKeyDownKeyEventArgs;
-            if (c != null)
+            var stub = OnKeyDownKeyEventArgs;
+            if (stub != null)
             {
-                c(e);
+                stub(e);
             }
             else if (___callBase)
                 base.OnKeyDown(e);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPlanView>(this, "OnKeyDown");
+                this.InstanceBehavior.VoidResult<StubPlanView>(this, "OnKeyDown");
         }
         /// <summary>
         /// The handler fields are named after the method plus the argument type. OnKeyDown and
@@ -400,19 +400,19 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnKeyUp ( global::System.Windows.Input.KeyEventArgs  e )
         {
-            if ( ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null)
+            if ( this.InstanceObserver != null)
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs>(this.OnKeyUp))), e);
+                this.InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyEventArgs>(this.OnKeyUp))), e);
             }
-            var c = OnKeyUpKeyEventArgs;
-            if (c != null)
+            var stub = OnKeyUpKeyEventArgs;
+            if (stub != null)
             {
-                c(e);
+                stub(e);
             }
             else if (___callBase)
                 base.OnKeyUp(e);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPlanView>(this, "OnKeyUp");
+                this.InstanceBehavior.VoidResult<StubPlanView>(this, "OnKeyUp");
         }
         /// <summary>
         /// OnLostFocus reports UIElement, unlike OnGotFocus, which reports FrameworkElement. This
@@ -420,19 +420,19 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnLostFocus ( global::System.Windows.RoutedEventArgs  e )
         {
-            if ( ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null)
+            if ( this.InstanceObserver != null)
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs>(this.OnLostFocus))), e);
+                this.InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.RoutedEventArgs>(this.OnLostFocus))), e);
             }
-            var c = OnLostFocusRoutedEventArgs;
-            if (c != null)
+            var stub = OnLostFocusRoutedEventArgs;
+            if (stub != null)
             {
-                c(e);
+                stub(e);
             }
             else if (___callBase)
                 base.OnLostFocus(e);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPlanView>(this, "OnLostFocus");
+                this.InstanceBehavior.VoidResult<StubPlanView>(this, "OnLostFocus");
         }
         /// <summary>
         /// The got and lost keyboard focus hooks are independent. Stubbing one leaves the other on
@@ -440,19 +440,19 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnLostKeyboardFocus ( global::System.Windows.Input.KeyboardFocusChangedEventArgs  e )
         {
-            if ( ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null)
+            if ( this.InstanceObserver != null)
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs>(this.OnLostKeyboardFocus))), e);
+                this.InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.KeyboardFocusChangedEventArgs>(this.OnLostKeyboardFocus))), e);
             }
-            var c = OnLostKeyboardFocusKeyboardFocusChangedEventArgs;
-            if (c != null)
+            var stub = OnLostKeyboardFocusKeyboardFocusChangedEventArgs;
+            if (stub != null)
             {
-                c(e);
+                stub(e);
             }
             else if (___callBase)
                 base.OnLostKeyboardFocus(e);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPlanView>(this, "OnLostKeyboardFocus");
+                this.InstanceBehavior.VoidResult<StubPlanView>(this, "OnLostKeyboardFocus");
         }
         /// <summary>
         /// If this is stubbed without the base, WPF's own capture bookkeeping in the base method
@@ -461,53 +461,53 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnLostMouseCapture ( global::System.Windows.Input.MouseEventArgs  e )
         {
-            if ( ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null)
+            if ( this.InstanceObserver != null)
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs>(this.OnLostMouseCapture))), e);
+                this.InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.MouseEventArgs>(this.OnLostMouseCapture))), e);
             }
-            var c = OnLostMouseCaptureMouseEventArgs;
-            if (c != null)
+            var stub = OnLostMouseCaptureMouseEventArgs;
+            if (stub != null)
             {
-                c(e);
+                stub(e);
             }
             else if (___callBase)
                 base.OnLostMouseCapture(e);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPlanView>(this, "OnLostMouseCapture");
+                this.InstanceBehavior.VoidResult<StubPlanView>(this, "OnLostMouseCapture");
         }
         protected override void OnLostStylusCapture ( global::System.Windows.Input.StylusEventArgs  e )
         {
-            if ( ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null)
+            if ( this.InstanceObserver != null)
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(this.OnLostStylusCapture))), e);
+                this.InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.StylusEventArgs>(this.OnLostStylusCapture))), e);
             }
-            var c = OnLostStylusCaptureStylusEventArgs;
-            if (c != null)
+            var stub = OnLostStylusCaptureStylusEventArgs;
+            if (stub != null)
             {
-                c(e);
+                stub(e);
             }
             else if (___callBase)
                 base.OnLostStylusCapture(e);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPlanView>(this, "OnLostStylusCapture");
+                this.InstanceBehavior.VoidResult<StubPlanView>(this, "OnLostStylusCapture");
         }
         protected override void OnLostTouchCapture ( global::System.Windows.Input.TouchEventArgs  e )
         {
-            if ( ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver != null)
+            if ( this.InstanceObserver != null)
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(this.OnLostTouchCapture))), e);
+                this.InstanceObserver.Enter(typeof(global::System.Windows.UIElement),((Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.TouchEventArgs>(this.OnLostTouchCapture))), e);
             }
             // The lost touch capture hook follows the same three-way dispatch as the others. No
             // fallback runs when a handler is present, and it returns after a single path.
-            var c = OnLostTouchCaptureTouchEventArgs;
-            if (c != null)
+            var stub = OnLostTouchCaptureTouchEventArgs;
+            if (stub != null)
             {
-                c(e);
+                stub(e);
             }
             else if (___callBase)
                 base.OnLostTouchCapture(e);
             else
-                ((IStub)this).InstanceBehavior.VoidResult<StubPlanView>(this, "OnLostTouchCapture");
+                this.InstanceBehavior.VoidResult<StubPlanView>(this, "OnLostTouchCapture");
         }
     }
 }

@@ -90,13 +90,13 @@ namespace DrariZo.Windows.View.Fakes
             // The observer is read through the interface on every call instead of from a field.
             // With no per-instance observer, the current ambient one applies, so a test can
             // observe the stub without assigning it directly.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyObject> watsonDelegate = this.GetUIParentCore;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyObject> self = this.GetUIParentCore;
                 // Enter runs before the hook, so the call is recorded even when the hook throws.
                 // The type argument is the framework type the member is attributed to, not
                 // StubPlanView.
-                observer.Enter(typeof(global::System.Windows.FrameworkElement), watsonDelegate);
+                observer.Enter(typeof(global::System.Windows.FrameworkElement), self);
             }
             // The hook is read into a local once, so a test clearing it from another thread
             // between the null check and the call cannot cause a null dereference.
@@ -107,19 +107,19 @@ namespace DrariZo.Windows.View.Fakes
             if (___callBase) {
                 return base.GetUIParentCore();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             // This is reached only when no hook is set and call-base is off. What comes back, a
             // default value or an exception, depends entirely on the configured behavior.
             return behavior.Result<global::DrariZo.Windows.View.Fakes.StubPlanView, global::System.Windows.DependencyObject>(this, "GetUIParentCore");
         }
         
         protected override global::System.Windows.Media.Visual GetVisualChild(int index) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Windows.Media.Visual> watsonDelegate = this.GetVisualChild;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Windows.Media.Visual> self = this.GetVisualChild;
                 // The index is passed on unchecked. Only when call-base is on does the base
                 // class's own range handling apply; a hook must cope with any index itself.
-                observer.Enter(typeof(global::System.Windows.FrameworkElement), watsonDelegate, index);
+                observer.Enter(typeof(global::System.Windows.FrameworkElement), self, index);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Windows.Media.Visual> hook = GetVisualChildInt32;
             if ((hook != null)) {
@@ -130,18 +130,18 @@ namespace DrariZo.Windows.View.Fakes
             if (___callBase) {
                 return base.GetVisualChild(index);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             return behavior.Result<global::DrariZo.Windows.View.Fakes.StubPlanView, global::System.Windows.Media.Visual>(this, "GetVisualChild");
         }
         
         protected override bool HandlesScrolling {
             get {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // A property getter cannot be taken as a method group, so the observer's
                     // delegate is bound by the property's name through the runtime instead.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> watsonDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Controls.Control), "HandlesScrolling", true, typeof(bool)));
-                    observer.Enter(typeof(global::System.Windows.Controls.Control), watsonDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Controls.Control), "HandlesScrolling", true, typeof(bool)));
+                    observer.Enter(typeof(global::System.Windows.Controls.Control), self);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = HandlesScrollingGet;
                 if ((hook != null)) {
@@ -150,7 +150,7 @@ namespace DrariZo.Windows.View.Fakes
                 if (___callBase) {
                     return base.HandlesScrolling;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // Getters report their accessor name, get_HandlesScrolling, to the behavior, while
                 // methods report their plain name. A behavior that matches on names must use the
                 // accessor form for properties.
@@ -159,10 +159,10 @@ namespace DrariZo.Windows.View.Fakes
         }
         
         protected override global::System.Windows.Media.GeometryHitTestResult HitTestCore(global::System.Windows.Media.GeometryHitTestParameters hitTestParameters) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.GeometryHitTestParameters, global::System.Windows.Media.GeometryHitTestResult> watsonDelegate = this.HitTestCore;
-                observer.Enter(typeof(global::System.Windows.UIElement), watsonDelegate, hitTestParameters);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.GeometryHitTestParameters, global::System.Windows.Media.GeometryHitTestResult> self = this.HitTestCore;
+                observer.Enter(typeof(global::System.Windows.UIElement), self, hitTestParameters);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.GeometryHitTestParameters, global::System.Windows.Media.GeometryHitTestResult> hook = HitTestCoreGeometryHitTestParameters;
             if ((hook != null)) {
@@ -171,7 +171,7 @@ namespace DrariZo.Windows.View.Fakes
             if (___callBase) {
                 return base.HitTestCore(hitTestParameters);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             // Both HitTestCore overloads report the same name, "HitTestCore". A behavior can tell
             // them apart only by the result type, GeometryHitTestResult here and HitTestResult in
             // the point overload.
@@ -179,10 +179,10 @@ namespace DrariZo.Windows.View.Fakes
         }
         
         protected override global::System.Windows.Media.HitTestResult HitTestCore(global::System.Windows.Media.PointHitTestParameters hitTestParameters) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.PointHitTestParameters, global::System.Windows.Media.HitTestResult> watsonDelegate = this.HitTestCore;
-                observer.Enter(typeof(global::System.Windows.UIElement), watsonDelegate, hitTestParameters);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.PointHitTestParameters, global::System.Windows.Media.HitTestResult> self = this.HitTestCore;
+                observer.Enter(typeof(global::System.Windows.UIElement), self, hitTestParameters);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.PointHitTestParameters, global::System.Windows.Media.HitTestResult> hook = HitTestCorePointHitTestParameters;
             if ((hook != null)) {
@@ -191,7 +191,7 @@ namespace DrariZo.Windows.View.Fakes
             if (___callBase) {
                 return base.HitTestCore(hitTestParameters);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             // This shares the name used by the geometry overload. Only the result type
             // distinguishes the two calls.
             return behavior.Result<global::DrariZo.Windows.View.Fakes.StubPlanView, global::System.Windows.Media.HitTestResult>(this, "HitTestCore");
@@ -239,12 +239,12 @@ namespace DrariZo.Windows.View.Fakes
         
         protected override bool IsEnabledCore {
             get {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // WPF combines IsEnabledCore with the parent's enabled state. A hook returning
                     // false therefore disables this view regardless of its IsEnabled value.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> watsonDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.UIElement), "IsEnabledCore", true, typeof(bool)));
-                    observer.Enter(typeof(global::System.Windows.UIElement), watsonDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.UIElement), "IsEnabledCore", true, typeof(bool)));
+                    observer.Enter(typeof(global::System.Windows.UIElement), self);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = IsEnabledCoreGet;
                 if ((hook != null)) {
@@ -253,19 +253,19 @@ namespace DrariZo.Windows.View.Fakes
                 if (___callBase) {
                     return base.IsEnabledCore;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 return behavior.Result<global::DrariZo.Windows.View.Fakes.StubPlanView, bool>(this, "get_IsEnabledCore");
             }
         }
         
         protected override global::System.Collections.IEnumerator LogicalChildren {
             get {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // The bound property is attributed to ContentControl, the type that supplies
                     // LogicalChildren for this view, rather than to FrameworkElement.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> watsonDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator>), this, typeof(global::System.Windows.Controls.ContentControl), "LogicalChildren", true, typeof(global::System.Collections.IEnumerator)));
-                    observer.Enter(typeof(global::System.Windows.Controls.ContentControl), watsonDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator>), this, typeof(global::System.Windows.Controls.ContentControl), "LogicalChildren", true, typeof(global::System.Collections.IEnumerator)));
+                    observer.Enter(typeof(global::System.Windows.Controls.ContentControl), self);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> hook = LogicalChildrenGet;
                 if ((hook != null)) {
@@ -276,7 +276,7 @@ namespace DrariZo.Windows.View.Fakes
                 if (___callBase) {
                     return base.LogicalChildren;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 return behavior.Result<global::DrariZo.Windows.View.Fakes.StubPlanView, global::System.Collections.IEnumerator>(this, "get_LogicalChildren");
             }
         }
@@ -286,10 +286,10 @@ namespace DrariZo.Windows.View.Fakes
         /// of the content is skipped. Any child measuring it needs is up to the hook.
         /// </summary>
         protected override global::System.Windows.Size MeasureOverride(global::System.Windows.Size constraint) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Size, global::System.Windows.Size> watsonDelegate = this.MeasureOverride;
-                observer.Enter(typeof(global::System.Windows.Controls.Control), watsonDelegate, constraint);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Size, global::System.Windows.Size> self = this.MeasureOverride;
+                observer.Enter(typeof(global::System.Windows.Controls.Control), self, constraint);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Size, global::System.Windows.Size> hook = MeasureOverrideSize;
             if ((hook != null)) {
@@ -301,15 +301,15 @@ namespace DrariZo.Windows.View.Fakes
             if (___callBase) {
                 return base.MeasureOverride(constraint);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             return behavior.Result<global::DrariZo.Windows.View.Fakes.StubPlanView, global::System.Windows.Size>(this, "MeasureOverride");
         }
         
         protected override void OnAccessKey(global::System.Windows.Input.AccessKeyEventArgs e) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.AccessKeyEventArgs> watsonDelegate = this.OnAccessKey;
-                observer.Enter(typeof(global::System.Windows.UIElement), watsonDelegate, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.AccessKeyEventArgs> self = this.OnAccessKey;
+                observer.Enter(typeof(global::System.Windows.UIElement), self, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.AccessKeyEventArgs> hook = OnAccessKeyAccessKeyEventArgs;
             // Every void override returns right after its hook. Without that return the base
@@ -322,7 +322,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnAccessKey(e);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             // VoidResult lets the configured behavior act, for instance by throwing, even though
             // there is no value to return.
             behavior.VoidResult<StubPlanView>(this, "OnAccessKey");
@@ -333,10 +333,10 @@ namespace DrariZo.Windows.View.Fakes
         /// FrameworkElement. A hook here replaces all template-part wiring done by PlanView.
         /// </summary>
         public override void OnApplyTemplate() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action watsonDelegate = this.OnApplyTemplate;
-                observer.Enter(typeof(global::System.Windows.FrameworkElement), watsonDelegate);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action self = this.OnApplyTemplate;
+                observer.Enter(typeof(global::System.Windows.FrameworkElement), self);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = OnApplyTemplate01;
             if ((hook != null)) {
@@ -347,7 +347,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnApplyTemplate();
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanView>(this, "OnApplyTemplate");
         }
         
@@ -356,10 +356,10 @@ namespace DrariZo.Windows.View.Fakes
         /// this view without re-measuring for that change.
         /// </summary>
         protected override void OnChildDesiredSizeChanged(global::System.Windows.UIElement child) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement> watsonDelegate = this.OnChildDesiredSizeChanged;
-                observer.Enter(typeof(global::System.Windows.UIElement), watsonDelegate, child);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement> self = this.OnChildDesiredSizeChanged;
+                observer.Enter(typeof(global::System.Windows.UIElement), self, child);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement> hook = OnChildDesiredSizeChangedUIElement;
             if ((hook != null)) {
@@ -370,7 +370,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnChildDesiredSizeChanged(child);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanView>(this, "OnChildDesiredSizeChanged");
         }
         
@@ -379,10 +379,10 @@ namespace DrariZo.Windows.View.Fakes
         /// transition from or to null content.
         /// </summary>
         protected override void OnContentChanged(object oldContent, object newContent) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> watsonDelegate = this.OnContentChanged;
-                observer.Enter(typeof(global::System.Windows.Controls.ContentControl), watsonDelegate, oldContent, newContent);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> self = this.OnContentChanged;
+                observer.Enter(typeof(global::System.Windows.Controls.ContentControl), self, oldContent, newContent);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> hook = OnContentChangedObjectObject;
             if ((hook != null)) {
@@ -395,7 +395,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnContentChanged(oldContent, newContent);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanView>(this, "OnContentChanged");
         }
         
@@ -404,10 +404,10 @@ namespace DrariZo.Windows.View.Fakes
         /// cleared.
         /// </summary>
         protected override void OnContentStringFormatChanged(string oldContentStringFormat, string newContentStringFormat) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string> watsonDelegate = this.OnContentStringFormatChanged;
-                observer.Enter(typeof(global::System.Windows.Controls.ContentControl), watsonDelegate, oldContentStringFormat, newContentStringFormat);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string> self = this.OnContentStringFormatChanged;
+                observer.Enter(typeof(global::System.Windows.Controls.ContentControl), self, oldContentStringFormat, newContentStringFormat);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string> hook = OnContentStringFormatChangedStringString;
             if ((hook != null)) {
@@ -418,7 +418,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnContentStringFormatChanged(oldContentStringFormat, newContentStringFormat);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanView>(this, "OnContentStringFormatChanged");
         }
         
@@ -426,10 +426,10 @@ namespace DrariZo.Windows.View.Fakes
         /// Either template may be null when a template is first assigned or removed.
         /// </summary>
         protected override void OnContentTemplateChanged(global::System.Windows.DataTemplate oldContentTemplate, global::System.Windows.DataTemplate newContentTemplate) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate> watsonDelegate = this.OnContentTemplateChanged;
-                observer.Enter(typeof(global::System.Windows.Controls.ContentControl), watsonDelegate, oldContentTemplate, newContentTemplate);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate> self = this.OnContentTemplateChanged;
+                observer.Enter(typeof(global::System.Windows.Controls.ContentControl), self, oldContentTemplate, newContentTemplate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate> hook = OnContentTemplateChangedDataTemplateDataTemplate;
             if ((hook != null)) {
@@ -440,7 +440,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnContentTemplateChanged(oldContentTemplate, newContentTemplate);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanView>(this, "OnContentTemplateChanged");
         }
         
@@ -448,10 +448,10 @@ namespace DrariZo.Windows.View.Fakes
         /// Either selector may be null when a selector is first assigned or removed.
         /// </summary>
         protected override void OnContentTemplateSelectorChanged(global::System.Windows.Controls.DataTemplateSelector oldContentTemplateSelector, global::System.Windows.Controls.DataTemplateSelector newContentTemplateSelector) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> watsonDelegate = this.OnContentTemplateSelectorChanged;
-                observer.Enter(typeof(global::System.Windows.Controls.ContentControl), watsonDelegate, oldContentTemplateSelector, newContentTemplateSelector);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> self = this.OnContentTemplateSelectorChanged;
+                observer.Enter(typeof(global::System.Windows.Controls.ContentControl), self, oldContentTemplateSelector, newContentTemplateSelector);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> hook = OnContentTemplateSelectorChangedDataTemplateSelectorDataTemplateSelector;
             if ((hook != null)) {
@@ -462,7 +462,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnContentTemplateSelectorChanged(oldContentTemplateSelector, newContentTemplateSelector);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanView>(this, "OnContentTemplateSelectorChanged");
         }
         
@@ -471,10 +471,10 @@ namespace DrariZo.Windows.View.Fakes
         /// one never affects the other.
         /// </summary>
         protected override void OnContextMenuClosing(global::System.Windows.Controls.ContextMenuEventArgs e) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs> watsonDelegate = this.OnContextMenuClosing;
-                observer.Enter(typeof(global::System.Windows.FrameworkElement), watsonDelegate, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs> self = this.OnContextMenuClosing;
+                observer.Enter(typeof(global::System.Windows.FrameworkElement), self, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs> hook = OnContextMenuClosingContextMenuEventArgs;
             if ((hook != null)) {
@@ -485,7 +485,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnContextMenuClosing(e);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanView>(this, "OnContextMenuClosing");
         }
         
@@ -494,10 +494,10 @@ namespace DrariZo.Windows.View.Fakes
         /// menu still opens then depends on how the hook treats the event arguments.
         /// </summary>
         protected override void OnContextMenuOpening(global::System.Windows.Controls.ContextMenuEventArgs e) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs> watsonDelegate = this.OnContextMenuOpening;
-                observer.Enter(typeof(global::System.Windows.FrameworkElement), watsonDelegate, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs> self = this.OnContextMenuOpening;
+                observer.Enter(typeof(global::System.Windows.FrameworkElement), self, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs> hook = OnContextMenuOpeningContextMenuEventArgs;
             if ((hook != null)) {
@@ -508,7 +508,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnContextMenuOpening(e);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanView>(this, "OnContextMenuOpening");
         }
         
@@ -518,10 +518,10 @@ namespace DrariZo.Windows.View.Fakes
         /// automation peer.
         /// </summary>
         protected override global::System.Windows.Automation.Peers.AutomationPeer OnCreateAutomationPeer() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Automation.Peers.AutomationPeer> watsonDelegate = this.OnCreateAutomationPeer;
-                observer.Enter(typeof(global::System.Windows.Controls.UserControl), watsonDelegate);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Automation.Peers.AutomationPeer> self = this.OnCreateAutomationPeer;
+                observer.Enter(typeof(global::System.Windows.Controls.UserControl), self);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Automation.Peers.AutomationPeer> hook = OnCreateAutomationPeer01;
             if ((hook != null)) {
@@ -530,7 +530,7 @@ namespace DrariZo.Windows.View.Fakes
             if (___callBase) {
                 return base.OnCreateAutomationPeer();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             return behavior.Result<global::DrariZo.Windows.View.Fakes.StubPlanView, global::System.Windows.Automation.Peers.AutomationPeer>(this, "OnCreateAutomationPeer");
         }
         
@@ -540,10 +540,10 @@ namespace DrariZo.Windows.View.Fakes
         /// separately.
         /// </summary>
         protected override void OnDragEnter(global::System.Windows.DragEventArgs e) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> watsonDelegate = this.OnDragEnter;
-                observer.Enter(typeof(global::System.Windows.UIElement), watsonDelegate, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> self = this.OnDragEnter;
+                observer.Enter(typeof(global::System.Windows.UIElement), self, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> hook = OnDragEnterDragEventArgs;
             if ((hook != null)) {
@@ -554,15 +554,15 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnDragEnter(e);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanView>(this, "OnDragEnter");
         }
         
         protected override void OnDragLeave(global::System.Windows.DragEventArgs e) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> watsonDelegate = this.OnDragLeave;
-                observer.Enter(typeof(global::System.Windows.UIElement), watsonDelegate, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> self = this.OnDragLeave;
+                observer.Enter(typeof(global::System.Windows.UIElement), self, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> hook = OnDragLeaveDragEventArgs;
             if ((hook != null)) {
@@ -573,7 +573,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnDragLeave(e);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanView>(this, "OnDragLeave");
         }
         
@@ -582,10 +582,10 @@ namespace DrariZo.Windows.View.Fakes
         /// per event, not one per drag.
         /// </summary>
         protected override void OnDragOver(global::System.Windows.DragEventArgs e) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> watsonDelegate = this.OnDragOver;
-                observer.Enter(typeof(global::System.Windows.UIElement), watsonDelegate, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> self = this.OnDragOver;
+                observer.Enter(typeof(global::System.Windows.UIElement), self, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> hook = OnDragOverDragEventArgs;
             if ((hook != null)) {
@@ -596,7 +596,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnDragOver(e);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanView>(this, "OnDragOver");
         }
         
@@ -605,10 +605,10 @@ namespace DrariZo.Windows.View.Fakes
         /// on the plan must come from the hook itself.
         /// </summary>
         protected override void OnDrop(global::System.Windows.DragEventArgs e) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> watsonDelegate = this.OnDrop;
-                observer.Enter(typeof(global::System.Windows.UIElement), watsonDelegate, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> self = this.OnDrop;
+                observer.Enter(typeof(global::System.Windows.UIElement), self, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> hook = OnDropDragEventArgs;
             if ((hook != null)) {
@@ -619,7 +619,7 @@ namespace DrariZo.Windows.View.Fakes
                 base.OnDrop(e);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             // Reached only when no drop hook is set and call-base is off. The configured behavior
             // then decides whether the drop silently does nothing or fails.
             behavior.VoidResult<StubPlanView>(this, "OnDrop");

@@ -117,7 +117,7 @@ namespace DrariZo.Windows.ViewModel.Fakes
         /// <summary>Calls the stub of Init()</summary>
         public override void Init()
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action action = this.Init;
@@ -134,14 +134,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.Init();
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubFileViewModel>(this, "Init");
         }
 
         /// <summary>Calls the stub of Cleanup()</summary>
         public override void Cleanup()
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action action = this.Cleanup;
@@ -158,14 +158,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.Cleanup();
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubFileViewModel>(this, "Cleanup");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged(string propertyName)</summary>
         public override void RaisePropertyChanged(string propertyName)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<string> action = this.RaisePropertyChanged;
@@ -182,14 +182,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.RaisePropertyChanged(propertyName);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubFileViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged&lt;T&gt;(Expression&lt;Func&lt;T&gt;&gt; propertyExpression)</summary>
         public override void RaisePropertyChanged<T>(System.Linq.Expressions.Expression<System.Func<T>> propertyExpression)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<T>>> action = this.RaisePropertyChanged<T>;
@@ -206,14 +206,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.RaisePropertyChanged<T>(propertyExpression);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubFileViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged&lt;T&gt;(string propertyName, T oldValue, T newValue, bool broadcast)</summary>
         public override void RaisePropertyChanged<T>(string propertyName, T oldValue, T newValue, bool broadcast)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<string, T, T, bool> action = this.RaisePropertyChanged<T>;
@@ -230,14 +230,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.RaisePropertyChanged<T>(propertyName, oldValue, newValue, broadcast);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubFileViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged&lt;T&gt;(Expression&lt;Func&lt;T&gt;&gt; propertyExpression, T oldValue, T newValue, bool broadcast)</summary>
         public override void RaisePropertyChanged<T>(System.Linq.Expressions.Expression<System.Func<T>> propertyExpression, T oldValue, T newValue, bool broadcast)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<T>>, T, T, bool> action = this.RaisePropertyChanged<T>;
@@ -254,14 +254,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.RaisePropertyChanged<T>(propertyExpression, oldValue, newValue, broadcast);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubFileViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of Broadcast&lt;T&gt;(T oldValue, T newValue, string propertyName)</summary>
         protected override void Broadcast<T>(T oldValue, T newValue, string propertyName)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<T, T, string> action = this.Broadcast<T>;
@@ -278,7 +278,7 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.Broadcast<T>(oldValue, newValue, propertyName);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubFileViewModel>(this, "Broadcast");
         }
     }

@@ -74,7 +74,7 @@ namespace DrariZo.Windows.ViewModel.Fakes
         {
             // The behavior is read through IStub so a null instance behavior resolves to the
             // current default, as in InstanceBehavior.
-            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior stubBehavior = this.InstanceBehavior;
             MainViewModel.MainNavigation result;
             // Binding only happens when neither accessor is stubbed, CallBase is off and the
             // behavior offers a value, so a test's own delegates and real base calls are never
@@ -137,27 +137,27 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 // This runs on every access so a behavior configured after construction still gets
                 // a backing field on the first read.
                 this.AttachBackingFieldToScreen();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<MainViewModel.MainNavigation> observed_value;
+                IStubObserver observer = this.InstanceObserver;
+                FakesDelegates.Func<MainViewModel.MainNavigation> self;
                 if (observer != null)
                 {
                     // The bound delegate is built only for the observer, which records the call
                     // before any stub, base or behavior result is chosen.
-                    observed_value = (FakesDelegates.Func<MainViewModel.MainNavigation>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<MainViewModel.MainNavigation>), this, typeof(MainViewModel), "Screen", true, typeof(MainViewModel.MainNavigation));
-                    observer.Enter(typeof(MainViewModel), observed_value);
+                    self = (FakesDelegates.Func<MainViewModel.MainNavigation>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<MainViewModel.MainNavigation>), this, typeof(MainViewModel), "Screen", true, typeof(MainViewModel.MainNavigation));
+                    observer.Enter(typeof(MainViewModel), self);
                 }
                 // Order is fixed: an explicit delegate wins over CallBase, and CallBase wins over
                 // the instance behavior.
-                FakesDelegates.Func<MainViewModel.MainNavigation> subject = this.ScreenGet;
-                if (subject != null)
+                FakesDelegates.Func<MainViewModel.MainNavigation> stub = this.ScreenGet;
+                if (stub != null)
                 {
-                    return subject();
+                    return stub();
                 }
                 if (this.___callBase)
                 {
                     return base.Screen;
                 }
-                IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+                IStubBehavior stubBehavior = this.InstanceBehavior;
                 // Reached only with no getter delegate and CallBase off; the behavior decides the
                 // result, which may be a default value or an exception.
                 return stubBehavior.Result<StubMainViewModel, MainViewModel.MainNavigation>(this, "get_Screen");
@@ -167,21 +167,21 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 // Attaching before the set means that under a value-giving behavior the write goes
                 // into the holder instead of reaching the behavior's VoidResult.
                 this.AttachBackingFieldToScreen();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<MainViewModel.MainNavigation> observed_value;
+                IStubObserver observer = this.InstanceObserver;
+                FakesDelegates.Action<MainViewModel.MainNavigation> self;
                 if (observer != null)
                 {
-                    observed_value = (FakesDelegates.Action<MainViewModel.MainNavigation>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<MainViewModel.MainNavigation>), this, typeof(MainViewModel), "Screen", false, typeof(MainViewModel.MainNavigation));
+                    self = (FakesDelegates.Action<MainViewModel.MainNavigation>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<MainViewModel.MainNavigation>), this, typeof(MainViewModel), "Screen", false, typeof(MainViewModel.MainNavigation));
                     // The new value is passed to the observer so recorded calls show what was
                     // assigned.
-                    observer.Enter(typeof(MainViewModel), observed_value, value);
+                    observer.Enter(typeof(MainViewModel), self, value);
                 }
                 // Returns right after the delegate so neither the base setter nor the behavior
                 // runs as well.
-                FakesDelegates.Action<MainViewModel.MainNavigation> subject = this.ScreenSetMainViewModelMainNavigation;
-                if (subject != null)
+                FakesDelegates.Action<MainViewModel.MainNavigation> stub = this.ScreenSetMainViewModelMainNavigation;
+                if (stub != null)
                 {
-                    subject(value);
+                    stub(value);
                     return;
                 }
                 if (this.___callBase)
@@ -189,7 +189,7 @@ namespace DrariZo.Windows.ViewModel.Fakes
                     base.Screen = value;
                     return;
                 }
-                IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+                IStubBehavior stubBehavior = this.InstanceBehavior;
                 // Reached only with no setter delegate and CallBase off, so the write is left to
                 // the behavior and no value is stored here.
                 stubBehavior.VoidResult<StubMainViewModel>(this, "set_Screen");
@@ -201,7 +201,7 @@ namespace DrariZo.Windows.ViewModel.Fakes
         /// <summary>Calls the stub of Init()</summary>
         public override void Init()
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action action = this.Init;
@@ -218,14 +218,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.Init();
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainViewModel>(this, "Init");
         }
 
         /// <summary>Calls the stub of Cleanup()</summary>
         public override void Cleanup()
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action action = this.Cleanup;
@@ -242,14 +242,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.Cleanup();
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainViewModel>(this, "Cleanup");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged(string propertyName)</summary>
         public override void RaisePropertyChanged(string propertyName)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<string> action = this.RaisePropertyChanged;
@@ -266,14 +266,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.RaisePropertyChanged(propertyName);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged&lt;T&gt;(Expression&lt;Func&lt;T&gt;&gt; propertyExpression)</summary>
         public override void RaisePropertyChanged<T>(System.Linq.Expressions.Expression<System.Func<T>> propertyExpression)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<T>>> action = this.RaisePropertyChanged<T>;
@@ -290,14 +290,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.RaisePropertyChanged<T>(propertyExpression);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged&lt;T&gt;(string propertyName, T oldValue, T newValue, bool broadcast)</summary>
         public override void RaisePropertyChanged<T>(string propertyName, T oldValue, T newValue, bool broadcast)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<string, T, T, bool> action = this.RaisePropertyChanged<T>;
@@ -314,14 +314,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.RaisePropertyChanged<T>(propertyName, oldValue, newValue, broadcast);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged&lt;T&gt;(Expression&lt;Func&lt;T&gt;&gt; propertyExpression, T oldValue, T newValue, bool broadcast)</summary>
         public override void RaisePropertyChanged<T>(System.Linq.Expressions.Expression<System.Func<T>> propertyExpression, T oldValue, T newValue, bool broadcast)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<T>>, T, T, bool> action = this.RaisePropertyChanged<T>;
@@ -338,14 +338,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.RaisePropertyChanged<T>(propertyExpression, oldValue, newValue, broadcast);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of Broadcast&lt;T&gt;(T oldValue, T newValue, string propertyName)</summary>
         protected override void Broadcast<T>(T oldValue, T newValue, string propertyName)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<T, T, string> action = this.Broadcast<T>;
@@ -362,7 +362,7 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.Broadcast<T>(oldValue, newValue, propertyName);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMainViewModel>(this, "Broadcast");
         }
     }

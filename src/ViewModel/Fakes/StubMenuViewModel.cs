@@ -46,7 +46,7 @@ namespace DrariZo.Windows.ViewModel.Fakes
         {
             // Runs on every get and set, but attaches at most once, because after the first attach
             // ExitCommandGet is no longer null.
-            var behavior = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             ICommand value;
             // Only when no getter or setter delegate is set and CallBase is off does a value from
             // the behavior get captured; a delegate set by the test always takes priority over the
@@ -71,7 +71,7 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 AttachBackingFieldToExitCommand();
                 // The observer is told about the call before any stub, base or behavior runs, so a
                 // call is recorded even if the handler that follows throws.
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     var self = (FakesDelegates.Func<ICommand>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ICommand>), this, typeof(MenuViewModel), "ExitCommand", true, typeof(ICommand));
@@ -89,7 +89,7 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 {
                     return base.ExitCommand;
                 }
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 // With no delegate and CallBase off, the result depends on the behavior, which may
                 // return a default value or throw.
                 return behavior.Result<StubMenuViewModel, ICommand>(this, "get_ExitCommand");
@@ -97,7 +97,7 @@ namespace DrariZo.Windows.ViewModel.Fakes
             set
             {
                 AttachBackingFieldToExitCommand();
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     var self = (FakesDelegates.Action<ICommand>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ICommand>), this, typeof(MenuViewModel), "ExitCommand", false, typeof(ICommand));
@@ -116,7 +116,7 @@ namespace DrariZo.Windows.ViewModel.Fakes
                     base.ExitCommand = value;
                     return;
                 }
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuViewModel>(this, "set_ExitCommand");
             }
         }
@@ -136,7 +136,7 @@ namespace DrariZo.Windows.ViewModel.Fakes
         /// </summary>
         public void AttachBackingFieldToFileCommand()
         {
-            var behavior = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             ICommand value;
             // Same rule as for ExitCommand: the behavior is asked for a value only while no
             // FileCommand delegate is set and CallBase is off.
@@ -158,7 +158,7 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 // Reads and writes follow the same order as ExitCommand: observer, then delegate,
                 // then base when CallBase is true, then behavior.
                 AttachBackingFieldToFileCommand();
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     var self = (FakesDelegates.Func<ICommand>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ICommand>), this, typeof(MenuViewModel), "FileCommand", true, typeof(ICommand));
@@ -173,13 +173,13 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 {
                     return base.FileCommand;
                 }
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 return behavior.Result<StubMenuViewModel, ICommand>(this, "get_FileCommand");
             }
             set
             {
                 AttachBackingFieldToFileCommand();
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     var self = (FakesDelegates.Action<ICommand>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ICommand>), this, typeof(MenuViewModel), "FileCommand", false, typeof(ICommand));
@@ -196,7 +196,7 @@ namespace DrariZo.Windows.ViewModel.Fakes
                     base.FileCommand = value;
                     return;
                 }
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuViewModel>(this, "set_FileCommand");
             }
         }
@@ -221,7 +221,7 @@ namespace DrariZo.Windows.ViewModel.Fakes
         /// </summary>
         public void AttachBackingFieldToPlanCommand()
         {
-            var behavior = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             ICommand value;
             // Same rule as for ExitCommand: the behavior is asked for a value only while both
             // PlanCommand delegates are null and CallBase is off.
@@ -243,7 +243,7 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 // Reads and writes follow the same order as ExitCommand: observer, then delegate,
                 // then base when CallBase is true, then behavior.
                 AttachBackingFieldToPlanCommand();
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     var self = (FakesDelegates.Func<ICommand>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ICommand>), this, typeof(MenuViewModel), "PlanCommand", true, typeof(ICommand));
@@ -258,13 +258,13 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 {
                     return base.PlanCommand;
                 }
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 return behavior.Result<StubMenuViewModel, ICommand>(this, "get_PlanCommand");
             }
             set
             {
                 AttachBackingFieldToPlanCommand();
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     var self = (FakesDelegates.Action<ICommand>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ICommand>), this, typeof(MenuViewModel), "PlanCommand", false, typeof(ICommand));
@@ -281,7 +281,7 @@ namespace DrariZo.Windows.ViewModel.Fakes
                     base.PlanCommand = value;
                     return;
                 }
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 behavior.VoidResult<StubMenuViewModel>(this, "set_PlanCommand");
             }
         }
@@ -426,7 +426,7 @@ namespace DrariZo.Windows.ViewModel.Fakes
         /// <summary>Calls the stub of Init()</summary>
         public override void Init()
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action action = this.Init;
@@ -443,14 +443,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.Init();
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMenuViewModel>(this, "Init");
         }
 
         /// <summary>Calls the stub of Cleanup()</summary>
         public override void Cleanup()
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action action = this.Cleanup;
@@ -467,14 +467,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.Cleanup();
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMenuViewModel>(this, "Cleanup");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged(string propertyName)</summary>
         public override void RaisePropertyChanged(string propertyName)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<string> action = this.RaisePropertyChanged;
@@ -491,14 +491,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.RaisePropertyChanged(propertyName);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMenuViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged&lt;T&gt;(Expression&lt;Func&lt;T&gt;&gt; propertyExpression)</summary>
         public override void RaisePropertyChanged<T>(System.Linq.Expressions.Expression<System.Func<T>> propertyExpression)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<T>>> action = this.RaisePropertyChanged<T>;
@@ -515,14 +515,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.RaisePropertyChanged<T>(propertyExpression);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMenuViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged&lt;T&gt;(string propertyName, T oldValue, T newValue, bool broadcast)</summary>
         public override void RaisePropertyChanged<T>(string propertyName, T oldValue, T newValue, bool broadcast)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<string, T, T, bool> action = this.RaisePropertyChanged<T>;
@@ -539,14 +539,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.RaisePropertyChanged<T>(propertyName, oldValue, newValue, broadcast);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMenuViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged&lt;T&gt;(Expression&lt;Func&lt;T&gt;&gt; propertyExpression, T oldValue, T newValue, bool broadcast)</summary>
         public override void RaisePropertyChanged<T>(System.Linq.Expressions.Expression<System.Func<T>> propertyExpression, T oldValue, T newValue, bool broadcast)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<T>>, T, T, bool> action = this.RaisePropertyChanged<T>;
@@ -563,14 +563,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.RaisePropertyChanged<T>(propertyExpression, oldValue, newValue, broadcast);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMenuViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of Broadcast&lt;T&gt;(T oldValue, T newValue, string propertyName)</summary>
         protected override void Broadcast<T>(T oldValue, T newValue, string propertyName)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<T, T, string> action = this.Broadcast<T>;
@@ -587,7 +587,7 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.Broadcast<T>(oldValue, newValue, propertyName);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubMenuViewModel>(this, "Broadcast");
         }
     }

@@ -33,25 +33,25 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 // behavior holds is turned into get and set delegates before the getter picks its
                 // path.
                 this.AttachBackingFieldToAddWallCommand();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<global::System.Windows.Input.ICommand> value;
+                IStubObserver observer = this.InstanceObserver;
+                FakesDelegates.Func<global::System.Windows.Input.ICommand> self;
                 if ((object)observer != null)
                 {
                     // The observer is called only when one is set; it is given a delegate bound to
                     // the getter, so a recorded call can point back to this property.
-                    value = (FakesDelegates.Func<global::System.Windows.Input.ICommand>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Windows.Input.ICommand>), this, typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), "AddWallCommand", true, typeof(global::System.Windows.Input.ICommand));
-                    observer.Enter(typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), value);
+                    self = (FakesDelegates.Func<global::System.Windows.Input.ICommand>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Windows.Input.ICommand>), this, typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), "AddWallCommand", true, typeof(global::System.Windows.Input.ICommand));
+                    observer.Enter(typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), self);
                 }
                 // Order of precedence: a test delegate wins, then the base getter when CallBase is
                 // true, then the instance behavior.
-                FakesDelegates.Func<global::System.Windows.Input.ICommand> behaved = this.AddWallCommandGet;
-                if (behaved != null)
-                    return behaved();
+                FakesDelegates.Func<global::System.Windows.Input.ICommand> stub = this.AddWallCommandGet;
+                if (stub != null)
+                    return stub();
                 else if (this.___callBase)
                     return base.AddWallCommand;
                 else
                 {
-                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    IStubBehavior behavior = this.InstanceBehavior;
                     // With no delegate and CallBase false, the instance behavior decides the
                     // result by the accessor's name "get_AddWallCommand", and may return a default
                     // or throw.
@@ -63,26 +63,26 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 // Attaching here too means a set made before any get still lands in the shared
                 // value holder, so a later get returns the value that was set.
                 this.AttachBackingFieldToAddWallCommand();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<global::System.Windows.Input.ICommand> value0;
+                IStubObserver observer = this.InstanceObserver;
+                FakesDelegates.Action<global::System.Windows.Input.ICommand> self;
                 if ((object)observer != null)
                 {
-                    value0 = (FakesDelegates.Action<global::System.Windows.Input.ICommand>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Windows.Input.ICommand>), this, typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), "AddWallCommand", false, typeof(global::System.Windows.Input.ICommand));
+                    self = (FakesDelegates.Action<global::System.Windows.Input.ICommand>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Windows.Input.ICommand>), this, typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), "AddWallCommand", false, typeof(global::System.Windows.Input.ICommand));
                     // The setter's observer entry also carries the incoming value, so a recorder
                     // sees what was assigned.
-                    observer.Enter(typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), value0, value);
+                    observer.Enter(typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), self, value);
                 }
-                FakesDelegates.Action<global::System.Windows.Input.ICommand> behaved0 = this.AddWallCommandSetICommand;
-                if (behaved0 != null)
-                    behaved0(value);
+                FakesDelegates.Action<global::System.Windows.Input.ICommand> stub = this.AddWallCommandSetICommand;
+                if (stub != null)
+                    stub(value);
                 else if (this.___callBase)
                     base.AddWallCommand = value;
                 else
                 {
-                    IStubBehavior behavior0 = ((IStub)this).InstanceBehavior;
+                    IStubBehavior behavior = this.InstanceBehavior;
                     // With no delegate and no CallBase, the behavior handles the set by name and
                     // may ignore it or throw.
-                    behavior0.VoidResult<StubPlanViewModel>(this, "set_AddWallCommand");
+                    behavior.VoidResult<StubPlanViewModel>(this, "set_AddWallCommand");
                 }
             }
         }
@@ -91,16 +91,16 @@ namespace DrariZo.Windows.ViewModel.Fakes
         /// </summary>
         public void AttachBackingFieldToAddWallCommand()
         {
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            global::System.Windows.Input.ICommand addwallcommandValue;
+            IStubBehavior behavior = this.InstanceBehavior;
+            global::System.Windows.Input.ICommand addWallCommandValue;
             // Attaches only once and only when the test has set neither delegate, CallBase is off,
             // and the behavior can supply a value. A delegate the test set itself is never
             // replaced.
-            if ((((object)this.AddWallCommandGet == null) && ((object)this.AddWallCommandSetICommand == null)) && ((this.___callBase == false) && behavior.TryGetValue<global::System.Windows.Input.ICommand>(this, out addwallcommandValue)))
+            if ((((object)this.AddWallCommandGet == null) && ((object)this.AddWallCommandSetICommand == null)) && ((this.___callBase == false) && behavior.TryGetValue<global::System.Windows.Input.ICommand>(this, out addWallCommandValue)))
             {
                 // The getter and setter share one holder, so a set value is seen by every later
                 // get, like a field.
-                StubValueHolder<global::System.Windows.Input.ICommand> holder = new StubValueHolder<global::System.Windows.Input.ICommand>(addwallcommandValue);
+                StubValueHolder<global::System.Windows.Input.ICommand> holder = new StubValueHolder<global::System.Windows.Input.ICommand>(addWallCommandValue);
                 this.AddWallCommandGet = holder.GetGetter();
                 this.AddWallCommandSetICommand = holder.GetSetter();
             }
@@ -110,13 +110,13 @@ namespace DrariZo.Windows.ViewModel.Fakes
         /// </summary>
         public void AttachBackingFieldToDownPlanCommand()
         {
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            global::System.Windows.Input.ICommand downplancommandValue;
+            IStubBehavior behavior = this.InstanceBehavior;
+            global::System.Windows.Input.ICommand downPlanCommandValue;
             // Same rule as for AddWallCommand: both delegates must be null, CallBase off, and the
             // behavior must supply a value.
-            if ((((object)this.DownPlanCommandGet == null) && ((object)this.DownPlanCommandSetICommand == null)) && ((this.___callBase == false) && behavior.TryGetValue<global::System.Windows.Input.ICommand>(this, out downplancommandValue)))
+            if ((((object)this.DownPlanCommandGet == null) && ((object)this.DownPlanCommandSetICommand == null)) && ((this.___callBase == false) && behavior.TryGetValue<global::System.Windows.Input.ICommand>(this, out downPlanCommandValue)))
             {
-                StubValueHolder<global::System.Windows.Input.ICommand> holder = new StubValueHolder<global::System.Windows.Input.ICommand>(downplancommandValue);
+                StubValueHolder<global::System.Windows.Input.ICommand> holder = new StubValueHolder<global::System.Windows.Input.ICommand>(downPlanCommandValue);
                 this.DownPlanCommandGet = holder.GetGetter();
                 this.DownPlanCommandSetICommand = holder.GetSetter();
             }
@@ -126,13 +126,13 @@ namespace DrariZo.Windows.ViewModel.Fakes
         /// </summary>
         public void AttachBackingFieldToPreviewWallCommand()
         {
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            global::System.Windows.Input.ICommand previewwallcommandValue;
+            IStubBehavior behavior = this.InstanceBehavior;
+            global::System.Windows.Input.ICommand previewWallCommandValue;
             // Same rule as for AddWallCommand: both delegates must be null, CallBase off, and the
             // behavior must supply a value.
-            if ((((object)this.PreviewWallCommandGet == null) && ((object)this.PreviewWallCommandSetICommand == null)) && ((this.___callBase == false) && behavior.TryGetValue<global::System.Windows.Input.ICommand>(this, out previewwallcommandValue)))
+            if ((((object)this.PreviewWallCommandGet == null) && ((object)this.PreviewWallCommandSetICommand == null)) && ((this.___callBase == false) && behavior.TryGetValue<global::System.Windows.Input.ICommand>(this, out previewWallCommandValue)))
             {
-                StubValueHolder<global::System.Windows.Input.ICommand> holder = new StubValueHolder<global::System.Windows.Input.ICommand>(previewwallcommandValue);
+                StubValueHolder<global::System.Windows.Input.ICommand> holder = new StubValueHolder<global::System.Windows.Input.ICommand>(previewWallCommandValue);
                 this.PreviewWallCommandGet = holder.GetGetter();
                 this.PreviewWallCommandSetICommand = holder.GetSetter();
             }
@@ -142,13 +142,13 @@ namespace DrariZo.Windows.ViewModel.Fakes
         /// </summary>
         public void AttachBackingFieldToUpPlanCommand()
         {
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            global::System.Windows.Input.ICommand upplancommandValue;
+            IStubBehavior behavior = this.InstanceBehavior;
+            global::System.Windows.Input.ICommand upPlanCommandValue;
             // Same rule as for AddWallCommand: both delegates must be null, CallBase off, and the
             // behavior must supply a value.
-            if ((((object)this.UpPlanCommandGet == null) && ((object)this.UpPlanCommandSetICommand == null)) && ((this.___callBase == false) && behavior.TryGetValue<global::System.Windows.Input.ICommand>(this, out upplancommandValue)))
+            if ((((object)this.UpPlanCommandGet == null) && ((object)this.UpPlanCommandSetICommand == null)) && ((this.___callBase == false) && behavior.TryGetValue<global::System.Windows.Input.ICommand>(this, out upPlanCommandValue)))
             {
-                StubValueHolder<global::System.Windows.Input.ICommand> holder = new StubValueHolder<global::System.Windows.Input.ICommand>(upplancommandValue);
+                StubValueHolder<global::System.Windows.Input.ICommand> holder = new StubValueHolder<global::System.Windows.Input.ICommand>(upPlanCommandValue);
                 this.UpPlanCommandGet = holder.GetGetter();
                 this.UpPlanCommandSetICommand = holder.GetSetter();
             }
@@ -189,21 +189,21 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 // Same precedence as AddWallCommand: delegate, then base when CallBase is set,
                 // then instance behavior.
                 this.AttachBackingFieldToDownPlanCommand();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<global::System.Windows.Input.ICommand> value;
+                IStubObserver observer = this.InstanceObserver;
+                FakesDelegates.Func<global::System.Windows.Input.ICommand> self;
                 if ((object)observer != null)
                 {
-                    value = (FakesDelegates.Func<global::System.Windows.Input.ICommand>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Windows.Input.ICommand>), this, typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), "DownPlanCommand", true, typeof(global::System.Windows.Input.ICommand));
-                    observer.Enter(typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), value);
+                    self = (FakesDelegates.Func<global::System.Windows.Input.ICommand>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Windows.Input.ICommand>), this, typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), "DownPlanCommand", true, typeof(global::System.Windows.Input.ICommand));
+                    observer.Enter(typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), self);
                 }
-                FakesDelegates.Func<global::System.Windows.Input.ICommand> behaved = this.DownPlanCommandGet;
-                if (behaved != null)
-                    return behaved();
+                FakesDelegates.Func<global::System.Windows.Input.ICommand> stub = this.DownPlanCommandGet;
+                if (stub != null)
+                    return stub();
                 else if (this.___callBase)
                     return base.DownPlanCommand;
                 else
                 {
-                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    IStubBehavior behavior = this.InstanceBehavior;
                     return behavior.Result<StubPlanViewModel, global::System.Windows.Input.ICommand>(this, "get_DownPlanCommand");
                 }
             }
@@ -212,22 +212,22 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 // Attaching before the set keeps get and set on one holder when the behavior
                 // provides a value.
                 this.AttachBackingFieldToDownPlanCommand();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<global::System.Windows.Input.ICommand> value0;
+                IStubObserver observer = this.InstanceObserver;
+                FakesDelegates.Action<global::System.Windows.Input.ICommand> self;
                 if ((object)observer != null)
                 {
-                    value0 = (FakesDelegates.Action<global::System.Windows.Input.ICommand>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Windows.Input.ICommand>), this, typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), "DownPlanCommand", false, typeof(global::System.Windows.Input.ICommand));
-                    observer.Enter(typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), value0, value);
+                    self = (FakesDelegates.Action<global::System.Windows.Input.ICommand>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Windows.Input.ICommand>), this, typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), "DownPlanCommand", false, typeof(global::System.Windows.Input.ICommand));
+                    observer.Enter(typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), self, value);
                 }
-                FakesDelegates.Action<global::System.Windows.Input.ICommand> behaved0 = this.DownPlanCommandSetICommand;
-                if (behaved0 != null)
-                    behaved0(value);
+                FakesDelegates.Action<global::System.Windows.Input.ICommand> stub = this.DownPlanCommandSetICommand;
+                if (stub != null)
+                    stub(value);
                 else if (this.___callBase)
                     base.DownPlanCommand = value;
                 else
                 {
-                    IStubBehavior behavior0 = ((IStub)this).InstanceBehavior;
-                    behavior0.VoidResult<StubPlanViewModel>(this, "set_DownPlanCommand");
+                    IStubBehavior behavior = this.InstanceBehavior;
+                    behavior.VoidResult<StubPlanViewModel>(this, "set_DownPlanCommand");
                 }
             }
         }
@@ -279,21 +279,21 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 // Same precedence as AddWallCommand: delegate, then base when CallBase is set,
                 // then instance behavior.
                 this.AttachBackingFieldToPreviewWallCommand();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<global::System.Windows.Input.ICommand> value;
+                IStubObserver observer = this.InstanceObserver;
+                FakesDelegates.Func<global::System.Windows.Input.ICommand> self;
                 if ((object)observer != null)
                 {
-                    value = (FakesDelegates.Func<global::System.Windows.Input.ICommand>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Windows.Input.ICommand>), this, typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), "PreviewWallCommand", true, typeof(global::System.Windows.Input.ICommand));
-                    observer.Enter(typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), value);
+                    self = (FakesDelegates.Func<global::System.Windows.Input.ICommand>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Windows.Input.ICommand>), this, typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), "PreviewWallCommand", true, typeof(global::System.Windows.Input.ICommand));
+                    observer.Enter(typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), self);
                 }
-                FakesDelegates.Func<global::System.Windows.Input.ICommand> behaved = this.PreviewWallCommandGet;
-                if (behaved != null)
-                    return behaved();
+                FakesDelegates.Func<global::System.Windows.Input.ICommand> stub = this.PreviewWallCommandGet;
+                if (stub != null)
+                    return stub();
                 else if (this.___callBase)
                     return base.PreviewWallCommand;
                 else
                 {
-                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    IStubBehavior behavior = this.InstanceBehavior;
                     return behavior.Result<StubPlanViewModel, global::System.Windows.Input.ICommand>(this, "get_PreviewWallCommand");
                 }
             }
@@ -302,22 +302,22 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 // Attaching before the set keeps get and set on one holder when the behavior
                 // provides a value.
                 this.AttachBackingFieldToPreviewWallCommand();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<global::System.Windows.Input.ICommand> value0;
+                IStubObserver observer = this.InstanceObserver;
+                FakesDelegates.Action<global::System.Windows.Input.ICommand> self;
                 if ((object)observer != null)
                 {
-                    value0 = (FakesDelegates.Action<global::System.Windows.Input.ICommand>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Windows.Input.ICommand>), this, typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), "PreviewWallCommand", false, typeof(global::System.Windows.Input.ICommand));
-                    observer.Enter(typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), value0, value);
+                    self = (FakesDelegates.Action<global::System.Windows.Input.ICommand>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Windows.Input.ICommand>), this, typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), "PreviewWallCommand", false, typeof(global::System.Windows.Input.ICommand));
+                    observer.Enter(typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), self, value);
                 }
-                FakesDelegates.Action<global::System.Windows.Input.ICommand> behaved0 = this.PreviewWallCommandSetICommand;
-                if (behaved0 != null)
-                    behaved0(value);
+                FakesDelegates.Action<global::System.Windows.Input.ICommand> stub = this.PreviewWallCommandSetICommand;
+                if (stub != null)
+                    stub(value);
                 else if (this.___callBase)
                     base.PreviewWallCommand = value;
                 else
                 {
-                    IStubBehavior behavior0 = ((IStub)this).InstanceBehavior;
-                    behavior0.VoidResult<StubPlanViewModel>(this, "set_PreviewWallCommand");
+                    IStubBehavior behavior = this.InstanceBehavior;
+                    behavior.VoidResult<StubPlanViewModel>(this, "set_PreviewWallCommand");
                 }
             }
         }
@@ -363,21 +363,21 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 // Same precedence as AddWallCommand: delegate, then base when CallBase is set,
                 // then instance behavior.
                 this.AttachBackingFieldToUpPlanCommand();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<global::System.Windows.Input.ICommand> value;
+                IStubObserver observer = this.InstanceObserver;
+                FakesDelegates.Func<global::System.Windows.Input.ICommand> self;
                 if ((object)observer != null)
                 {
-                    value = (FakesDelegates.Func<global::System.Windows.Input.ICommand>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Windows.Input.ICommand>), this, typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), "UpPlanCommand", true, typeof(global::System.Windows.Input.ICommand));
-                    observer.Enter(typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), value);
+                    self = (FakesDelegates.Func<global::System.Windows.Input.ICommand>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Windows.Input.ICommand>), this, typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), "UpPlanCommand", true, typeof(global::System.Windows.Input.ICommand));
+                    observer.Enter(typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), self);
                 }
-                FakesDelegates.Func<global::System.Windows.Input.ICommand> behaved = this.UpPlanCommandGet;
-                if (behaved != null)
-                    return behaved();
+                FakesDelegates.Func<global::System.Windows.Input.ICommand> stub = this.UpPlanCommandGet;
+                if (stub != null)
+                    return stub();
                 else if (this.___callBase)
                     return base.UpPlanCommand;
                 else
                 {
-                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    IStubBehavior behavior = this.InstanceBehavior;
                     return behavior.Result<StubPlanViewModel, global::System.Windows.Input.ICommand>(this, "get_UpPlanCommand");
                 }
             }
@@ -386,22 +386,22 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 // Attaching before the set keeps get and set on one holder when the behavior
                 // provides a value.
                 this.AttachBackingFieldToUpPlanCommand();
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<global::System.Windows.Input.ICommand> value0;
+                IStubObserver observer = this.InstanceObserver;
+                FakesDelegates.Action<global::System.Windows.Input.ICommand> self;
                 if ((object)observer != null)
                 {
-                    value0 = (FakesDelegates.Action<global::System.Windows.Input.ICommand>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Windows.Input.ICommand>), this, typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), "UpPlanCommand", false, typeof(global::System.Windows.Input.ICommand));
-                    observer.Enter(typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), value0, value);
+                    self = (FakesDelegates.Action<global::System.Windows.Input.ICommand>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Windows.Input.ICommand>), this, typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), "UpPlanCommand", false, typeof(global::System.Windows.Input.ICommand));
+                    observer.Enter(typeof(global::DrariZo.Windows.ViewModel.PlanViewModel), self, value);
                 }
-                FakesDelegates.Action<global::System.Windows.Input.ICommand> behaved0 = this.UpPlanCommandSetICommand;
-                if (behaved0 != null)
-                    behaved0(value);
+                FakesDelegates.Action<global::System.Windows.Input.ICommand> stub = this.UpPlanCommandSetICommand;
+                if (stub != null)
+                    stub(value);
                 else if (this.___callBase)
                     base.UpPlanCommand = value;
                 else
                 {
-                    IStubBehavior behavior0 = ((IStub)this).InstanceBehavior;
-                    behavior0.VoidResult<StubPlanViewModel>(this, "set_UpPlanCommand");
+                    IStubBehavior behavior = this.InstanceBehavior;
+                    behavior.VoidResult<StubPlanViewModel>(this, "set_UpPlanCommand");
                 }
             }
         }
@@ -488,7 +488,7 @@ namespace DrariZo.Windows.ViewModel.Fakes
         /// <summary>Calls the stub of Init()</summary>
         public override void Init()
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action action = this.Init;
@@ -505,14 +505,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.Init();
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanViewModel>(this, "Init");
         }
 
         /// <summary>Calls the stub of Cleanup()</summary>
         public override void Cleanup()
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action action = this.Cleanup;
@@ -529,14 +529,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.Cleanup();
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanViewModel>(this, "Cleanup");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged(string propertyName)</summary>
         public override void RaisePropertyChanged(string propertyName)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<string> action = this.RaisePropertyChanged;
@@ -553,14 +553,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.RaisePropertyChanged(propertyName);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged&lt;T&gt;(Expression&lt;Func&lt;T&gt;&gt; propertyExpression)</summary>
         public override void RaisePropertyChanged<T>(System.Linq.Expressions.Expression<System.Func<T>> propertyExpression)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<T>>> action = this.RaisePropertyChanged<T>;
@@ -577,14 +577,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.RaisePropertyChanged<T>(propertyExpression);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged&lt;T&gt;(string propertyName, T oldValue, T newValue, bool broadcast)</summary>
         public override void RaisePropertyChanged<T>(string propertyName, T oldValue, T newValue, bool broadcast)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<string, T, T, bool> action = this.RaisePropertyChanged<T>;
@@ -601,14 +601,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.RaisePropertyChanged<T>(propertyName, oldValue, newValue, broadcast);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged&lt;T&gt;(Expression&lt;Func&lt;T&gt;&gt; propertyExpression, T oldValue, T newValue, bool broadcast)</summary>
         public override void RaisePropertyChanged<T>(System.Linq.Expressions.Expression<System.Func<T>> propertyExpression, T oldValue, T newValue, bool broadcast)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<T>>, T, T, bool> action = this.RaisePropertyChanged<T>;
@@ -625,14 +625,14 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.RaisePropertyChanged<T>(propertyExpression, oldValue, newValue, broadcast);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of Broadcast&lt;T&gt;(T oldValue, T newValue, string propertyName)</summary>
         protected override void Broadcast<T>(T oldValue, T newValue, string propertyName)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<T, T, string> action = this.Broadcast<T>;
@@ -649,7 +649,7 @@ namespace DrariZo.Windows.ViewModel.Fakes
                 base.Broadcast<T>(oldValue, newValue, propertyName);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanViewModel>(this, "Broadcast");
         }
     }

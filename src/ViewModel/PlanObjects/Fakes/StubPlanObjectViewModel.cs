@@ -117,7 +117,7 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
             get {
                 // The observer is read first so that a call can be recorded before any delegate
                 // runs.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = this.InstanceObserver;
                 if ((stubObserver != null)) {
                     // BindProperty wraps the PlanObject getter in a delegate that the observer can
                     // record and invoke.
@@ -132,7 +132,7 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                     // The delegate's value is returned as is, including null.
                     return func();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 // With no delegate set, the instance behavior decides the result, for example a
                 // default value or an exception.
                 return stubBehavior.Result<StubPlanObjectViewModel, DrariZo.Windows.Model.PlanObject>(this, "get_PlanObject");
@@ -171,7 +171,7 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
             get {
                 // The observer is read first so that the call is recorded before the getter's
                 // value is chosen.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = this.InstanceObserver;
                 if ((stubObserver != null)) {
                     // This wraps the SelectedGeometry getter so the observer can see and replay
                     // the call.
@@ -187,7 +187,7 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                 }
                 // With no delegate set, the instance behavior supplies the result in the same way
                 // as for PlanObject.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = this.InstanceBehavior;
                 return stubBehavior.Result<StubPlanObjectViewModel, System.Windows.Media.PathGeometry>(this, "get_SelectedGeometry");
             }
         }
@@ -213,7 +213,7 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
         /// <summary>Calls the stub of Init()</summary>
         public override void Init()
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action action = this.Init;
@@ -230,14 +230,14 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                 base.Init();
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanObjectViewModel>(this, "Init");
         }
 
         /// <summary>Calls the stub of Cleanup()</summary>
         public override void Cleanup()
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action action = this.Cleanup;
@@ -254,14 +254,14 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                 base.Cleanup();
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanObjectViewModel>(this, "Cleanup");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged(string propertyName)</summary>
         public override void RaisePropertyChanged(string propertyName)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<string> action = this.RaisePropertyChanged;
@@ -278,14 +278,14 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                 base.RaisePropertyChanged(propertyName);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanObjectViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged&lt;T&gt;(Expression&lt;Func&lt;T&gt;&gt; propertyExpression)</summary>
         public override void RaisePropertyChanged<T>(System.Linq.Expressions.Expression<System.Func<T>> propertyExpression)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<T>>> action = this.RaisePropertyChanged<T>;
@@ -302,14 +302,14 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                 base.RaisePropertyChanged<T>(propertyExpression);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanObjectViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged&lt;T&gt;(string propertyName, T oldValue, T newValue, bool broadcast)</summary>
         public override void RaisePropertyChanged<T>(string propertyName, T oldValue, T newValue, bool broadcast)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<string, T, T, bool> action = this.RaisePropertyChanged<T>;
@@ -326,14 +326,14 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                 base.RaisePropertyChanged<T>(propertyName, oldValue, newValue, broadcast);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanObjectViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged&lt;T&gt;(Expression&lt;Func&lt;T&gt;&gt; propertyExpression, T oldValue, T newValue, bool broadcast)</summary>
         public override void RaisePropertyChanged<T>(System.Linq.Expressions.Expression<System.Func<T>> propertyExpression, T oldValue, T newValue, bool broadcast)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<T>>, T, T, bool> action = this.RaisePropertyChanged<T>;
@@ -350,14 +350,14 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                 base.RaisePropertyChanged<T>(propertyExpression, oldValue, newValue, broadcast);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanObjectViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of Broadcast&lt;T&gt;(T oldValue, T newValue, string propertyName)</summary>
         protected override void Broadcast<T>(T oldValue, T newValue, string propertyName)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<T, T, string> action = this.Broadcast<T>;
@@ -374,7 +374,7 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                 base.Broadcast<T>(oldValue, newValue, propertyName);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanObjectViewModel>(this, "Broadcast");
         }
     }

@@ -194,7 +194,7 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes
             {
                 // Notifying the observer first records the call even when a delegate or the base
                 // property then supplies the value.
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // The bound delegate points at the declared PlanObject getter of the base
@@ -216,7 +216,7 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes
                 }
                 // Last resort: the behavior decides the result, for example a default value or an
                 // exception, by the getter name given.
-                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                IStubBehavior behavior = this.InstanceBehavior;
                 return behavior.Result<StubPlanObjectViewModel<T>, DrariZo.Windows.Model.PlanObject>(this, "get_PlanObject");
             }
         }
@@ -235,7 +235,7 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes
             {
                 // The observer is told about the call before any value is produced, matching the
                 // order used by PlanObject.
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
                     // Binding targets the non-generic PlanObjectViewModel type that declares
@@ -252,7 +252,7 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes
                 }
                 // With no delegate, the behavior supplies the geometry by the getter name
                 // "get_SelectedGeometry".
-                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                IStubBehavior behavior = this.InstanceBehavior;
                 return behavior.Result<StubPlanObjectViewModel<T>, PathGeometry>(this, "get_SelectedGeometry");
             }
         }
@@ -260,7 +260,7 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes
         /// <summary>Calls the stub of Init()</summary>
         public override void Init()
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action action = this.Init;
@@ -277,14 +277,14 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes
                 base.Init();
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanObjectViewModel<T>>(this, "Init");
         }
 
         /// <summary>Calls the stub of Cleanup()</summary>
         public override void Cleanup()
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action action = this.Cleanup;
@@ -301,14 +301,14 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes
                 base.Cleanup();
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanObjectViewModel<T>>(this, "Cleanup");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged(string propertyName)</summary>
         public override void RaisePropertyChanged(string propertyName)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<string> action = this.RaisePropertyChanged;
@@ -325,14 +325,14 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes
                 base.RaisePropertyChanged(propertyName);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanObjectViewModel<T>>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged&lt;TValue&gt;(Expression&lt;Func&lt;TValue&gt;&gt; propertyExpression)</summary>
         public override void RaisePropertyChanged<TValue>(System.Linq.Expressions.Expression<System.Func<TValue>> propertyExpression)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<TValue>>> action = this.RaisePropertyChanged<TValue>;
@@ -349,14 +349,14 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes
                 base.RaisePropertyChanged<TValue>(propertyExpression);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanObjectViewModel<T>>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged&lt;TValue&gt;(string propertyName, TValue oldValue, TValue newValue, bool broadcast)</summary>
         public override void RaisePropertyChanged<TValue>(string propertyName, TValue oldValue, TValue newValue, bool broadcast)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<string, TValue, TValue, bool> action = this.RaisePropertyChanged<TValue>;
@@ -373,14 +373,14 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes
                 base.RaisePropertyChanged<TValue>(propertyName, oldValue, newValue, broadcast);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanObjectViewModel<T>>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged&lt;TValue&gt;(Expression&lt;Func&lt;TValue&gt;&gt; propertyExpression, TValue oldValue, TValue newValue, bool broadcast)</summary>
         public override void RaisePropertyChanged<TValue>(System.Linq.Expressions.Expression<System.Func<TValue>> propertyExpression, TValue oldValue, TValue newValue, bool broadcast)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<TValue>>, TValue, TValue, bool> action = this.RaisePropertyChanged<TValue>;
@@ -397,14 +397,14 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes
                 base.RaisePropertyChanged<TValue>(propertyExpression, oldValue, newValue, broadcast);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanObjectViewModel<T>>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of Broadcast&lt;TValue&gt;(TValue oldValue, TValue newValue, string propertyName)</summary>
         protected override void Broadcast<TValue>(TValue oldValue, TValue newValue, string propertyName)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<TValue, TValue, string> action = this.Broadcast<TValue>;
@@ -421,7 +421,7 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes
                 base.Broadcast<TValue>(oldValue, newValue, propertyName);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubPlanObjectViewModel<T>>(this, "Broadcast");
         }
     }

@@ -130,19 +130,19 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
         /// </summary>
         public override DrariZo.Windows.Model.PlanObject PlanObject {
             get {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // The observer is told the member belongs to PlanObjectViewModel<Wall>,
                     // because PlanObject is declared on that generic base rather than on
                     // WallViewModel.
-                    FakesDelegates.Func<DrariZo.Windows.Model.PlanObject> bindHandler = ( FakesDelegates.Func<DrariZo.Windows.Model.PlanObject>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<DrariZo.Windows.Model.PlanObject>), this, typeof(DrariZo.Windows.ViewModel.PlanObjects.PlanObjectViewModel<DrariZo.Windows.Model.Wall>), "PlanObject", true, typeof(DrariZo.Windows.Model.PlanObject));
-                    observer.Enter(typeof(DrariZo.Windows.ViewModel.PlanObjects.PlanObjectViewModel<DrariZo.Windows.Model.Wall>), bindHandler);
+                    FakesDelegates.Func<DrariZo.Windows.Model.PlanObject> self = ( FakesDelegates.Func<DrariZo.Windows.Model.PlanObject>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<DrariZo.Windows.Model.PlanObject>), this, typeof(DrariZo.Windows.ViewModel.PlanObjects.PlanObjectViewModel<DrariZo.Windows.Model.Wall>), "PlanObject", true, typeof(DrariZo.Windows.Model.PlanObject));
+                    observer.Enter(typeof(DrariZo.Windows.ViewModel.PlanObjects.PlanObjectViewModel<DrariZo.Windows.Model.Wall>), self);
                 }
                 // The delegate is copied to a local once, so clearing PlanObjectGet from another
                 // thread between the null check and the call cannot cause a null invocation.
-                FakesDelegates.Func<DrariZo.Windows.Model.PlanObject> g = this.PlanObjectGet;
-                if ((g != null)) {
-                    return g();
+                FakesDelegates.Func<DrariZo.Windows.Model.PlanObject> stub = this.PlanObjectGet;
+                if ((stub != null)) {
+                    return stub();
                 }
                 // CallBase only applies when no PlanObjectGet delegate is set; an assigned
                 // delegate always wins.
@@ -150,7 +150,7 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                     return base.PlanObject;
                 }
                 else {
-                    IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                    IStubBehavior behavior = this.InstanceBehavior;
                     // With no delegate and CallBase false, the value comes from the behavior,
                     // keyed by the accessor name "get_PlanObject".
                     return behavior.Result<StubWallViewModel, DrariZo.Windows.Model.PlanObject>(this, "get_PlanObject");
@@ -164,16 +164,16 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
         /// </summary>
         public override System.Windows.Media.PathGeometry SelectedGeometry {
             get {
-                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // The observer gets WallViewModel as the declaring type, since
                     // SelectedGeometry is overridden at that level.
-                    FakesDelegates.Func<System.Windows.Media.PathGeometry> bindHandler = ( FakesDelegates.Func<System.Windows.Media.PathGeometry>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Media.PathGeometry>), this, typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), "SelectedGeometry", true, typeof(System.Windows.Media.PathGeometry));
-                    observer.Enter(typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), bindHandler);
+                    FakesDelegates.Func<System.Windows.Media.PathGeometry> self = ( FakesDelegates.Func<System.Windows.Media.PathGeometry>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Media.PathGeometry>), this, typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), "SelectedGeometry", true, typeof(System.Windows.Media.PathGeometry));
+                    observer.Enter(typeof(DrariZo.Windows.ViewModel.PlanObjects.WallViewModel), self);
                 }
-                FakesDelegates.Func<System.Windows.Media.PathGeometry> g = this.SelectedGeometryGet;
-                if ((g != null)) {
-                    return g();
+                FakesDelegates.Func<System.Windows.Media.PathGeometry> stub = this.SelectedGeometryGet;
+                if ((stub != null)) {
+                    return stub();
                 }
                 if (this.___callBase) {
                     return base.SelectedGeometry;
@@ -181,7 +181,7 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                 else {
                     // The behavior is keyed by "get_SelectedGeometry"; a different key would not
                     // match what the behavior expects for this getter.
-                    IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                    IStubBehavior behavior = this.InstanceBehavior;
                     return behavior.Result<StubWallViewModel, System.Windows.Media.PathGeometry>(this, "get_SelectedGeometry");
                 }
             }
@@ -190,7 +190,7 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
         /// <summary>Calls the stub of Init()</summary>
         public override void Init()
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action action = this.Init;
@@ -207,14 +207,14 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                 base.Init();
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubWallViewModel>(this, "Init");
         }
 
         /// <summary>Calls the stub of Cleanup()</summary>
         public override void Cleanup()
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action action = this.Cleanup;
@@ -231,14 +231,14 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                 base.Cleanup();
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubWallViewModel>(this, "Cleanup");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged(string propertyName)</summary>
         public override void RaisePropertyChanged(string propertyName)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<string> action = this.RaisePropertyChanged;
@@ -255,14 +255,14 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                 base.RaisePropertyChanged(propertyName);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubWallViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged&lt;T&gt;(Expression&lt;Func&lt;T&gt;&gt; propertyExpression)</summary>
         public override void RaisePropertyChanged<T>(System.Linq.Expressions.Expression<System.Func<T>> propertyExpression)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<T>>> action = this.RaisePropertyChanged<T>;
@@ -279,14 +279,14 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                 base.RaisePropertyChanged<T>(propertyExpression);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubWallViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged&lt;T&gt;(string propertyName, T oldValue, T newValue, bool broadcast)</summary>
         public override void RaisePropertyChanged<T>(string propertyName, T oldValue, T newValue, bool broadcast)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<string, T, T, bool> action = this.RaisePropertyChanged<T>;
@@ -303,14 +303,14 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                 base.RaisePropertyChanged<T>(propertyName, oldValue, newValue, broadcast);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubWallViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of RaisePropertyChanged&lt;T&gt;(Expression&lt;Func&lt;T&gt;&gt; propertyExpression, T oldValue, T newValue, bool broadcast)</summary>
         public override void RaisePropertyChanged<T>(System.Linq.Expressions.Expression<System.Func<T>> propertyExpression, T oldValue, T newValue, bool broadcast)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<System.Linq.Expressions.Expression<System.Func<T>>, T, T, bool> action = this.RaisePropertyChanged<T>;
@@ -327,14 +327,14 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                 base.RaisePropertyChanged<T>(propertyExpression, oldValue, newValue, broadcast);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubWallViewModel>(this, "RaisePropertyChanged");
         }
 
         /// <summary>Calls the stub of Broadcast&lt;T&gt;(T oldValue, T newValue, string propertyName)</summary>
         protected override void Broadcast<T>(T oldValue, T newValue, string propertyName)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 FakesDelegates.Action<T, T, string> action = this.Broadcast<T>;
@@ -351,7 +351,7 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes {
                 base.Broadcast<T>(oldValue, newValue, propertyName);
                 return;
             }
-            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<StubWallViewModel>(this, "Broadcast");
         }
     }
