@@ -138,7 +138,7 @@ namespace DrariZo.Windows.View.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyObject> self;
 
             if(observer != null) {
-                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.DependencyObject>)this.GetUIParentCore;
+                self = this.GetUIParentCore;
                 // The type passed is the one that declares the overridden member, FrameworkElement
                 // here, not StubMenuView. Observed calls are therefore recorded against that
                 // declaring type.
@@ -168,7 +168,7 @@ namespace DrariZo.Windows.View.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Windows.Media.Visual> self;
 
             if(observer != null) {
-                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Windows.Media.Visual>)this.GetVisualChild;
+                self = this.GetVisualChild;
                 observer.Enter(typeof(global::System.Windows.FrameworkElement), self, index);
             }
 
@@ -226,7 +226,7 @@ namespace DrariZo.Windows.View.Fakes
             if(observer != null) {
                 // The cast to a delegate type picks which HitTestCore overload the observer
                 // receives. Without the cast the method group could name either overload.
-                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.GeometryHitTestParameters, global::System.Windows.Media.GeometryHitTestResult>)this.HitTestCore;
+                self = this.HitTestCore;
                 observer.Enter(typeof(global::System.Windows.UIElement), self, hitTestParameters);
             }
 
@@ -249,7 +249,7 @@ namespace DrariZo.Windows.View.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.PointHitTestParameters, global::System.Windows.Media.HitTestResult> self;
 
             if(observer != null) {
-                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Media.PointHitTestParameters, global::System.Windows.Media.HitTestResult>)this.HitTestCore;
+                self = this.HitTestCore;
                 observer.Enter(typeof(global::System.Windows.UIElement), self, hitTestParameters);
             }
 
@@ -327,7 +327,7 @@ namespace DrariZo.Windows.View.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Size, global::System.Windows.Size> self;
 
             if(observer != null) {
-                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Size, global::System.Windows.Size>)this.MeasureOverride;
+                self = this.MeasureOverride;
                 observer.Enter(typeof(global::System.Windows.Controls.Control), self, constraint);
             }
 
@@ -354,7 +354,7 @@ namespace DrariZo.Windows.View.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.AccessKeyEventArgs> self;
 
             if(observer != null) {
-                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Input.AccessKeyEventArgs>)this.OnAccessKey;
+                self = this.OnAccessKey;
                 observer.Enter(typeof(global::System.Windows.UIElement), self, e);
             }
 
@@ -384,7 +384,7 @@ namespace DrariZo.Windows.View.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action self;
 
             if(observer != null) {
-                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)this.OnApplyTemplate;
+                self = this.OnApplyTemplate;
                 observer.Enter(typeof(global::System.Windows.FrameworkElement), self);
             }
 
@@ -413,7 +413,7 @@ namespace DrariZo.Windows.View.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement> self;
 
             if(observer != null) {
-                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.UIElement>)this.OnChildDesiredSizeChanged;
+                self = this.OnChildDesiredSizeChanged;
                 // child is the element whose desired size changed. The base response, which
                 // invalidates this control's measure, runs only on the ___callBase path. With a
                 // delegate, layout is not redone unless the delegate causes it.
@@ -442,7 +442,7 @@ namespace DrariZo.Windows.View.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object, global::System.Object> self;
 
             if(observer != null) {
-                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object, global::System.Object>)this.OnContentChanged;
+                self = this.OnContentChanged;
                 observer.Enter(typeof(global::System.Windows.Controls.ContentControl), self, oldContent, newContent);
             }
 
@@ -471,7 +471,7 @@ namespace DrariZo.Windows.View.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String, global::System.String> self;
 
             if(observer != null) {
-                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String, global::System.String>)this.OnContentStringFormatChanged;
+                self = this.OnContentStringFormatChanged;
                 observer.Enter(typeof(global::System.Windows.Controls.ContentControl), self, oldContentStringFormat, newContentStringFormat);
             }
 
@@ -498,7 +498,7 @@ namespace DrariZo.Windows.View.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate> self;
 
             if(observer != null) {
-                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DataTemplate, global::System.Windows.DataTemplate>)this.OnContentTemplateChanged;
+                self = this.OnContentTemplateChanged;
                 observer.Enter(typeof(global::System.Windows.Controls.ContentControl), self, oldContentTemplate, newContentTemplate);
             }
 
@@ -526,7 +526,7 @@ namespace DrariZo.Windows.View.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector> self;
 
             if(observer != null) {
-                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.DataTemplateSelector, global::System.Windows.Controls.DataTemplateSelector>)this.OnContentTemplateSelectorChanged;
+                self = this.OnContentTemplateSelectorChanged;
                 observer.Enter(typeof(global::System.Windows.Controls.ContentControl), self, oldContentTemplateSelector, newContentTemplateSelector);
             }
 
@@ -554,7 +554,7 @@ namespace DrariZo.Windows.View.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs> self;
 
             if(observer != null) {
-                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs>)this.OnContextMenuClosing;
+                self = this.OnContextMenuClosing;
                 observer.Enter(typeof(global::System.Windows.FrameworkElement), self, e);
             }
 
@@ -582,7 +582,7 @@ namespace DrariZo.Windows.View.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs> self;
 
             if(observer != null) {
-                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Controls.ContextMenuEventArgs>)this.OnContextMenuOpening;
+                self = this.OnContextMenuOpening;
                 observer.Enter(typeof(global::System.Windows.FrameworkElement), self, e);
             }
 
@@ -610,7 +610,7 @@ namespace DrariZo.Windows.View.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Automation.Peers.AutomationPeer> self;
 
             if(observer != null) {
-                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Automation.Peers.AutomationPeer>)this.OnCreateAutomationPeer;
+                self = this.OnCreateAutomationPeer;
                 // The call is reported against UserControl, not UIElement, so a test matching on
                 // the declaring type has to use UserControl for this method.
                 observer.Enter(typeof(global::System.Windows.Controls.UserControl), self);
@@ -637,7 +637,7 @@ namespace DrariZo.Windows.View.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> self;
 
             if(observer != null) {
-                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>)this.OnDragEnter;
+                self = this.OnDragEnter;
                 observer.Enter(typeof(global::System.Windows.UIElement), self, e);
             }
 
@@ -666,7 +666,7 @@ namespace DrariZo.Windows.View.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> self;
 
             if(observer != null) {
-                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>)this.OnDragLeave;
+                self = this.OnDragLeave;
                 observer.Enter(typeof(global::System.Windows.UIElement), self, e);
             }
 
@@ -694,7 +694,7 @@ namespace DrariZo.Windows.View.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> self;
 
             if(observer != null) {
-                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>)this.OnDragOver;
+                self = this.OnDragOver;
                 observer.Enter(typeof(global::System.Windows.UIElement), self, e);
             }
 
@@ -722,7 +722,7 @@ namespace DrariZo.Windows.View.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs> self;
 
             if(observer != null) {
-                self = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.DragEventArgs>)this.OnDrop;
+                self = this.OnDrop;
                 observer.Enter(typeof(global::System.Windows.UIElement), self, e);
             }
 

@@ -124,7 +124,7 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes
                 // Passing null as the instance registers the delegate for every construction. The
                 // Type array must match the constructor's parameter order (plan, object,
                 // designer), or the shim will not attach.
-                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<PlanObjectViewModel<T>, global::DrariZo.Windows.ViewModel.PlanViewModel, T, global::DrariZo.Windows.Tools.Designer>)value, typeof(global::DrariZo.Windows.ViewModel.PlanObjects.PlanObjectViewModel<T>), ((object)(null)), @".ctor", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::DrariZo.Windows.ViewModel.PlanObjects.PlanObjectViewModel<T>), null, @".ctor", typeof(void), new Type[] {
                                 typeof(DrariZo.Windows.ViewModel.PlanViewModel),
                                 typeof(T),
                                 typeof(DrariZo.Windows.Tools.Designer)});

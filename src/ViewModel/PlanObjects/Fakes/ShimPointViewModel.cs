@@ -118,7 +118,7 @@ namespace DrariZo.Windows.ViewModel.PlanObjects.Fakes
             {
                 // The Type array order (PlanViewModel, Point, Designer) must match the constructor
                 // signature, or the shim does not attach.
-                ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<PointViewModel, global::DrariZo.Windows.ViewModel.PlanViewModel, global::DrariZo.Windows.Model.Point, global::DrariZo.Windows.Tools.Designer>)value, typeof(global::DrariZo.Windows.ViewModel.PlanObjects.PointViewModel), ((object)(null)), @".ctor", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::DrariZo.Windows.ViewModel.PlanObjects.PointViewModel), null, @".ctor", typeof(void), new System.Type[] {
                                 typeof(DrariZo.Windows.ViewModel.PlanViewModel),
                                 typeof(DrariZo.Windows.Model.Point),
                                 typeof(DrariZo.Windows.Tools.Designer)});
