@@ -80,7 +80,7 @@ namespace DrariZo.Windows.View.Fakes
         /// </summary>
         protected override void OnGiveFeedback(System.Windows.GiveFeedbackEventArgs e)
         {
-            // The observer is read through the interface on each call, so a test can attach or
+            // The observer is read through InstanceObserver on each call, so a test can attach or
             // detach it between calls. When it is null, the call goes unrecorded but is still
             // handled.
             var observer = this.InstanceObserver;

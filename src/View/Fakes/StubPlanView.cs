@@ -87,7 +87,7 @@ namespace DrariZo.Windows.View.Fakes
         /// call-base is enabled.
         /// </summary>
         protected override global::System.Windows.DependencyObject GetUIParentCore() {
-            // The observer is read through the interface on every call instead of from a field.
+            // The observer is read through InstanceObserver on every call instead of from a field.
             // With no per-instance observer, the current ambient one applies, so a test can
             // observe the stub without assigning it directly.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;

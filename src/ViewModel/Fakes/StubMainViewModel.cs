@@ -72,8 +72,8 @@ namespace DrariZo.Windows.ViewModel.Fakes
         /// <summary>Attaches a backing field to the Screen property from the instance behavior.</summary>
         public void AttachBackingFieldToScreen()
         {
-            // The behavior is read through IStub so a null instance behavior resolves to the
-            // current default, as in InstanceBehavior.
+            // The behavior is read through the InstanceBehavior property, so a null instance
+            // behavior resolves to the current default.
             IStubBehavior stubBehavior = this.InstanceBehavior;
             MainViewModel.MainNavigation result;
             // Binding only happens when neither accessor is stubbed, CallBase is off and the
